@@ -1,0 +1,619 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System.Collections.Generic;
+using TorlaNex.MightAndMayhem.Client.Data;
+
+public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
+{
+    private static TorlaNex.MightAndMayhem.Client.Data.ShopBundleData Read(TorlaNex.MightAndMayhem.Client.Data.ShopBundleData value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        int tmp = source.ReadInt32();
+                        value.Orbs = tmp;
+                    }
+                    break;
+                case 2:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        int tmp = source.ReadInt32();
+                        value.Gold = tmp;
+                    }
+                    break;
+                case 3:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        int tmp = source.ReadInt32();
+                        value.Gems = tmp;
+                    }
+                    break;
+                case 4:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        var oldVal = value.BattleBoosts;
+                        var newVal = oldVal;
+                        if (oldVal == null)
+                        {
+                            oldVal = new Dictionary<int, int>();
+                        }
+                        int fieldNumber = source.FieldNumber;
+                        do
+                        {
+                            // inside the loop to allow re-use during repeated items
+                            KeyValuePair<int, int> tmp = default(KeyValuePair<int, int>);
+
+                            ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoReader.StartSubItem(source);
+                            KeyValuePair<int, int> token = tmp;
+                            KeyValuePair<int, int> newItem = MnMSerializer.Read(token, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token_, source);
+                            ((ICollection<KeyValuePair<int, int>>)oldVal).Add(newItem);
+                        }
+                        while (source.TryReadFieldHeader(fieldNumber));
+                        newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                        if (newVal != null)
+                        {
+                            value.BattleBoosts = newVal;
+                        }
+                    }
+                    break;
+                case 5:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        var oldVal = value.Items;
+                        var newVal = oldVal;
+                        if (oldVal == null)
+                        {
+                            oldVal = new List<TorlaNex.MightAndMayhem.Client.Data.TreasureChest>();
+                        }
+                        int fieldNumber = source.FieldNumber;
+                        do
+                        {
+                            ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var newItem = MnMSerializer.Read((TorlaNex.MightAndMayhem.Client.Data.TreasureChest)null, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token_, source);
+                            oldVal.Add(newItem);
+                        }
+                        while (source.TryReadFieldHeader(fieldNumber));
+                        newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                        if (newVal != null)
+                        {
+                            value.Items = newVal;
+                        }
+                    }
+                    break;
+                case 6:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        var oldVal = value.BattleFlags;
+                        var newVal = oldVal;
+                        if (oldVal == null)
+                        {
+                            oldVal = new List<int>();
+                        }
+                        if(source.WireType != ProtoBuf.WireType.String)
+                        {
+                            int fieldNumber = source.FieldNumber;
+                            do
+                            {
+                                int tmp = source.ReadInt32();
+                                oldVal.Add(tmp);
+                            }
+                            while (source.TryReadFieldHeader(fieldNumber));
+                        }
+                        else
+                        {
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+                            {
+                                int tmp = source.ReadInt32();
+                                oldVal.Add(tmp);
+                            }
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        }
+                        newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                        if (newVal != null)
+                        {
+                            value.BattleFlags = newVal;
+                        }
+                    }
+                    break;
+                case 7:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        var oldVal = value.Characters;
+                        var newVal = oldVal;
+                        if (oldVal == null)
+                        {
+                            oldVal = new List<int>();
+                        }
+                        if(source.WireType != ProtoBuf.WireType.String)
+                        {
+                            int fieldNumber = source.FieldNumber;
+                            do
+                            {
+                                int tmp = source.ReadInt32();
+                                oldVal.Add(tmp);
+                            }
+                            while (source.TryReadFieldHeader(fieldNumber));
+                        }
+                        else
+                        {
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+                            {
+                                int tmp = source.ReadInt32();
+                                oldVal.Add(tmp);
+                            }
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        }
+                        newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                        if (newVal != null)
+                        {
+                            value.Characters = newVal;
+                        }
+                    }
+                    break;
+                case 8:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        int tmp = source.ReadInt32();
+                        value.BundleType = tmp;
+                    }
+                    break;
+                case 9:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        int tmp = source.ReadInt32();
+                        value.ItemCrates = tmp;
+                    }
+                    break;
+                case 10:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        int tmp = source.ReadInt32();
+                        value.PremiumItemCrates = tmp;
+                    }
+                    break;
+                case 11:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        int tmp = source.ReadInt32();
+                        value.CharacterCrates = tmp;
+                    }
+                    break;
+                case 12:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        int tmp = source.ReadInt32();
+                        value.PremiumCharacterCrates = tmp;
+                    }
+                    break;
+                case 13:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        int tmp = source.ReadInt32();
+                        value.EliteCharacterCrates = tmp;
+                    }
+                    break;
+                default:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        source.SkipField();
+                    }
+                    break;
+            }
+        }
+        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+        return value;
+    }
+
+    private static void Write(TorlaNex.MightAndMayhem.Client.Data.ShopProduct value, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != (object)typeof(TorlaNex.MightAndMayhem.Client.Data.ShopProduct))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.ShopProduct), value.GetType());
+        {
+            int tmp = value.ProductID;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+        {
+            string tmp = value.SKU;
+            if ((object)tmp != (object)null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+            }
+        }
+        {
+            float tmp = value.Price;
+            if (tmp != default(float))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
+                ProtoBuf.ProtoWriter.WriteSingle(tmp, dest);
+            }
+        }
+        {
+            string tmp = value.IconID;
+            if ((object)tmp != (object)null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+            }
+        }
+        {
+            System.DateTime tmp = value.StartDate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
+            ProtoBuf.BclHelpers.WriteDateTime(tmp, dest);
+        }
+        {
+            System.DateTime tmp = value.EndDate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
+            ProtoBuf.BclHelpers.WriteDateTime(tmp, dest);
+        }
+        {
+            int tmp = value.Value;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+        {
+            bool tmp = value.DisplayInShop;
+            if (tmp != default(bool))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+            }
+        }
+        {
+            int tmp = value.TitleId;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+        {
+            string tmp = value.LocalizedCurrencySymbol;
+            if ((object)tmp != (object)null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+            }
+        }
+        {
+            string tmp = value.LocalizedPrice;
+            if ((object)tmp != (object)null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+            }
+        }
+        {
+            string tmp = value.SKU_Sale;
+            if ((object)tmp != (object)null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+            }
+        }
+        {
+            float tmp = value.Price_Sale;
+            if (tmp != default(float))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Fixed32, dest);
+                ProtoBuf.ProtoWriter.WriteSingle(tmp, dest);
+            }
+        }
+        {
+            bool tmp = value.IsOnSale;
+            if (tmp != default(bool))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+            }
+        }
+        {
+            int tmp = value.PurchaseType;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+        {
+            int tmp = value.DescriptionId;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+        {
+            string tmp = value.LocalizedPrice_Sale;
+            if ((object)tmp != (object)null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+            }
+        }
+        {
+            int tmp = value.Duration;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+    }
+
+    private static TorlaNex.MightAndMayhem.Client.Data.ShopProduct Read(TorlaNex.MightAndMayhem.Client.Data.ShopProduct value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        int tmp = source.ReadInt32();
+                        value.ProductID = tmp;
+                    }
+                    break;
+                case 2:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        string tmp = source.ReadString();
+                        if ((object)tmp != null) value.SKU = tmp;
+                    }
+                    break;
+                case 3:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        float tmp = source.ReadSingle();
+                        value.Price = tmp;
+                    }
+                    break;
+                case 6:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        string tmp = source.ReadString();
+                        if ((object)tmp != null) value.IconID = tmp;
+                    }
+                    break;
+                case 10:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        System.DateTime tmp = ProtoBuf.BclHelpers.ReadDateTime(source);
+                        value.StartDate = tmp;
+                    }
+                    break;
+                case 11:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        System.DateTime tmp = ProtoBuf.BclHelpers.ReadDateTime(source);
+                        value.EndDate = tmp;
+                    }
+                    break;
+                case 12:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        int tmp = source.ReadInt32();
+                        value.Value = tmp;
+                    }
+                    break;
+                case 13:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        bool tmp = source.ReadBoolean();
+                        value.DisplayInShop = tmp;
+                    }
+                    break;
+                case 14:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        int tmp = source.ReadInt32();
+                        value.TitleId = tmp;
+                    }
+                    break;
+                case 15:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        string tmp = source.ReadString();
+                        if ((object)tmp != null) value.LocalizedCurrencySymbol = tmp;
+                    }
+                    break;
+                case 16:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        string tmp = source.ReadString();
+                        if ((object)tmp != null) value.LocalizedPrice = tmp;
+                    }
+                    break;
+                case 17:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        string tmp = source.ReadString();
+                        if ((object)tmp != null) value.SKU_Sale = tmp;
+                    }
+                    break;
+                case 18:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        float tmp = source.ReadSingle();
+                        value.Price_Sale = tmp;
+                    }
+                    break;
+                case 19:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        bool tmp = source.ReadBoolean();
+                        value.IsOnSale = tmp;
+                    }
+                    break;
+                case 20:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        int tmp = source.ReadInt32();
+                        value.PurchaseType = tmp;
+                    }
+                    break;
+                case 21:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        int tmp = source.ReadInt32();
+                        value.DescriptionId = tmp;
+                    }
+                    break;
+                case 22:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        string tmp = source.ReadString();
+                        if ((object)tmp != null) value.LocalizedPrice_Sale = tmp;
+                    }
+                    break;
+                case 23:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        int tmp = source.ReadInt32();
+                        value.Duration = tmp;
+                    }
+                    break;
+                default:
+                    {
+                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        source.SkipField();
+                    }
+                    break;
+            }
+        }
+        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+        return value;
+    }
+
+    private static void Write(TorlaNex.MightAndMayhem.Client.Data.SkinPackage value, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != (object)typeof(TorlaNex.MightAndMayhem.Client.Data.SkinPackage))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.SkinPackage), value.GetType());
+        {
+            int tmp = value.SkinPackageID;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+        {
+            int tmp = value.LevelRequirement;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+        {
+            int tmp = value.TrophyRequirement;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+        {
+            int tmp = value.PurchaseCost;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+        {
+            TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes tmp = value.CurrencyTypeID;
+            if (tmp != default(TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+                switch(tmp)
+                {
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Coins:
+                        ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                        break;
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Diamonds:
+                        ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                        break;
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Bonds:
+                        ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                        break;
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Juice:
+                        ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                        break;
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs:
+                        ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                        break;
+                    default:
+                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
+                        break;
+                }
+            }
+        }
+        {
+            string tmp = value.Name;
+            if ((object)tmp != (object)null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+            }
+        }
+        {
+            string tmp = value.Description;
+            if ((object)tmp != (object)null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+            }
+        }
+        {
+            int tmp = value.Version;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+        {
+            int tmp = value.IconID;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+        {
+            int tmp = value.IconAtlasID;
+            if (tmp != default(int))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            }
+        }
+        {
+            bool tmp = value.AvailableInShop;
+            if (tmp != default(bool))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+            }
+        }
+    }
+}

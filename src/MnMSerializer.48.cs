@@ -1,0 +1,706 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+using pb = global::ProtoBuf;
+
+
+#region MessageSerializer
+public sealed partial class MnMSerializer : TypeModel
+{
+  private static global::TorlaNex.Social.Models.PostSocialFriendListRequest Read(global::TorlaNex.Social.Models.PostSocialFriendListRequest value, ProtoReader source)
+  {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
+    {
+      switch(fieldNumber) {
+        case 1: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.PostSocialFriendListRequest();
+            ProtoReader.NoteObject(value, source);
+          }
+          global::System.Guid __fieldtemp_value = BclHelpers.ReadGuid(source);
+          value.@AccountGuid = __fieldtemp_value;
+          break;
+        } case 2: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.PostSocialFriendListRequest();
+            ProtoReader.NoteObject(value, source);
+          }
+          int __fieldtemp_field_value = source.ReadInt32();
+          global::TorlaNex.Social.Models.SocialNetworkProviders __fieldtemp_value;
+          switch (__fieldtemp_field_value) {
+              case 1: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@Facebook;
+              break;
+              case 2: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@Google;
+              break;
+              case 3: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@SteamWeb;
+              break;
+              case 4: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@System;
+              break;
+              default: source.ThrowEnumException(typeof(global::TorlaNex.Social.Models.SocialNetworkProviders), __fieldtemp_field_value); __fieldtemp_value = default(global::TorlaNex.Social.Models.SocialNetworkProviders);
+              break;
+          }
+          value.@Provider = __fieldtemp_value;
+          break;
+        } case 3: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.PostSocialFriendListRequest();
+            ProtoReader.NoteObject(value, source);
+          }
+          global::System.Collections.Generic.List<string> __fieldtemp_value = value.@SocialAccountIDs;
+          global::System.Collections.Generic.List<string> __fieldtemp_value_2 = __fieldtemp_value;
+          if (__fieldtemp_value == null) {
+            __fieldtemp_value = new global::System.Collections.Generic.List<string>();
+            
+          }
+          int __fieldtemp_field_value = source.FieldNumber;
+          do {
+            __fieldtemp_value.Add(source.ReadString());
+          } while (source.TryReadFieldHeader(__fieldtemp_field_value));
+          if (((object)__fieldtemp_value_2) != ((object)__fieldtemp_value)) {
+            value.@SocialAccountIDs = __fieldtemp_value;
+            
+          }
+          break;
+        }
+        default: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.PostSocialFriendListRequest();
+            ProtoReader.NoteObject(value, source);
+          }
+          source.SkipField();
+          break;
+        }
+      }
+    }
+    if (value == null) {
+      value = new global::TorlaNex.Social.Models.PostSocialFriendListRequest();
+      ProtoReader.NoteObject(value, source);
+    }
+    return value;
+  }
+  private static void Write(global::TorlaNex.Social.Models.FriendshipManagementRequest data, ProtoWriter dest)
+  {
+    if (((object)data).GetType() != typeof(global::TorlaNex.Social.Models.FriendshipManagementRequest)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.FriendshipManagementRequest), ((object)data).GetType());
+    }
+    global::TorlaNex.Social.Models.FriendshipManagementRequest value = data;
+    int fieldNumber = 1;
+    int field_value = value.@AccountID;
+    if (field_value != 0) {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteInt32(field_value, dest);
+      
+    } else {
+    }
+    fieldNumber = 3;
+    field_value = value.@TargetAccountID;
+    if (field_value != 0) {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteInt32(field_value, dest);
+    } else {
+    }
+    fieldNumber = 4;
+    global::System.String field_str_value = value.@Message;
+    if (field_str_value != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      ProtoWriter.WriteString(field_str_value, dest);
+    }
+    fieldNumber = 5;
+    global::TorlaNex.Social.Models.SocialNetworkProviders field_value_2 = value.@SocialProvider;
+    if (field_value_2 != default(global::TorlaNex.Social.Models.SocialNetworkProviders)) {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      switch (field_value_2) {
+          case global::TorlaNex.Social.Models.SocialNetworkProviders.@Facebook: ProtoWriter.WriteInt32(1, dest); break;
+          case global::TorlaNex.Social.Models.SocialNetworkProviders.@Google: ProtoWriter.WriteInt32(2, dest); break;
+          case global::TorlaNex.Social.Models.SocialNetworkProviders.@SteamWeb: ProtoWriter.WriteInt32(3, dest); break;
+          case global::TorlaNex.Social.Models.SocialNetworkProviders.@System: ProtoWriter.WriteInt32(4, dest); break;
+          default: ProtoWriter.ThrowEnumException(dest, field_value_2); break;
+      }
+    } else {
+    }
+    fieldNumber = 6;
+    field_value = value.@MessageLanguageId;
+    if (field_value != 0) {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteInt32(field_value, dest);
+    } else {
+    }
+  }
+  private static global::TorlaNex.Social.Models.FriendshipManagementRequest Read(global::TorlaNex.Social.Models.FriendshipManagementRequest value, ProtoReader source)
+  {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
+    {
+      switch(fieldNumber) {
+        case 1: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.FriendshipManagementRequest();
+            ProtoReader.NoteObject(value, source);
+          }
+          int __fieldtemp_value = source.ReadInt32();
+          value.@AccountID = __fieldtemp_value;
+          break;
+        } case 3: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.FriendshipManagementRequest();
+            ProtoReader.NoteObject(value, source);
+          }
+          int __fieldtemp_value = source.ReadInt32();
+          value.@TargetAccountID = __fieldtemp_value;
+          break;
+        } case 4: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.FriendshipManagementRequest();
+            ProtoReader.NoteObject(value, source);
+          }
+          global::System.String __fieldtemp_value = source.ReadString();
+          if (__fieldtemp_value != null) {
+            value.@Message = __fieldtemp_value;
+          }
+          break;
+        } case 5: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.FriendshipManagementRequest();
+            ProtoReader.NoteObject(value, source);
+          }
+          int __fieldtemp_field_value = source.ReadInt32();
+          global::TorlaNex.Social.Models.SocialNetworkProviders __fieldtemp_value;
+          switch (__fieldtemp_field_value) {
+              case 1: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@Facebook;
+              break;
+              case 2: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@Google;
+              break;
+              case 3: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@SteamWeb;
+              break;
+              case 4: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@System;
+              break;
+              default: source.ThrowEnumException(typeof(global::TorlaNex.Social.Models.SocialNetworkProviders), __fieldtemp_field_value); __fieldtemp_value = default(global::TorlaNex.Social.Models.SocialNetworkProviders);
+              break;
+          }
+          value.@SocialProvider = __fieldtemp_value;
+          break;
+        } case 6: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.FriendshipManagementRequest();
+            ProtoReader.NoteObject(value, source);
+          }
+          int __fieldtemp_value = source.ReadInt32();
+          value.@MessageLanguageId = __fieldtemp_value;
+          break;
+        }
+        default: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.FriendshipManagementRequest();
+            ProtoReader.NoteObject(value, source);
+          }
+          source.SkipField();
+          break;
+        }
+      }
+    }
+    if (value == null) {
+      value = new global::TorlaNex.Social.Models.FriendshipManagementRequest();
+      ProtoReader.NoteObject(value, source);
+    }
+    return value;
+  }
+  private static void Write(global::TorlaNex.Social.Models.FriendshipManagementResponse data, ProtoWriter dest)
+  {
+    if (((object)data).GetType() != typeof(global::TorlaNex.Social.Models.FriendshipManagementResponse)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.FriendshipManagementResponse), ((object)data).GetType());
+    }
+    global::TorlaNex.Social.Models.FriendshipManagementResponse value = data;
+    int fieldNumber = 1;
+    global::System.Guid field_value = value.@AccountGuid;
+    if (field_value != default(global::System.Guid)) {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      BclHelpers.WriteGuid(field_value, dest);
+    } else {
+    }
+    fieldNumber = 3;
+    global::TorlaNex.Social.Models.AccountFriendship field_ref_value = value.@FriendshipRecord;
+    if (field_ref_value != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      SubItemToken token_field_ref_value = ProtoWriter.StartSubItem(field_ref_value, dest);
+      Write(field_ref_value, dest);
+      ProtoWriter.EndSubItem(token_field_ref_value, dest);
+    }
+  }
+  private static global::TorlaNex.Social.Models.FriendshipManagementResponse Read(global::TorlaNex.Social.Models.FriendshipManagementResponse value, ProtoReader source)
+  {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
+    {
+      switch(fieldNumber) {
+        case 1: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.FriendshipManagementResponse();
+            ProtoReader.NoteObject(value, source);
+          }
+          global::System.Guid __fieldtemp_value = BclHelpers.ReadGuid(source);
+          value.@AccountGuid = __fieldtemp_value;
+          break;
+        } case 3: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.FriendshipManagementResponse();
+            ProtoReader.NoteObject(value, source);
+          }
+          global::TorlaNex.Social.Models.AccountFriendship __fieldtemp_value = value.@FriendshipRecord;
+          SubItemToken __fieldtemp_token = ProtoReader.StartSubItem(source);
+          global::TorlaNex.Social.Models.AccountFriendship __fieldtemp_value_2 = Read(__fieldtemp_value, source);
+          ProtoReader.EndSubItem(__fieldtemp_token, source);
+          global::TorlaNex.Social.Models.AccountFriendship __fieldtemp_value_3 = __fieldtemp_value_2;
+          if (__fieldtemp_value_3 != null) {
+            value.@FriendshipRecord = __fieldtemp_value_3;
+          }
+          break;
+        }
+        default: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.FriendshipManagementResponse();
+            ProtoReader.NoteObject(value, source);
+          }
+          source.SkipField();
+          break;
+        }
+      }
+    }
+    if (value == null) {
+      value = new global::TorlaNex.Social.Models.FriendshipManagementResponse();
+      ProtoReader.NoteObject(value, source);
+    }
+    return value;
+  }
+  private static void Write(global::TorlaNex.Social.Models.AccountFriendshipList data, ProtoWriter dest)
+  {
+    if (((object)data).GetType() != typeof(global::TorlaNex.Social.Models.AccountFriendshipList)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.AccountFriendshipList), ((object)data).GetType());
+    }
+    global::TorlaNex.Social.Models.AccountFriendshipList value = data;
+    int fieldNumber = 1;
+    int field_value = value.@AccountID;
+    if (field_value != 0) {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteInt32(field_value, dest);
+      
+    } else {
+    }
+    fieldNumber = 2;
+    global::System.Collections.Generic.List<global::TorlaNex.Social.Models.AccountFriendship> field_values = value.@Friends;
+    if (field_values != null)
+    {
+      foreach (global::TorlaNex.Social.Models.AccountFriendship field_value_2 in field_values)
+      {
+        ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+        SubItemToken token_field_value_2 = ProtoWriter.StartSubItem(field_value_2, dest);
+        Write(field_value_2, dest);
+        ProtoWriter.EndSubItem(token_field_value_2, dest);
+      }
+      ;
+    }
+  }
+  private static global::TorlaNex.Social.Models.AccountFriendshipList Read(global::TorlaNex.Social.Models.AccountFriendshipList value, ProtoReader source)
+  {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
+    {
+      switch(fieldNumber) {
+        case 1: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.AccountFriendshipList();
+            ProtoReader.NoteObject(value, source);
+          }
+          int __fieldtemp_value = source.ReadInt32();
+          value.@AccountID = __fieldtemp_value;
+          break;
+        } case 2: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.AccountFriendshipList();
+            ProtoReader.NoteObject(value, source);
+          }
+          global::System.Collections.Generic.List<global::TorlaNex.Social.Models.AccountFriendship> __fieldtemp_value = value.@Friends;
+          global::System.Collections.Generic.List<global::TorlaNex.Social.Models.AccountFriendship> __fieldtemp_value_2 = __fieldtemp_value;
+          if (__fieldtemp_value == null) {
+            __fieldtemp_value = new global::System.Collections.Generic.List<global::TorlaNex.Social.Models.AccountFriendship>();
+            
+          }
+          int __fieldtemp_field_value = source.FieldNumber;
+          do {
+            global::System.Collections.Generic.List<global::TorlaNex.Social.Models.AccountFriendship> list = __fieldtemp_value;
+            SubItemToken token = ProtoReader.StartSubItem(source);
+            global::TorlaNex.Social.Models.AccountFriendship obj = Read((global::TorlaNex.Social.Models.AccountFriendship)null, source);
+            ProtoReader.EndSubItem(token, source);
+            list.Add(obj);
+          } while (source.TryReadFieldHeader(__fieldtemp_field_value));
+          if (((object)__fieldtemp_value_2) != ((object)__fieldtemp_value)) {
+            value.@Friends = __fieldtemp_value;
+            
+          }
+          break;
+        }
+        default: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.AccountFriendshipList();
+            ProtoReader.NoteObject(value, source);
+          }
+          source.SkipField();
+          break;
+        }
+      }
+    }
+    if (value == null) {
+      value = new global::TorlaNex.Social.Models.AccountFriendshipList();
+      ProtoReader.NoteObject(value, source);
+    }
+    return value;
+  }
+  private static void Write(global::TorlaNex.Social.Models.AccountFriendship data, ProtoWriter dest)
+  {
+    if (((object)data).GetType() != typeof(global::TorlaNex.Social.Models.AccountFriendship)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.AccountFriendship), ((object)data).GetType());
+    }
+    global::TorlaNex.Social.Models.AccountFriendship value = data;
+    int fieldNumber = 1;
+    global::System.String field_str_value = value.@DisplayName;
+    if (field_str_value != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      ProtoWriter.WriteString(field_str_value, dest);
+    }
+    fieldNumber = 2;
+    int field_value = value.@AccountID;
+    if (field_value != 0) {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteInt32(field_value, dest);
+      
+    } else {
+    }
+    fieldNumber = 3;
+    global::TorlaNex.Social.Models.FriendshipTypes field_value_2 = value.@FriendshipType;
+    if (field_value_2 != default(global::TorlaNex.Social.Models.FriendshipTypes)) {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      switch (field_value_2) {
+          case global::TorlaNex.Social.Models.FriendshipTypes.@Unknown: ProtoWriter.WriteInt32(1, dest); break;
+          case global::TorlaNex.Social.Models.FriendshipTypes.@Requested: ProtoWriter.WriteInt32(2, dest); break;
+          case global::TorlaNex.Social.Models.FriendshipTypes.@Pending: ProtoWriter.WriteInt32(3, dest); break;
+          case global::TorlaNex.Social.Models.FriendshipTypes.@Friends: ProtoWriter.WriteInt32(4, dest); break;
+          case global::TorlaNex.Social.Models.FriendshipTypes.@Blocked: ProtoWriter.WriteInt32(5, dest); break;
+          default: ProtoWriter.ThrowEnumException(dest, field_value_2); break;
+      }
+    } else {
+    }
+    fieldNumber = 4;
+    bool field_value_3 = value.@IsOnline;
+    if (field_value_3 != default(bool)) {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteBoolean(field_value_3, dest);
+    } else {
+    }
+    fieldNumber = 5;
+    field_value = value.@DisplayNameLanguageId;
+    if (field_value != 0) {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteInt32(field_value, dest);
+    } else {
+    }
+  }
+  private static global::TorlaNex.Social.Models.AccountFriendship Read(global::TorlaNex.Social.Models.AccountFriendship value, ProtoReader source)
+  {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
+    {
+      switch(fieldNumber) {
+        case 1: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.AccountFriendship();
+            ProtoReader.NoteObject(value, source);
+          }
+          global::System.String __fieldtemp_value = source.ReadString();
+          if (__fieldtemp_value != null) {
+            value.@DisplayName = __fieldtemp_value;
+          }
+          break;
+        } case 2: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.AccountFriendship();
+            ProtoReader.NoteObject(value, source);
+          }
+          int __fieldtemp_value = source.ReadInt32();
+          value.@AccountID = __fieldtemp_value;
+          break;
+        } case 3: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.AccountFriendship();
+            ProtoReader.NoteObject(value, source);
+          }
+          int __fieldtemp_field_value = source.ReadInt32();
+          global::TorlaNex.Social.Models.FriendshipTypes __fieldtemp_value;
+          switch (__fieldtemp_field_value) {
+              case 1: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Unknown;
+              break;
+              case 2: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Requested;
+              break;
+              case 3: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Pending;
+              break;
+              case 4: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Friends;
+              break;
+              case 5: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Blocked;
+              break;
+              default: source.ThrowEnumException(typeof(global::TorlaNex.Social.Models.FriendshipTypes), __fieldtemp_field_value); __fieldtemp_value = default(global::TorlaNex.Social.Models.FriendshipTypes);
+              break;
+          }
+          value.@FriendshipType = __fieldtemp_value;
+          break;
+        } case 4: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.AccountFriendship();
+            ProtoReader.NoteObject(value, source);
+          }
+          bool __fieldtemp_value = source.ReadBoolean();
+          value.@IsOnline = __fieldtemp_value;
+          break;
+        } case 5: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.AccountFriendship();
+            ProtoReader.NoteObject(value, source);
+          }
+          int __fieldtemp_value = source.ReadInt32();
+          value.@DisplayNameLanguageId = __fieldtemp_value;
+          break;
+        }
+        default: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.AccountFriendship();
+            ProtoReader.NoteObject(value, source);
+          }
+          source.SkipField();
+          break;
+        }
+      }
+    }
+    if (value == null) {
+      value = new global::TorlaNex.Social.Models.AccountFriendship();
+      ProtoReader.NoteObject(value, source);
+    }
+    return value;
+  }
+  private static void Write(global::System.Collections.Generic.KeyValuePair<int, string> data, ProtoWriter dest)
+  {
+    int fieldNumber = 1;
+    int field_value = data.Key;
+    ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+    ProtoWriter.WriteInt32(field_value, dest);
+    fieldNumber = 2;
+    global::System.String field_str_value = data.Value;
+    if (field_str_value != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      ProtoWriter.WriteString(field_str_value, dest);
+    }
+  }
+  private static global::System.Collections.Generic.KeyValuePair<int, string> Read(global::System.Collections.Generic.KeyValuePair<int, string> value, ProtoReader source)
+  {
+    int key = value.Key;
+    global::System.String item = value.Value;
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
+    {
+      switch(fieldNumber) {
+        case 1: {
+          key = source.ReadInt32();
+          break;
+        } case 2: {
+          global::System.String __fieldtemp_value = source.ReadString();
+          if (__fieldtemp_value != null) {
+            item = __fieldtemp_value;
+          }
+          break;
+        }
+        default: {
+          source.SkipField();
+          break;
+        }
+      }
+    }
+    value = new global::System.Collections.Generic.KeyValuePair<int, string>(key, item);
+    return value;
+  }
+  private static void Write(global::TorlaNex.Social.Models.SystemMessage data, ProtoWriter dest)
+  {
+    if (((object)data).GetType() != typeof(global::TorlaNex.Social.Models.SystemMessage)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.SystemMessage), ((object)data).GetType());
+    }
+    global::TorlaNex.Social.Models.SystemMessage value = data;
+    int fieldNumber = 2;
+    global::System.DateTime field_value = value.@Timestamp;
+    ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+    BclHelpers.WriteDateTime(field_value, dest);
+    fieldNumber = 3;
+    int field_value_2 = value.@LanguageId;
+    if (field_value_2 != 0) {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteInt32(field_value_2, dest);
+    } else {
+    }
+    fieldNumber = 4;
+    global::System.String field_str_value = value.@LocalizedMessage;
+    if (field_str_value != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      ProtoWriter.WriteString(field_str_value, dest);
+    }
+  }
+  private static global::TorlaNex.Social.Models.SystemMessage Read(global::TorlaNex.Social.Models.SystemMessage value, ProtoReader source)
+  {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
+    {
+      switch(fieldNumber) {
+        case 2: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.SystemMessage();
+            ProtoReader.NoteObject(value, source);
+          }
+          global::System.DateTime __fieldtemp_value = BclHelpers.ReadDateTime(source);
+          value.@Timestamp = __fieldtemp_value;
+          break;
+        } case 3: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.SystemMessage();
+            ProtoReader.NoteObject(value, source);
+          }
+          int __fieldtemp_value = source.ReadInt32();
+          value.@LanguageId = __fieldtemp_value;
+          break;
+        } case 4: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.SystemMessage();
+            ProtoReader.NoteObject(value, source);
+          }
+          global::System.String __fieldtemp_value = source.ReadString();
+          if (__fieldtemp_value != null) {
+            value.@LocalizedMessage = __fieldtemp_value;
+          }
+          break;
+        }
+        default: {
+          
+          if (value == null) {
+            value = new global::TorlaNex.Social.Models.SystemMessage();
+            ProtoReader.NoteObject(value, source);
+          }
+          source.SkipField();
+          break;
+        }
+      }
+    }
+    if (value == null) {
+      value = new global::TorlaNex.Social.Models.SystemMessage();
+      ProtoReader.NoteObject(value, source);
+    }
+    return value;
+  }
+  private static void Write(global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel data, ProtoWriter dest)
+  {
+    if (((object)data).GetType() != typeof(global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel), ((object)data).GetType());
+    }
+    global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel value = data;
+    int fieldNumber = 1;
+    int field_value = value.@UserId;
+    if (field_value != 0) {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteInt32(field_value, dest);
+      
+    } else {
+    }
+    fieldNumber = 2;
+    global::System.String field_str_value = value.@AdId;
+    if (field_str_value != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      ProtoWriter.WriteString(field_str_value, dest);
+    }
+    fieldNumber = 3;
+    global::System.String field_str_value_2 = value.@Network;
+    if (field_str_value_2 != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      ProtoWriter.WriteString(field_str_value_2, dest);
+    }
+    fieldNumber = 4;
+    global::System.String field_str_value_3 = value.@AdGroup;
+    if (field_str_value_3 != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      ProtoWriter.WriteString(field_str_value_3, dest);
+    }
+    fieldNumber = 5;
+    global::System.String field_str_value_4 = value.@Campaign;
+    if (field_str_value_4 != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      ProtoWriter.WriteString(field_str_value_4, dest);
+    }
+    fieldNumber = 6;
+    global::System.String field_str_value_5 = value.@Creative;
+    if (field_str_value_5 != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      ProtoWriter.WriteString(field_str_value_5, dest);
+    }
+    fieldNumber = 7;
+    global::System.String field_str_value_6 = value.@ClickLabel;
+    if (field_str_value_6 != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      ProtoWriter.WriteString(field_str_value_6, dest);
+    }
+    fieldNumber = 8;
+    global::System.String field_str_value_7 = value.@TrackerName;
+    if (field_str_value_7 != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      ProtoWriter.WriteString(field_str_value_7, dest);
+    }
+    fieldNumber = 9;
+    global::System.String field_str_value_8 = value.@TrackerToken;
+    if (field_str_value_8 != null)
+    {
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
+      ProtoWriter.WriteString(field_str_value_8, dest);
+    }
+  }
+}
+#endregion
+#pragma warning restore 612, 618, 1591, 3021
