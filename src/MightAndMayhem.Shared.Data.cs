@@ -772,4 +772,515 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
 				break;
 		}
 	}
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    {
+		switch(key) {
+			case 0:
+				return Read((AuthClientConfigModel)value, source);
+			case 1:
+				return Read((AuthSessionResponseModel)value, source);
+			case 2:
+				return Read((Ability)value, source);
+			case 3:
+				return Read((AbilityEffect)value, source);
+			case 4:
+				return Read((AccountData)value, source);
+			case 5:
+				return Read((AccountNameInfo)value, source);
+			case 6:
+				return Read((Achievement)value, source);
+			case 7:
+				return Read((AchievementData)value, source);
+			case 8:
+				return Read((ActiveSaleData)value, source);
+			case 9:
+				return Read((AllianceAchievement)value, source);
+			case 10:
+				return Read((AllianceAchievementData)value, source);
+			case 11:
+				return Read((AllianceBoost)value, source);
+			case 12:
+				return Read((AllianceBoostData)value, source);
+			case 13:
+				return Read((AllianceData)value, source);
+			case 14:
+				return Read((AllianceFlagData)value, source);
+			case 15:
+				return Read((AllianceFlagIcon)value, source);
+			case 16:
+				return Read((AllianceListData)value, source);
+			case 17:
+				return Read((AllianceLog)value, source);
+			case 18:
+				return Read((AllianceLootTableData)value, source);
+			case 19:
+				return Read((AllianceMemberData)value, source);
+			case 20:
+				return Read((AllianceMembershipAcceptanceModel)value, source);
+			case 21:
+				return Read((AllianceMembershipRequestModel)value, source);
+			case 22:
+				return Read((AllianceMemberTransactionModel)value, source);
+			case 23:
+				return Read((AllianceMemberTransactionTotal)value, source);
+			case 24:
+				return Read((AlliancePendingMemberData)value, source);
+			case 25:
+				return Read((AllianceRaid)value, source);
+			case 26:
+				return Read((AllianceRaidData)value, source);
+			case 27:
+				return Read((AllianceRaidDifficulty)value, source);
+			case 28:
+				return Read((AllianceRaidEncounter)value, source);
+			case 29:
+				return Read((AllianceRaidEncounterData)value, source);
+			case 30:
+				return Read((AllianceRaidEncounterLogData)value, source);
+			case 31:
+				return Read((AllianceRewardDataModel)value, source);
+			case 32:
+				return Read((AmazonPurchase)value, source);
+			case 33:
+				return Read((ApplePurchase)value, source);
+			case 34:
+				return Read((ArenaTournamentSeasonReward)value, source);
+			case 35:
+				return Read((BattleBoost)value, source);
+			case 36:
+				return Read((BattleFlag)value, source);
+			case 37:
+				return Read((BoostCharacterRequestModel)value, source);
+			case 38:
+				return Read((BossEncounterCharacterModel)value, source);
+			case 39:
+				return Read((BossEncounterResultsModel)value, source);
+			case 40:
+				return Read((CastleUpgradeDataModel)value, source);
+			case 41:
+				return Read((Character)value, source);
+			case 42:
+				return Read((CharacterCrateDataModel)value, source);
+			case 43:
+				return Read((CharacterData)value, source);
+			case 44:
+				return Read((CharacterSkin)value, source);
+			case 45:
+				return Read((CharacterUpgradeResponseModel)value, source);
+			case 46:
+				return Read((ChatMessage)value, source);
+			case 47:
+				return Read((CrateRewardModel)value, source);
+			case 48:
+				return Read((DailyQuest)value, source);
+			case 49:
+				return Read((DailyQuestData)value, source);
+			case 50:
+				return Read((EditAllianceAnnouncementModel)value, source);
+			case 51:
+				return Read((EliteTournamentData)value, source);
+			case 52:
+				return Read((EmotePackage)value, source);
+			case 53:
+				return Read((EquipItemRequestModel)value, source);
+			case 54:
+				return Read((Evolution)value, source);
+			case 55:
+				return Read((FacebookPurchase)value, source);
+			case 56:
+				return Read((FinishTrainingCharacterRequestModel)value, source);
+			case 57:
+				return Read((Friendship)value, source);
+			case 58:
+				return Read((GameAssetInfo)value, source);
+			case 59:
+				return Read((GameStruct)value, source);
+			case 60:
+				return Read((GooglePurchase)value, source);
+			case 61:
+				return Read((HordeEncounterResultsModel)value, source);
+			case 62:
+				return Read((Item)value, source);
+			case 63:
+				return Read((ItemCrateDataModel)value, source);
+			case 64:
+				return Read((ItemData)value, source);
+			case 65:
+				return Read((ItemUpgradeResponseModel)value, source);
+			case 66:
+				return Read((Language)value, source);
+			case 67:
+				return Read((LanguageData)value, source);
+			case 68:
+				return Read((Mission)value, source);
+			case 69:
+				return Read((NewAllianceModel)value, source);
+			case 70:
+				return Read((OrderStatus)value, source);
+			case 71:
+				return Read((PurchaseSkinRequestModel)value, source);
+			case 72:
+				return Read((ReferAFriendResponse)value, source);
+			case 73:
+				return Read((Region)value, source);
+			case 74:
+				return Read((RewardDataModel)value, source);
+			case 75:
+				return Read((Sale)value, source);
+			case 76:
+				return Read((SetActiveSkinRequestModel)value, source);
+			case 77:
+				return Read((SetDisplayNameRequestModel)value, source);
+			case 78:
+				return Read((ShopBundle)value, source);
+			case 79:
+				return Read((ShopBundleData)value, source);
+			case 80:
+				return Read((ShopProduct)value, source);
+			case 81:
+				return Read((SkinPackage)value, source);
+			case 82:
+				return Read((SoloEncounterResultsModel)value, source);
+			case 83:
+				return Read((SteamPurchase)value, source);
+			case 84:
+				return Read((SystemNotice)value, source);
+			case 85:
+				return Read((TargetingMethod)value, source);
+			case 86:
+				return Read((TranslatedStringModel)value, source);
+			case 87:
+				return Read((TreasureChest)value, source);
+			case 88:
+				return Read((UnequipItemRequestModel)value, source);
+			case 89:
+				return Read((VerifiedPurchaseOrder)value, source);
+			case 90:
+				return Read((WorldEvent)value, source);
+			case 91:
+				return _91(value, source);
+			case 92:
+				return Read((Zone)value, source);
+			case 93:
+				return Read((AccountReward)value, source);
+			case 94:
+				return Read((AdminChestData)value, source);
+			case 95:
+				return Read((AnalyticData)value, source);
+			case 96:
+				return Read((BattleAccountModel)value, source);
+			case 97:
+				return Read((BattleCharacterModel)value, source);
+			case 98:
+				return Read((BattleDataModel)value, source);
+			case 99:
+				return Read((BattleEvent)value, source);
+			case 100:
+				return Read((BattleOption)value, source);
+			case 101:
+				return Read((BattleResultsAccountModel)value, source);
+			case 102:
+				return Read((BattleResultsModel)value, source);
+			case 103:
+				return Read((BattleRewardModel)value, source);
+			case 104:
+				return Read((BattleState)value, source);
+			case 105:
+				return Read((BattleStatusEffectModel)value, source);
+			case 106:
+				return Read((BattleTeamModel)value, source);
+			case 107:
+				return Read((DuelRequestModel)value, source);
+			case 108:
+				return Read((HordeCharacterDefeatedModel)value, source);
+			case 109:
+				return Read((PersistedCharacterHealthModification)value, source);
+			case 110:
+				return Read((RemoteAccountStatusModel)value, source);
+			case 111:
+				return Read((StartBattleRequestModel)value, source);
+			case 112:
+				return Read((StartDraftBattleRequestModel)value, source);
+			case 113:
+				return Read((ClientOperationItemModel)value, source);
+			case 114:
+				return Read((CompletedMission)value, source);
+			case 115:
+				return Read((CurrencyPurchase)value, source);
+			case 116:
+				return Read((CurrencyTypeModel)value, source);
+			case 117:
+				return Read((DailyGiftItem)value, source);
+			case 118:
+				return Read((DailyReward)value, source);
+			case 119:
+				return Read((FriendStatsInfo)value, source);
+			case 120:
+				return Read((FullAccountData)value, source);
+			case 121:
+				return Read((GameDataModel)value, source);
+			case 122:
+				return Read((GameOpRequestModel)value, source);
+			case 123:
+				return Read((IntXrefModel)value, source);
+			case 124:
+				return Read((LeaderboardAccountDataModel)value, source);
+			case 125:
+				return Read((LeaderboardDataModel)value, source);
+			case 126:
+				return Read((MissionSuggestionModel)value, source);
+			case 127:
+				return Read((RedeemedAccountReward)value, source);
+			case 128:
+				return Read((RedeemedDailyGiftItem)value, source);
+			case 129:
+				return Read((ServerOperationItemModel)value, source);
+			case 130:
+				return Read((ServerOpResponseModel)value, source);
+			case 131:
+				return Read((SystemAnnouncement)value, source);
+			case 132:
+				return Read((TargetingMethodModel)value, source);
+			case 133:
+				return Read((TeamModel)value, source);
+			case 134:
+				return Read((UnlockedItemModel)value, source);
+			case 135:
+				return Read((ValidateGameRequestModel)value, source);
+			case 136:
+				return Read((ValidateGameResponseModel)value, source);
+			case 137:
+				return Read((SerializationDummy)value, source);
+			case 138:
+				return _138(value, source);
+			case 139:
+				return _139(value, source);
+			case 140:
+				return _140(value, source);
+			case 141:
+				return _141(value, source);
+			case 142:
+				return _142(value, source);
+			case 143:
+				return _143(value, source);
+			case 144:
+				return _144(value, source);
+			case 145:
+				return _145(value, source);
+			case 146:
+				return _146(value, source);
+			case 147:
+				return _147(value, source);
+			case 148:
+				return _148(value, source);
+			case 149:
+				return _149(value, source);
+			case 150:
+				return _150(value, source);
+			case 151:
+				return _151(value, source);
+			case 152:
+				return _152(value, source);
+			case 153:
+				return _153(value, source);
+			case 154:
+				return _154(value, source);
+			case 155:
+				return _155(value, source);
+			case 156:
+				return _156(value, source);
+			case 157:
+				return _157(value, source);
+			case 158:
+				return _158(value, source);
+			case 159:
+				return _159(value, source);
+			case 160:
+				return _160(value, source);
+			case 161:
+				return _161(value, source);
+			case 162:
+				return _162(value, source);
+			case 163:
+				return _163(value, source);
+			case 164:
+				return _164(value, source);
+			case 165:
+				return _165(value, source);
+			case 166:
+				return _166(value, source);
+			case 167:
+				return _167(value, source);
+			case 168:
+				return _168(value, source);
+			case 169:
+				return _169(value, source);
+			case 170:
+				return _170(value, source);
+			case 171:
+				return _171(value, source);
+			case 172:
+				return _172(value, source);
+			case 173:
+				return _173(value, source);
+			case 174:
+				return _174(value, source);
+			case 175:
+				return _175(value, source);
+			case 176:
+				return _176(value, source);
+			case 177:
+				return _177(value, source);
+			case 178:
+				return _178(value, source);
+			case 179:
+				return _179(value, source);
+			case 180:
+				return _180(value, source);
+			case 181:
+				return _181(value, source);
+			case 182:
+				return _182(value, source);
+			case 183:
+				return _183(value, source);
+			case 184:
+				return _184(value, source);
+			case 185:
+				return _185(value, source);
+			case 186:
+				return _186(value, source);
+			case 187:
+				return _187(value, source);
+			case 188:
+				return _188(value, source);
+			case 189:
+				return _189(value, source);
+			case 190:
+				return _190(value, source);
+			case 191:
+				return _191(value, source);
+			case 192:
+				return _192(value, source);
+			case 193:
+				return _193(value, source);
+			case 194:
+				return _194(value, source);
+			case 195:
+				return _195(value, source);
+			case 196:
+				return _196(value, source);
+			case 197:
+				return _197(value, source);
+			case 198:
+				return _198(value, source);
+			case 199:
+				return _199(value, source);
+			case 200:
+				return _200(value, source);
+			case 201:
+				return _201(value, source);
+			case 202:
+				return _202(value, source);
+			case 203:
+				return _203(value, source);
+			case 204:
+				return _204(value, source);
+			case 205:
+				return _205(value, source);
+			case 206:
+				return _206(value, source);
+			case 207:
+				return _207(value, source);
+			case 208:
+				return _208(value, source);
+			case 209:
+				return _209(value, source);
+			case 210:
+				return _210(value, source);
+			case 211:
+				return _211(value, source);
+			case 212:
+				return _212(value, source);
+			case 213:
+				return _213(value, source);
+			case 214:
+				return _214(value, source);
+			case 215:
+				return _215(value, source);
+			case 216:
+				return _216(value, source);
+			case 217:
+				return _217(value, source);
+			case 218:
+				return _218(value, source);
+			case 219:
+				return _219(value, source);
+			case 220:
+				return _220(value, source);
+			case 221:
+				return _221(value, source);
+			case 222:
+				return _222(value, source);
+			case 223:
+				return _223(value, source);
+			case 224:
+				return _224(value, source);
+			case 225:
+				return _225(value, source);
+			case 226:
+				return _226(value, source);
+			case 227:
+				return Read((NetworkMessage)value, source);
+			case 228:
+				return _228(value, source);
+			case 229:
+				return Read((AuthenticateUserRequestModel)value, source);
+			case 230:
+				return Read((AuthErrorResponseModel)value, source);
+			case 231:
+				return Read((DeviceLoginRequestModel)value, source);
+			case 232:
+				return Read((DeviceRegistrationRequestModel)value, source);
+			case 233:
+				return Read((RegisterUserRequestModel)value, source);
+			case 234:
+				return Read((ValidateSessionRequestModel)value, source);
+			case 235:
+				return Read((GameMessage)value, source);
+			case 236:
+				return Read((ClientErrorLogModel)value, source);
+			case 237:
+				return Read((BindSocialTokenRequest)value, source);
+			case 238:
+				return Read((UnbindSocialTokenRequest)value, source);
+			case 239:
+				return Read((PostSocialFriendListRequest)value, source);
+			case 240:
+				return Read((FriendshipManagementRequest)value, source);
+			case 241:
+				return Read((FriendshipManagementResponse)value, source);
+			case 242:
+				return Read((AccountFriendshipList)value, source);
+			case 243:
+				return Read((AccountFriendship)value, source);
+			case 244:
+				return _244(value, source);
+			case 245:
+				return Read((SystemMessage)value, source);
+			case 246:
+				return Read((AdjustAttributionModel)value, source);
+			case 247:
+				return _247(value, source);
+			case 248:
+				return _248(value, source);
+			case 249:
+				return Read((NetworkAddress)value, source);
+			case 250:
+				return _250(value, source);
+			case 251:
+				return _251(value, source);
+			default:
+				return null;
+		}
+	}
 }

@@ -160,18 +160,18 @@ using System.Collections.Generic;
                          // The mapping is positional. For example, 9 becomes Type_AllianceRaid and
                          // 10 becomes Type_MonsterRaid.
                          __result.BattleType = __battleType switch {
-                    0 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Type_1v1,
-                    1 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Type_2v2,
-                    2 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Type_3v3,
-                    3 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Type_4v4,
-                    4 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Type_5v5,
-                    5 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Type_6v6,
-                    6 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Type_Raid,
-                    7 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Type_RaidNoRespawn,
-                    8 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Type_AllianceTraining,
-                    9 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Type_AllianceRaid,
-                    10 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Type_MonsterRaid,
-                    11 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Type_EndlessRaid,
+                    0 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.ace_battles,
+                    1 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.caravan_raid,
+                    2 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.caravan_raid_vs,
+                    3 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.crusade,
+                    4 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.meetup,
+                    5 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.meetup_vs,
+                    6 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.payback,
+                    7 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.practice,
+                    8 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.rank_matching,
+                    9 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.skirmish,
+                    10 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.war_fog_raid,
+                    11 => global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.world_boss,
                     _ => default,
                     };
                     break;
@@ -181,16 +181,16 @@ using System.Collections.Generic;
                          var __chestType = reader.ReadInt32();
                          if (__chestType < 0 || __chestType > 9) reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes), __chestType);
                          __result.RewardChestType = __chestType switch {
-                    0 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Wooden,
-                    1 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Bronze,
-                    2 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Iron,
-                    3 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Silver,
-                    4 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Gold,
-                    5 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Platinum,
-                    6 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Diamond,
-                    7 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Exquisite,
-                    8 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Mythical,
-                    9 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Satchel,
+                    0 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.ItemCrate,
+                    1 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.PremiumItemCrate,
+                    2 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.CharacterCrate,
+                    3 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.PremiumCharacterCrate,
+                    4 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.EliteCharacterCrate,
+                    5 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Orbs,
+                    6 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Tokens,
+                    7 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Gems,
+                    8 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Gold,
+                    9 => global::TorlaNex.MightAndMayhem.Client.Data.ChestTypes.Battleboost,
                     _ => default,
                     };
                     break;

@@ -436,15 +436,15 @@ public sealed partial class MnMSerializer : TypeModel {
             ProtoWriter.WriteInt32(cost, dest);
         }
         global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes currencyType = obj.CurrencyType;
-        if(currencyType != global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Unknown)
+        if(currencyType != global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.INVALID)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
             switch(currencyType) {
-                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Iron: ProtoWriter.WriteInt32(1, dest); break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold: ProtoWriter.WriteInt32(2, dest); break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Platinum: ProtoWriter.WriteInt32(3, dest); break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Diamond: ProtoWriter.WriteInt32(4, dest); break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Profit: ProtoWriter.WriteInt32(5, dest); break;
+                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold: ProtoWriter.WriteInt32(1, dest); break;
+                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Kong: ProtoWriter.WriteInt32(2, dest); break;
+                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverKongOld: ProtoWriter.WriteInt32(3, dest); break;
+                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldKongOld: ProtoWriter.WriteInt32(4, dest); break;
+                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Armor: ProtoWriter.WriteInt32(5, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, currencyType); break;
             }
         }

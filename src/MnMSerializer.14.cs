@@ -57,16 +57,16 @@ case 1:
 result = CurrencyTypes.Gold;
 break;
 case 2:
-result = CurrencyTypes.Coins;
+result = CurrencyTypes.Kong;
 break;
 case 3:
-result = CurrencyTypes.Tickets;
+result = CurrencyTypes.SilverKongOld;
 break;
 case 4:
-result = CurrencyTypes.Shards;
+result = CurrencyTypes.GoldKongOld;
 break;
 case 5:
-result = CurrencyTypes.PurchasedCoins;
+result = CurrencyTypes.Armor;
 break;
 default:
 reader.ThrowEnumException(typeof(CurrencyTypes), value);
@@ -565,16 +565,16 @@ switch (rewardCurrencyType)
 case CurrencyTypes.Gold:
 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 break;
-case CurrencyTypes.Coins:
+case CurrencyTypes.Kong:
 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 break;
-case CurrencyTypes.Tickets:
+case CurrencyTypes.SilverKongOld:
 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 break;
-case CurrencyTypes.Shards:
+case CurrencyTypes.GoldKongOld:
 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 break;
-case CurrencyTypes.PurchasedCoins:
+case CurrencyTypes.Armor:
 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 break;
 default:
@@ -667,16 +667,16 @@ case 1:
 result = CurrencyTypes.Gold;
 break;
 case 2:
-result = CurrencyTypes.Coins;
+result = CurrencyTypes.Kong;
 break;
 case 3:
-result = CurrencyTypes.Tickets;
+result = CurrencyTypes.SilverKongOld;
 break;
 case 4:
-result = CurrencyTypes.Shards;
+result = CurrencyTypes.GoldKongOld;
 break;
 case 5:
-result = CurrencyTypes.PurchasedCoins;
+result = CurrencyTypes.Armor;
 break;
 default:
 reader.ThrowEnumException(typeof(CurrencyTypes), value);

@@ -531,11 +531,11 @@ public sealed partial class MnMSerializer : TypeModel
                 // value follows the header that was already written.
                 switch (val)
                 {
-                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GEM: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GOLD: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.HONOR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.AZURE: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.DEMONIC: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Kong: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverKongOld: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldKongOld: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Armor: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -740,11 +740,11 @@ public sealed partial class MnMSerializer : TypeModel
                         int raw = source.ReadInt32();
                         switch (raw)
                         {
-                            case 1: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GEM; break;
-                            case 2: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GOLD; break;
-                            case 3: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.HONOR; break;
-                            case 4: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.AZURE; break;
-                            case 5: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.DEMONIC; break;
+                            case 1: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold; break;
+                            case 2: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Kong; break;
+                            case 3: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverKongOld; break;
+                            case 4: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldKongOld; break;
+                            case 5: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Armor; break;
                             default: source.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes), raw); break;
                         }
                     }

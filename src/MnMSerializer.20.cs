@@ -109,107 +109,107 @@ public sealed partial class MnMSerializer : TypeModel
                             int rawType = reader.ReadInt32();
 							switch (rawType)
 							{
-                        case (int)SaleTypes.ActorBG:
-								saleType = SaleTypes.ActorBG;
+                        case (int)SaleTypes.SilverToSilver:
+								saleType = SaleTypes.SilverToSilver;
 								break;
-								case (int)SaleTypes.ActorCrate:
-									saleType = SaleTypes.ActorCrate;
+								case (int)SaleTypes.SilverToGold:
+									saleType = SaleTypes.SilverToGold;
 									break;
-								case (int)SaleTypes.ActorCrystal:
-									saleType = SaleTypes.ActorCrystal;
+								case (int)SaleTypes.SilverToBonds:
+									saleType = SaleTypes.SilverToBonds;
 									break;
-								case (int)SaleTypes.BattleBoost:
-									saleType = SaleTypes.BattleBoost;
+								case (int)SaleTypes.SilverToPremium:
+									saleType = SaleTypes.SilverToPremium;
 									break;
-								case (int)SaleTypes.BattleGroup:
-									saleType = SaleTypes.BattleGroup;
+								case (int)SaleTypes.GoldToSilver:
+									saleType = SaleTypes.GoldToSilver;
 									break;
-								case (int)SaleTypes.BattleMap:
-									saleType = SaleTypes.BattleMap;
+								case (int)SaleTypes.GoldToGold:
+									saleType = SaleTypes.GoldToGold;
 									break;
-								case (int)SaleTypes.BattleUnlock:
-									saleType = SaleTypes.BattleUnlock;
+								case (int)SaleTypes.GoldToBonds:
+									saleType = SaleTypes.GoldToBonds;
 									break;
-								case (int)SaleTypes.CharacterCrate:
-									saleType = SaleTypes.CharacterCrate;
+								case (int)SaleTypes.GoldToPremium:
+									saleType = SaleTypes.GoldToPremium;
 									break;
-								case (int)SaleTypes.Currency:
-									saleType = SaleTypes.Currency;
+								case (int)SaleTypes.BondsToSilver:
+									saleType = SaleTypes.BondsToSilver;
 									break;
-								case (int)SaleTypes.EliteActorCrate:
-									saleType = SaleTypes.EliteActorCrate;
+								case (int)SaleTypes.BondsToGold:
+									saleType = SaleTypes.BondsToGold;
 									break;
-								case (int)SaleTypes.EliteCharacterCrate:
-									saleType = SaleTypes.EliteCharacterCrate;
+								case (int)SaleTypes.BondsToBonds:
+									saleType = SaleTypes.BondsToBonds;
 									break;
-								case (int)SaleTypes.Gold:
-									saleType = SaleTypes.Gold;
+								case (int)SaleTypes.BondsToPremium:
+									saleType = SaleTypes.BondsToPremium;
 									break;
-								case (int)SaleTypes.ItemCrate:
-									saleType = SaleTypes.ItemCrate;
+								case (int)SaleTypes.PremiumToSilver:
+									saleType = SaleTypes.PremiumToSilver;
 									break;
-								case (int)SaleTypes.ItemDef:
-									saleType = SaleTypes.ItemDef;
+								case (int)SaleTypes.PremiumToGold:
+									saleType = SaleTypes.PremiumToGold;
 									break;
-								case (int)SaleTypes.ItemDrop:
-									saleType = SaleTypes.ItemDrop;
+								case (int)SaleTypes.PremiumToBonds:
+									saleType = SaleTypes.PremiumToBonds;
 									break;
-								case (int)SaleTypes.Level:
-									saleType = SaleTypes.Level;
+								case (int)SaleTypes.PremiumToPremium:
+									saleType = SaleTypes.PremiumToPremium;
 									break;
-								case (int)SaleTypes.Orb:
-									saleType = SaleTypes.Orb;
+								case (int)SaleTypes.IGP0Silver:
+									saleType = SaleTypes.IGP0Silver;
 									break;
-								case (int)SaleTypes.Placeholder:
-									saleType = SaleTypes.Placeholder;
+								case (int)SaleTypes.IGP35Silver:
+									saleType = SaleTypes.IGP35Silver;
 									break;
-								case (int)SaleTypes.PremiumActorCrate:
-									saleType = SaleTypes.PremiumActorCrate;
+								case (int)SaleTypes.IGP170Silver:
+									saleType = SaleTypes.IGP170Silver;
 									break;
-								case (int)SaleTypes.PremiumCharacterCrate:
-									saleType = SaleTypes.PremiumCharacterCrate;
+								case (int)SaleTypes.IGP300Silver:
+									saleType = SaleTypes.IGP300Silver;
 									break;
-								case (int)SaleTypes.PremiumItemCrate:
-									saleType = SaleTypes.PremiumItemCrate;
+								case (int)SaleTypes.Africa_IGP0Silver:
+									saleType = SaleTypes.Africa_IGP0Silver;
 									break;
-								case (int)SaleTypes.ShopBundle:
-									saleType = SaleTypes.ShopBundle;
+								case (int)SaleTypes.Africa_IGP37Silver:
+									saleType = SaleTypes.Africa_IGP37Silver;
 									break;
-								case (int)SaleTypes.SkinBeard:
-									saleType = SaleTypes.SkinBeard;
+								case (int)SaleTypes.Africa_IGP180Silver:
+									saleType = SaleTypes.Africa_IGP180Silver;
 									break;
-								case (int)SaleTypes.SkinBoots:
-									saleType = SaleTypes.SkinBoots;
+								case (int)SaleTypes.Africa_IGP320Silver:
+									saleType = SaleTypes.Africa_IGP320Silver;
 									break;
-								case (int)SaleTypes.SkinBottom:
-									saleType = SaleTypes.SkinBottom;
+								case (int)SaleTypes.Asia_IGP0Silver:
+									saleType = SaleTypes.Asia_IGP0Silver;
 									break;
-								case (int)SaleTypes.SkinGlove:
-									saleType = SaleTypes.SkinGlove;
+								case (int)SaleTypes.Asia_IGP33Silver:
+									saleType = SaleTypes.Asia_IGP33Silver;
 									break;
-								case (int)SaleTypes.SkinHair:
-									saleType = SaleTypes.SkinHair;
+								case (int)SaleTypes.Asia_IGP160Silver:
+									saleType = SaleTypes.Asia_IGP160Silver;
 									break;
-								case (int)SaleTypes.SkinHat:
-									saleType = SaleTypes.SkinHat;
+								case (int)SaleTypes.Asia_IGP280Silver:
+									saleType = SaleTypes.Asia_IGP280Silver;
 									break;
-								case (int)SaleTypes.SkinLeftArm:
-									saleType = SaleTypes.SkinLeftArm;
+								case (int)SaleTypes.Australasia_IGP0Silver:
+									saleType = SaleTypes.Australasia_IGP0Silver;
 									break;
-								case (int)SaleTypes.SkinLeftLeg:
-									saleType = SaleTypes.SkinLeftLeg;
+								case (int)SaleTypes.Australasia_IGP33Silver:
+									saleType = SaleTypes.Australasia_IGP33Silver;
 									break;
-								case (int)SaleTypes.SkinRightArm:
-									saleType = SaleTypes.SkinRightArm;
+								case (int)SaleTypes.Australasia_IGP170Silver:
+									saleType = SaleTypes.Australasia_IGP170Silver;
 									break;
-								case (int)SaleTypes.SkinRightLeg:
-									saleType = SaleTypes.SkinRightLeg;
+								case (int)SaleTypes.Australasia_IGP300Silver:
+									saleType = SaleTypes.Australasia_IGP300Silver;
 									break;
-								case (int)SaleTypes.SkinTop:
-									saleType = SaleTypes.SkinTop;
+								case (int)SaleTypes.America_IGP0Silver:
+									saleType = SaleTypes.America_IGP0Silver;
 									break;
-								case (int)SaleTypes.Star:
-									saleType = SaleTypes.Star;
+								case (int)SaleTypes.America_IGP35Silver:
+									saleType = SaleTypes.America_IGP35Silver;
 									break;
 								default:
 									reader.ThrowEnumException(typeof(SaleTypes), rawType);

@@ -546,19 +546,19 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 switch(tmp)
                 {
-                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Coins:
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Diamonds:
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Kong:
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Bonds:
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverKongOld:
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Juice:
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldKongOld:
                         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs:
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Armor:
                         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
                     default:

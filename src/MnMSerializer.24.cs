@@ -391,62 +391,62 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
             global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes battleTypeValue = instanceValue9;
             switch (battleTypeValue)
             {
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.ExoticQuest:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.ace_battles:
                     {
                         ProtoWriter.WriteInt32(0, dest);
                         break;
                     }
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Pve:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.caravan_raid:
                     {
                         ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.PvEvE:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.caravan_raid_vs:
                     {
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     }
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Duel:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.crusade:
                     {
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     }
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Dispute:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.meetup:
                     {
                         ProtoWriter.WriteInt32(4, dest);
                         break;
                     }
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.PvP:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.meetup_vs:
                     {
                         ProtoWriter.WriteInt32(5, dest);
                         break;
                     }
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Challenge:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.payback:
                     {
                         ProtoWriter.WriteInt32(6, dest);
                         break;
                     }
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Matching:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.practice:
                     {
                         ProtoWriter.WriteInt32(7, dest);
                         break;
                     }
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.CoopPvE:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.rank_matching:
                     {
                         ProtoWriter.WriteInt32(8, dest);
                         break;
                     }
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.FriendlyMatch:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.skirmish:
                     {
                         ProtoWriter.WriteInt32(9, dest);
                         break;
                     }
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.OpBattle:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.war_fog_raid:
                     {
                         ProtoWriter.WriteInt32(10, dest);
                         break;
                     }
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Unknown:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.world_boss:
                     {
                         ProtoWriter.WriteInt32(11, dest);
                         break;

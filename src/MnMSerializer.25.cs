@@ -108,646 +108,646 @@ public sealed partial class MnMSerializer : TypeModel
 						switch (value)
 						{
 							case 0:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffMaxHP;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.None;
 								break;
 							case 1:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffMaxShield;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageEffect;
 								break;
 							case 2:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffDamage;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealthChangeEffect;
 								break;
 							case 3:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffPower;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealEffect;
 								break;
 							case 4:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffArmor;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PhysicalDamageEffect;
 								break;
 							case 5:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffResistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MagicalDamageEffect;
 								break;
 							case 6:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffHaste;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StatChangeEffect;
 								break;
 							case 7:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffCastSpeed;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StatByModifierChangeEffect;
 								break;
 							case 8:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffRecharge;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FixedHealthChangeEffect;
 								break;
 							case 9:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffSpirit;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FixedHealEffect;
 								break;
 							case 10:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffAttackRange;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AOEEffect;
 								break;
 							case 11:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffCritRate;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AOEHealthChangeEffect;
 								break;
 							case 12:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffCritChance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AOEHealEffect;
 								break;
 							case 13:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffCritDamage;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AOEStatChangeEffect;
 								break;
 							case 14:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffCritResistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AOEStatByModifierChangeEffect;
 								break;
 							case 15:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffCritReduction;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AOEFixedHealthChangeEffect;
 								break;
 							case 16:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffElementalResistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AOEFixedHealEffect;
 								break;
 							case 17:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffThunderResistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MultiplierMoveDash;
 								break;
 							case 18:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffFireResistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KineticHomingBomb;
 								break;
 							case 19:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffIceResistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StuntedDash;
 								break;
 							case 20:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffAquaResistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immunity;
 								break;
 							case 21:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffTempestResistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Displacement;
 								break;
 							case 22:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffWindResistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DynamicAreaSurround;
 								break;
 							case 23:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffEarthResistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KineticLatch;
 								break;
 							case 24:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffDarkResistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RadialDash;
 								break;
 							case 25:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffLightResistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaDisplacement;
 								break;
 							case 26:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffMaxHealingReceived;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MapDestabilizer;
 								break;
 							case 27:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffHealingReceived;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaImmunity;
 								break;
 							case 28:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffIncomingDamage;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PlusOneToAttacks;
 								break;
 							case 29:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffExpGain;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InflammatoryAttacks;
 								break;
 							case 30:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffEnergyRestoreRate;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.NegatePrimaryStatEffect;
 								break;
 							case 31:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffPhysicalDamageTaken;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BasicPersistentEffect;
 								break;
 							case 32:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffMagicalDamageTaken;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamagingPersistentEffect;
 								break;
 							case 33:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffSwiftness;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealingPersistentEffect;
 								break;
 							case 34:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffHpDrain;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FixedHealthChangingPersistentEffect;
 								break;
 							case 35:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffMpDrain;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StatChangingPersistentEffect;
 								break;
 							case 36:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffLevelSelect;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealthReductionPersistentEffect;
 								break;
 							case 37:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffMovementSpeed;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FixedPhysicalDamagePersistentEffect;
 								break;
 							case 38:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bleed;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FixedMagicalDamagePersistentEffect;
 								break;
 							case 39:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Burn;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PhysicalDamagePersistentEffect;
 								break;
 							case 40:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Poison;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MagicalDamagePersistentEffect;
 								break;
 							case 41:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Weaken;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaBasicPersistentEffect;
 								break;
 							case 42:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Blind;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaDamagingPersistentEffect;
 								break;
 							case 43:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Slow;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaStatChangingPersistentEffect;
 								break;
 							case 44:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AdreanalinRush;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaHealthReductionPersistentEffect;
 								break;
 							case 45:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Timed;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaFixedPhysicalDamagePersistentEffect;
 								break;
 							case 46:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ClassMechanicResources;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaFixedMagicalDamagePersistentEffect;
 								break;
 							case 47:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ClassMechanicResourcesOnAbility;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaPhysicalDamagePersistentEffect;
 								break;
 							case 48:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ClassMechanicResourcesOnAffliction;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaMagicalDamagePersistentEffect;
 								break;
 							case 49:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ArmorPen;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DelayedEffect;
 								break;
 							case 50:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ResistancePen;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DelayedDamageEffect;
 								break;
 							case 51:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeSteal;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DelayedHealEffect;
 								break;
 							case 52:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MagicLifeSteal;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DelayedFixedHealthChangeEffect;
 								break;
 							case 53:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Recovery;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DelayedStatChangeEffect;
 								break;
 							case 54:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Regeneration;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DelayedHealthReductionEffect;
 								break;
 							case 55:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Redirect;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DelayedFixedPhysicalDamageEffect;
 								break;
 							case 56:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cleanse;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DelayedFixedMagicalDamageEffect;
 								break;
 							case 57:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Disarm;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DelayedPhysicalDamageEffect;
 								break;
 							case 58:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dispel;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DelayedMagicalDamageEffect;
 								break;
 							case 59:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Confusion;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TrapEffect;
 								break;
 							case 60:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immobilize;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BasicTrapEffect;
 								break;
 							case 61:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invulnerable;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StuntedImmunity;
 								break;
 							case 62:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Silence;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StuntedDisplacement;
 								break;
 							case 63:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sleep;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DestrucitvePersistentEffect;
 								break;
 							case 64:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stun;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FixedDestructivePersistentEffect;
 								break;
 							case 65:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Taunt;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InterceptAndHealOrDamage;
 								break;
 							case 66:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Linger;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PushPullFromCasterSingleTarget;
 								break;
 							case 67:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reveal;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PushPullFromTargetSingleTarget;
 								break;
 							case 68:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Gravity;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealReductionEffect;
 								break;
 							case 69:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dilute;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BasicAreaHealReductionEffect;
 								break;
 							case 70:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Haste;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ShieldWithLifetime;
 								break;
 							case 71:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ReducedActionTime;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageOverTimeReductionEffect;
 								break;
 							case 72:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Retaliation;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BasicAreaDamageOverTimeReductionEffect;
 								break;
 							case 73:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Indomitable;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ReflectDamage;
 								break;
 							case 74:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffOnHit;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RemovePersistentEffect;
 								break;
 							case 75:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffOnCrit;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RemoveTrapEffect;
 								break;
 							case 76:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffOnKill;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DeathEffect;
 								break;
 							case 77:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffOnActiveAbility;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DealDamageAfterDelay;
 								break;
 							case 78:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffOnEnergySpend;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaEnergyHealthCarrier;
 								break;
 							case 79:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffOnEvade;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ActionReceiverApply;
 								break;
 							case 80:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffOnGuard;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ActionReceiverRemove;
 								break;
 							case 81:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffOnParry;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ActionReceiverReplace;
 								break;
 							case 82:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffOnDeath;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EndEarlyUnstuntDash;
 								break;
 							case 83:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ClassTrigger;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PsychicLinkPersistentEffect;
 								break;
 							case 84:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerAfterSource;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StatusEffect;
 								break;
 							case 85:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggeredDamage;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BasicAOEStatusEffect;
 								break;
 							case 86:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggeredDamageAfterAbilityDamage;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PersistentBasedCooldownChange;
 								break;
 							case 87:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerEffectAfterDamageTaken;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PushPullFromTargetMultiTarget;
 								break;
 							case 88:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerEffectAfterDeath;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KineticHomingBombAOE;
 								break;
 							case 89:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnAERO;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InflammatoryAttacksPersistentEffect;
 								break;
 							case 90:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnAQUA;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KineticReplicationPersistentEffect;
 								break;
 							case 91:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnBlizzard;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PushPullFromClosestTarget;
 								break;
 							case 92:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnDARK;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InvisibilityPersistentEffect;
 								break;
 							case 93:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnEARTH;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PhysicalSniper;
 								break;
 							case 94:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnFIRE;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Untargetability;
 								break;
 							case 95:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnHeavyBlizzard;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TargetingMeAsHostileFacingMe;
 								break;
 							case 96:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnICE;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomTeleportZeroMovement;
 								break;
 							case 97:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnLIGHT;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomTeleport;
 								break;
 							case 98:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnRain;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SwapCasterAndTarget;
 								break;
 							case 99:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnSnow;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TeammateRangeBasedAreaShield;
 								break;
 							case 100:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnStorm;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Curse;
 								break;
 							case 101:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnTEMPEST;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hex;
 								break;
 							case 102:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnTHUNDER;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyActiveEffect;
 								break;
 							case 103:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnWIND;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DiceRollEffect;
 								break;
 							case 104:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rend;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.IncreaseRange;
 								break;
 							case 105:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Vulnerability;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MirrorShield;
 								break;
 							case 106:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Resonance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AOEPhysicalSniper;
 								break;
 							case 107:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Impairment;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AOEMagicalSniper;
 								break;
 							case 108:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Block;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomBehaviour;
 								break;
 							case 109:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageIgnoreShield;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SelectBehaviour;
 								break;
 							case 110:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamagePushback;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Exile;
 								break;
 							case 111:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EnergyBurn;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TauntPersistentEffect;
 								break;
 							case 112:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hallowing;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageShieldWithThreshold;
 								break;
 							case 113:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Insurgency;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Quicksand;
 								break;
 							case 114:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Resistance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StackingFixedStatByTeammateChangeEffect;
 								break;
 							case 115:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sanctuary;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TeleportTargetBehindCasterInLine;
 								break;
 							case 116:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Seethe;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AddStackingStatBasedOnStat_OnAttackHit_BonusOnKill;
 								break;
 							case 117:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SharedSuffering;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RemoveNonBeneficialPersistentEffects;
 								break;
 							case 118:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Solitude;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RewindTeleport;
 								break;
 							case 119:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TargetChange;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaPersistentEffect;
 								break;
 							case 120:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HpRegenOverride;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Blink;
 								break;
 							case 121:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RacialSwitch;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ConditionalNextAttackModifier;
 								break;
 							case 122:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ShieldProtection;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.NextAttackModifier;
 								break;
 							case 123:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ripost;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DiceRollEffectWithMultipleOutcomesOneStateChange;
 								break;
 							case 124:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerUponHPThreshold;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StatChangingPersistentEffectWithModifier;
 								break;
 							case 125:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerEffectAfterDamageDealt;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DiceRollEffectWithChangeOfDice;
 								break;
 							case 126:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerOnResolvingAbility;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AreaStatusEffect;
 								break;
 							case 127:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RacialProliferationHeal;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComplexNextAttackModifier;
 								break;
 							case 128:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.OverrideAppearance;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.OpenLandMines;
 								break;
 							case 129:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.OverrideAction;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomBehaviourFromList;
 								break;
 							case 130:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerGlobalAfterDamageDealt;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Mimic;
 								break;
 							case 131:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Inspire;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChangePrimaryStat;
 								break;
 							case 132:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Impair;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ModifyPersistentEffectForX;
 								break;
 							case 133:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InspireVitality;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ModifyTrapEffect;
 								break;
 							case 134:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InspireMaxVitality;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ModifyActionReceiversForXTimes;
 								break;
 							case 135:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InspireEnergy;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GiveFixedModifierWhileEnabled_IfPersistentNoLongerExists;
 								break;
 							case 136:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InspireMaxEnergy;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ModifyDice;
 								break;
 							case 137:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ImpairVitality;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GivePiercingAttacksDuringPersistent;
 								break;
 							case 138:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ImpairMaxVitality;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PreventBasicAttacksWhileEffectPersists;
 								break;
 							case 139:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ImpairEnergy;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MirrorStatChangeToSelf;
 								break;
 							case 140:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ImpairMaxEnergy;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomXYDash;
 								break;
 							case 141:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CooldownReduction;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Silence;
 								break;
 							case 142:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CooldownExtension;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Focus;
 								break;
 							case 143:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DetentionRespitePartyDefeat;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StealthVisibility;
 								break;
 							case 144:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EnergyRestoreRateOverride;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PushPullFromCasterMultiTarget;
 								break;
 							// There is no case for 145, so a wire value of 145 is treated like any
 							// other unknown number and goes to the default branch. The table
 							// continues from 146 with ErroneousPulse.
 							case 146:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ErroneousPulse;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TransferStatusEffects;
 								break;
 							case 147:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fatigue;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PersonalShield;
 								break;
 							case 148:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ForceHeal;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FlexibleTimingAttackModifier;
 								break;
 							case 149:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ForceHitAndCrit;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TriggerDebugEffect;
 								break;
 							case 150:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HitEnergy;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RestoreBasicCharge;
 								break;
 							case 151:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HitHP;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MirrorStatChangeToMirroreeFromSingleTargetStatChange;
 								break;
 							case 152:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ImpairResilience;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PlusXToXJoulesHealthChangeWithPeakReset;
 								break;
 							case 153:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InspireResilience;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SeismicRuptureShieldDestroy;
 								break;
 							case 154:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MageStrength;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SacrificePersistent;
 								break;
 							case 155:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ProgressLeveRate;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CureActionReceiver;
 								break;
 							case 156:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RangedDamage;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EventBroadcastOnBasicAttackHit;
 								break;
 							case 157:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RespitePausedState;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ReactiveForcefield;
 								break;
 							case 158:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RespiteProgress;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PreventBasicHitHandlingForPlayersInRange;
 								break;
 							case 159:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ReversedElementalDamage;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GaugeModifier;
 								break;
 							case 160:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ReverseTauntRedirect;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GaussianDashMechanic;
 								break;
 							case 161:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SilentRespite;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TelekeneticFocal;
 								break;
 							case 162:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Simplicity;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChangeCooldownOfRecipientActiveEffectByTime;
 								break;
 							case 163:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SuppressiveField;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChangeOwnCooldownOnAttackSuccess;
 								break;
 							case 164:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SurpassLimits;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ModifyDirectionalMovement;
 								break;
 							case 165:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ThiefKnowledge;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DashStatusEffect;
 								break;
 							case 166:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeStop;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageFromHealth;
 								break;
 							case 167:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VeilOfFire;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PushPullPositionBased;
 								break;
 							case 168:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VitalLink;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StackCloudEffect;
 								break;
 							case 169:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WickedAssault;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RestoreAbilityCharge;
 								break;
 							case 170:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WickedCrit;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CopyAbility;
 								break;
 							case 171:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WickedRange;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ReverseCooldown;
 								break;
 							case 172:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WitheringReception;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BounceHoming;
 								break;
 							case 173:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Overblaze;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BladeShieldCastEffect;
 								break;
 							case 174:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shadowmark;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VerticalTeleport;
 								break;
 							case 175:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpellwordSeed;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StatChangeEffectOnSingleTarget;
 								break;
 							case 176:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpellwordFervor;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MultipleModifiersOnCasterWhileEffectiveStateActive;
 								break;
 							case 177:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WindBloom;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ModifyTelegraphsDuringPersistent;
 								break;
 							case 178:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RitesOfSpring;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ModifyDamagePercentageBasedOnHealth;
 								break;
 							case 179:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RitesOfSummer;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CasterConfusion;
 								break;
 							case 180:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RitesOfAutumn;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PowerSword;
 								break;
 							case 181:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RitesOfWinter;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GiveMovementInputLimitationsDuringPersistent;
 								break;
 							case 182:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InspireArmor;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RepelCharged;
 								break;
 							case 183:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InspireResist;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RepelGun;
 								break;
 							case 184:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InspireDR;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RepelManager;
 								break;
 							case 185:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RitesOfSpringChild;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RepelFlick;
 								break;
 							case 186:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RitesOfSummerChild;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RepelAreaEffect;
 								break;
 							case 187:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RitesOfAutumnChild;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChangeCooldownWhileEffectPersists;
 								break;
 							case 188:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RitesOfWinterChild;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ProvidedShield;
 								break;
 							case 189:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WitherArmor;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MarkTargetForCastEvents;
 								break;
 							case 190:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WitherResist;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.NullifyHomingWhileEffective;
 								break;
 							case 191:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WitherDR;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ModifyPlayerActionsOnCreatedZonesDuringEffectual;
 								break;
 							case 192:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffArcaneDamage;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ProvideGaugeStatusToMapObjectsInRange;
 								break;
 							case 193:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffRelicDamage;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StatByTargetTypeChangeEffect;
 								break;
 							case 194:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RelicActivation;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TemporaryInvisibilityTeleport;
 								break;
 							case 195:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SealArtifact;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DisableMapCentralSpawnPoints;
 								break;
 							case 196:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CappedRegeneration;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomPlayerInRangeTeleport;
 								break;
 							case 197:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffVow;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InterceptIncomingEffectsFromTarget;
 								break;
 							case 198:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffController;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TheDayIDied;
 								break;
 							case 199:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InTheSpiritWorld;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Gamble;
 								break;
 							case 200:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DecreaseSpiritWorldTimer;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Delayer;
 								break;
 							case 201:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpiritPossess;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.XSplitYSplit;
 								break;
 							case 202:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpiritSeal;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AddCasterActiveEffect;
 								break;
 							case 203:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TickOnlyHealth;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EffectForEachChargeOfPersistent;
 								break;
 							case 204:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TickOnlyEnergy;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AddTreasureDebuff;
 								break;
 							case 205:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffBasicAttackRange;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RemovePlayerRemoveEffect;
 								break;
 							case 206:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.IncreaseRepeaterStack;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RemovePlayerCastEffectInRange;
 								break;
 							case 207:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffPowerPractice;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RemovePlayerInputEffectInRange;
 								break;
 							case 208:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffArmorDrill;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PushPullExactLocation;
 								break;
 							case 209:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffHellwind;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TargetedImmunityPersistentEffect;
 								break;
 							case 210:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffMPCost;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ModifyCoolDownBasedOnEvent;
 								break;
 							case 211:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BuffTimer;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AddEffectBasedOnTrigger;
 								break;
 							case 212:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GainChargedStack;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PersistentChangeCooldown;
 								break;
 							case 213:
-								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MapAmbush;
+								value2 = global::TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ActivateEffectIfCastByXOnY;
 								break;
 							// Any wire value without a case ends up here: a negative number, 145,
 							// or anything above 213. ThrowEnumException reports the enum type and

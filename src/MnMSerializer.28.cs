@@ -543,29 +543,29 @@ public sealed partial class MnMSerializer : TypeModel
 			ProtoWriter.EndSubItem(subItemToken, writer);
 		}
 		global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes rewardType = obj.RewardType;
-		if (rewardType != global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.INVALID)
+		if (rewardType != global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Unknown)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
 			// COINS through TREASURE map to wire numbers 1 to 5, and INVALID is already filtered
 			// out by the check above.
 			switch (rewardType)
 			{
-			case TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.INVALID:
+			case TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Unknown:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.COINS:
+			case TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Gold:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.ITEM:
+			case TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Gem:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.SILVER:
+			case TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Item:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.GOLD:
+			case TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Crate1:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.TREASURE:
+			case TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Crate2:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:

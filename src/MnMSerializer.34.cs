@@ -49,484 +49,484 @@ public sealed partial class MnMSerializer : TypeModel
                 switch (num3)
                 {
                 case 1:
-                    val = GameServerOps.BootUpRequest;
+                    val = GameServerOps.Connected;
                     break;
                 case 2:
-                    val = GameServerOps.BootUpResult;
+                    val = GameServerOps.Subscribed;
                     break;
                 case 3:
-                    val = GameServerOps.PlayerRespawnRequest;
+                    val = GameServerOps.Verified;
                     break;
                 case 4:
-                    val = GameServerOps.PlayerRespawnResult;
+                    val = GameServerOps.Welcome;
                     break;
                 case 5:
-                    val = GameServerOps.PlayerUpdateCallback;
+                    val = GameServerOps.Disconnect;
                     break;
                 case 6:
-                    val = GameServerOps.PlayerSignOut;
+                    val = GameServerOps.Unsubscribed;
                     break;
                 case 7:
-                    val = GameServerOps.PlayerSignIn;
+                    val = GameServerOps.Login;
                     break;
                 case 8:
-                    val = GameServerOps.PlayerInGame;
+                    val = GameServerOps.Registration;
                     break;
                 case 9:
-                    val = GameServerOps.InitiateConnection;
+                    val = GameServerOps.PersonaData;
                     break;
                 case 10:
-                    val = GameServerOps.ServerBroadCastMessage;
+                    val = GameServerOps.NetworkLeave;
                     break;
                 case 11:
-                    val = GameServerOps.RoomTransitionRequest;
+                    val = GameServerOps.NetworkConnect;
                     break;
                 case 12:
-                    val = GameServerOps.PlayerMessage;
+                    val = GameServerOps.Networks;
                     break;
                 case 257:
-                    val = GameServerOps.ChatMessage;
+                    val = GameServerOps.CharacterClasses;
                     break;
                 case 258:
-                    val = GameServerOps.ChatChangeRoom;
+                    val = GameServerOps.CharacterGenders;
                     break;
                 case 259:
-                    val = GameServerOps.RequestRooms;
+                    val = GameServerOps.ArmouredBootStyles;
                     break;
                 case 260:
-                    val = GameServerOps.RespondRooms;
+                    val = GameServerOps.ArmouredGauntletStyles;
                     break;
                 case 261:
-                    val = GameServerOps.RequestRoomName;
+                    val = GameServerOps.ArmouredHelmStyles;
                     break;
                 case 262:
-                    val = GameServerOps.RespondRoomName;
+                    val = GameServerOps.ArmouredLegStyles;
                     break;
                 case 263:
-                    val = GameServerOps.RequestPlayersInRoom;
+                    val = GameServerOps.ArmouredTorsoStyles;
                     break;
                 case 264:
-                    val = GameServerOps.RespondPlayersInRoom;
+                    val = GameServerOps.ClothBootStyles;
                     break;
                 case 265:
-                    val = GameServerOps.RequestRoomsPlayerName;
+                    val = GameServerOps.ClothGauntletStyles;
                     break;
                 case 266:
-                    val = GameServerOps.RespondRoomsPlayerName;
+                    val = GameServerOps.ClothHelmStyles;
                     break;
                 case 267:
-                    val = GameServerOps.RequestPlayersRoom;
+                    val = GameServerOps.ClothLegStyles;
                     break;
                 case 268:
-                    val = GameServerOps.RespondPlayersRoom;
+                    val = GameServerOps.ClothTorsoStyles;
                     break;
                 case 269:
-                    val = GameServerOps.RequestGroupInfo;
+                    val = GameServerOps.HeadStyles;
                     break;
                 case 270:
-                    val = GameServerOps.RespondGroupInfo;
+                    val = GameServerOps.LeatherBootStyles;
                     break;
                 case 271:
-                    val = GameServerOps.RequestGroupMembership;
+                    val = GameServerOps.LeatherGauntletStyles;
                     break;
                 case 272:
-                    val = GameServerOps.RespondGroupMembership;
+                    val = GameServerOps.LeatherHelmStyles;
                     break;
                 case 273:
-                    val = GameServerOps.RequestGroupRoster;
+                    val = GameServerOps.LeatherLegStyles;
                     break;
                 case 274:
-                    val = GameServerOps.RespondGroupRoster;
+                    val = GameServerOps.LeatherTorsoStyles;
                     break;
                 case 275:
-                    val = GameServerOps.RequestFriends;
+                    val = GameServerOps.MailArmouredBootStyles;
                     break;
                 case 276:
-                    val = GameServerOps.RespondFriends;
+                    val = GameServerOps.MailArmouredGauntletStyles;
                     break;
                 case 277:
-                    val = GameServerOps.ChatSendWhisper;
+                    val = GameServerOps.MailArmouredHelmStyles;
                     break;
                 case 514:
-                    val = GameServerOps.GroupReceiveKickMessage;
+                    val = GameServerOps.AddShardObject;
                     break;
                 case 769:
-                    val = GameServerOps.PlayerEnterRoom;
+                    val = GameServerOps.Chat;
                     break;
                 case 770:
-                    val = GameServerOps.PlayerLeaveRoom;
+                    val = GameServerOps.Romote;
                     break;
                 case 1025:
-                    val = GameServerOps.RequestCharacterDetails;
+                    val = GameServerOps.CreatePersona;
                     break;
                 case 1026:
-                    val = GameServerOps.RespondCharacterDetails;
+                    val = GameServerOps.FetchPersona;
                     break;
                 case 1027:
-                    val = GameServerOps.RequestCharacterInstanceDetails;
+                    val = GameServerOps.ListPersonas;
                     break;
                 case 1028:
-                    val = GameServerOps.RespondCharacterInstanceDetails;
+                    val = GameServerOps.PlayPersona;
                     break;
                 case 1029:
-                    val = GameServerOps.RequestCharacters;
+                    val = GameServerOps.ApplyForBeing;
                     break;
                 case 1030:
-                    val = GameServerOps.RespondCharacters;
+                    val = GameServerOps.SrvrRemoveBeing;
                     break;
                 case 1031:
-                    val = GameServerOps.RequestCharacterInstances;
+                    val = GameServerOps.AddItem;
                     break;
                 case 1032:
-                    val = GameServerOps.RespondCharacterInstances;
+                    val = GameServerOps.RemoveItem;
                     break;
                 case 1281:
-                    val = GameServerOps.GrantExperience;
+                    val = GameServerOps.CreateShard;
                     break;
                 case 1282:
-                    val = GameServerOps.GrantGameService;
+                    val = GameServerOps.JoinShard;
                     break;
                 case 1283:
-                    val = GameServerOps.GrantGameService_Fail;
+                    val = GameServerOps.FetchShard;
                     break;
                 case 1284:
-                    val = GameServerOps.ConsumeItem;
+                    val = GameServerOps.DeleteShard;
                     break;
                 case 1285:
-                    val = GameServerOps.ConsumeItem_Fail;
+                    val = GameServerOps.ModifyShard;
                     break;
                 case 1537:
-                    val = GameServerOps.EquipItem;
+                    val = GameServerOps.SrvrBandageFace;
                     break;
                 case 1538:
-                    val = GameServerOps.EquipItem_OK;
+                    val = GameServerOps.CltrChangeWeapon;
                     break;
                 case 1539:
-                    val = GameServerOps.EquipItem_Fail;
+                    val = GameServerOps.SrvrChangeWeapon;
                     break;
                 case 1540:
-                    val = GameServerOps.UseConsumable;
+                    val = GameServerOps.SrvrCltrClearTarget;
                     break;
                 case 1541:
-                    val = GameServerOps.UseConsumable_OK;
+                    val = GameServerOps.SrvrCltrClimbUpDown;
                     break;
                 case 1542:
-                    val = GameServerOps.UseConsumable_Fail;
+                    val = GameServerOps.SrvrCltrCrouch;
                     break;
                 case 1543:
-                    val = GameServerOps.UseRecharge;
+                    val = GameServerOps.CltrImFatigued;
                     break;
                 case 1544:
-                    val = GameServerOps.UseRecharge_OK;
+                    val = GameServerOps.SrvrImFatigued;
                     break;
                 case 1545:
-                    val = GameServerOps.UseRecharge_Fail;
+                    val = GameServerOps.CltrImMoving;
                     break;
                 case 1546:
-                    val = GameServerOps.UseStamina;
+                    val = GameServerOps.SrvrImMoving;
                     break;
                 case 1547:
-                    val = GameServerOps.UseStamina_OK;
+                    val = GameServerOps.CltrImSprinting;
                     break;
                 case 1548:
-                    val = GameServerOps.UseStamina_Fail;
+                    val = GameServerOps.SrvrImSprinting;
                     break;
                 case 1549:
-                    val = GameServerOps.UseHealth;
+                    val = GameServerOps.CltrImStopped;
                     break;
                 case 1550:
-                    val = GameServerOps.UseHealth_OK;
+                    val = GameServerOps.SrvrImStopped;
                     break;
                 case 1551:
-                    val = GameServerOps.UseHealth_Fail;
+                    val = GameServerOps.CltrImWalking;
                     break;
                 case 1552:
-                    val = GameServerOps.UseTrackingRune;
+                    val = GameServerOps.SrvrImWalking;
                     break;
                 case 1553:
-                    val = GameServerOps.UseTrackingRune_OK;
+                    val = GameServerOps.CltrLockTarget;
                     break;
                 case 1554:
-                    val = GameServerOps.UseTrackingRune_Fail;
+                    val = GameServerOps.SrvrLockTarget;
                     break;
                 case 1793:
-                    val = GameServerOps.MetaData_Notify;
+                    val = GameServerOps.SrvrSetChildCameraOffset;
                     break;
                 case 2049:
-                    val = GameServerOps.RespondMapData;
+                    val = GameServerOps.SrvrAddBeing;
                     break;
                 case 2050:
-                    val = GameServerOps.RequestMapDetails;
+                    val = GameServerOps.SrvrBeingLost;
                     break;
                 case 2052:
-                    val = GameServerOps.RespondMapDetails;
+                    val = GameServerOps.SrvrInitiateChatChannel;
                     break;
                 case 2305:
-                    val = GameServerOps.RequestEncounter;
+                    val = GameServerOps.CreateAction;
                     break;
                 case 2306:
-                    val = GameServerOps.EncounterCombatComplete;
+                    val = GameServerOps.ListActions;
                     break;
                 case 2307:
-                    val = GameServerOps.RequestEncounter_Approved;
+                    val = GameServerOps.ExecuteAction;
                     break;
                 case 2308:
-                    val = GameServerOps.RequestEncounter_Fail;
+                    val = GameServerOps.FetchAction;
                     break;
                 case 2309:
-                    val = GameServerOps.EncounterCombatComplete_OK;
+                    val = GameServerOps.ActionExecuted;
                     break;
                 case 2310:
-                    val = GameServerOps.EncounterCombatComplete_Fail;
+                    val = GameServerOps.ActionFailed;
                     break;
                 case 2311:
-                    val = GameServerOps.RequestPlayerQuests;
+                    val = GameServerOps.ActionEvent;
                     break;
                 case 2312:
-                    val = GameServerOps.RespondPlayerQuests;
+                    val = GameServerOps.CancelAction;
                     break;
                 case 2313:
-                    val = GameServerOps.RequestReadyToExitEncounter;
+                    val = GameServerOps.ActionCanceled;
                     break;
                 case 2314:
-                    val = GameServerOps.RequestCompleteEncounter;
+                    val = GameServerOps.CreateAbility;
                     break;
                 case 2315:
-                    val = GameServerOps.CompleteEncounterOK;
+                    val = GameServerOps.ListAbilities;
                     break;
                 case 2316:
-                    val = GameServerOps.CompleteEncounterFail;
+                    val = GameServerOps.ProcessAbility;
                     break;
                 case 2317:
-                    val = GameServerOps.SpawnPlayerCharacter;
+                    val = GameServerOps.FetchAbility;
                     break;
                 case 2318:
-                    val = GameServerOps.DespawnPlayerCharacter;
+                    val = GameServerOps.AbilityProcessed;
                     break;
                 case 2319:
-                    val = GameServerOps.PlayerSpawned;
+                    val = GameServerOps.AbilityFailed;
                     break;
                 case 2320:
-                    val = GameServerOps.PlayerCharacterSpawned;
+                    val = GameServerOps.AbilityEvent;
                     break;
                 case 2321:
-                    val = GameServerOps.PlayerMotion;
+                    val = GameServerOps.RemoveAbility;
                     break;
                 case 2322:
-                    val = GameServerOps.PlayerBroadcastMotion;
+                    val = GameServerOps.RegisterBeingEvent;
                     break;
                 case 2323:
-                    val = GameServerOps.resetCamera;
+                    val = GameServerOps.UnregisterBeingEvent;
                     break;
                 case 2324:
-                    val = GameServerOps.RespondCombatData;
+                    val = GameServerOps.UpdateRelationship;
                     break;
                 case 2560:
-                    val = GameServerOps.RequestMonsterDetails;
+                    val = GameServerOps.JoinChatChannel;
                     break;
                 case 2561:
-                    val = GameServerOps.ReceiveMonsterDetails;
+                    val = GameServerOps.LeaveChatChannel;
                     break;
                 case 2562:
-                    val = GameServerOps.AggroRequest;
+                    val = GameServerOps.FetchChatChannel;
                     break;
                 case 2563:
-                    val = GameServerOps.QuestProgressEvent;
+                    val = GameServerOps.ChatChannels;
                     break;
                 case 2565:
-                    val = GameServerOps.MonsterSelectTargets;
+                    val = GameServerOps.ChatMessage;
                     break;
                 case 2568:
-                    val = GameServerOps.SpawnMonster;
+                    val = GameServerOps.CreateQuest;
                     break;
                 case 2569:
-                    val = GameServerOps.DespawnMonster;
+                    val = GameServerOps.ModifyQuest;
                     break;
                 case 2570:
-                    val = GameServerOps.MonsterSpawned;
+                    val = GameServerOps.FetchQuest;
                     break;
                 case 2571:
-                    val = GameServerOps.InitMonsterSessionAttack;
+                    val = GameServerOps.DeleteQuest;
                     break;
                 case 2573:
-                    val = GameServerOps.UpdateMonsterHealthStamina;
+                    val = GameServerOps.Quests;
                     break;
                 case 2574:
-                    val = GameServerOps.DefenceCallback;
+                    val = GameServerOps.ReadyToLoad;
                     break;
                 case 2578:
-                    val = GameServerOps.MonsterMoved;
+                    val = GameServerOps.CreateFaction;
                     break;
                 case 2579:
-                    val = GameServerOps.MonsterAttack;
+                    val = GameServerOps.ModifyFaction;
                     break;
                 case 2580:
-                    val = GameServerOps.ClearAttack;
+                    val = GameServerOps.FetchFaction;
                     break;
                 case 2581:
-                    val = GameServerOps.EndMonsterSessionAttack;
+                    val = GameServerOps.DeleteFaction;
                     break;
                 case 2582:
-                    val = GameServerOps.UpdatePartyCombatState;
+                    val = GameServerOps.JoinFaction;
                     break;
                 case 2583:
-                    val = GameServerOps.UpdateMonsterCombatState;
+                    val = GameServerOps.LeaveFaction;
                     break;
                 case 2584:
-                    val = GameServerOps.UpdatePartyInterfaceState;
+                    val = GameServerOps.HandleFactionJoinRequest;
                     break;
                 case 2585:
-                    val = GameServerOps.UpdateCombatData;
+                    val = GameServerOps.Invite;
                     break;
                 case 2586:
-                    val = GameServerOps.CombatBoostSelected;
+                    val = GameServerOps.HandleInvitation;
                     break;
                 case 2587:
-                    val = GameServerOps.UseCombatBoostConsumable;
+                    val = GameServerOps.InvitationResponded;
                     break;
                 case 2588:
-                    val = GameServerOps.MonsterGroupData;
+                    val = GameServerOps.RevokeInvitation;
                     break;
                 case 2589:
-                    val = GameServerOps.AttackEffectEvent;
+                    val = GameServerOps.InvitationRevoked;
                     break;
                 case 2590:
-                    val = GameServerOps.SnareApplied;
+                    val = GameServerOps.Factions;
                     break;
                 case 2816:
-                    val = GameServerOps.MapDetailsLoaded;
+                    val = GameServerOps.CltrRequestFatigueUpTick;
                     break;
                 case 2817:
-                    val = GameServerOps.EncounterLoadComplete;
+                    val = GameServerOps.SrvrPerformNextFatigueTick;
                     break;
                 case 2818:
-                    val = GameServerOps.NpcInteractEvent;
+                    val = GameServerOps.SetFatigueTicks;
                     break;
                 case 3072:
-                    val = GameServerOps.PlayTimeLimitWarning;
+                    val = GameServerOps.CreateAuction;
                     break;
                 case 3073:
-                    val = GameServerOps.OpenUrl;
+                    val = GameServerOps.ModifyAuction;
                     break;
                 case 3074:
-                    val = GameServerOps.ServerMessageToast;
+                    val = GameServerOps.FetchAuction;
                     break;
                 case 3075:
-                    val = GameServerOps.InitiateDialogueNode;
+                    val = GameServerOps.DeleteAuction;
                     break;
                 case 3076:
-                    val = GameServerOps.ClickDialogueNode;
+                    val = GameServerOps.Auctions;
                     break;
                 case 3077:
-                    val = GameServerOps.CompleteDialogueNode;
+                    val = GameServerOps.MakeBid;
                     break;
                 case 3078:
-                    val = GameServerOps.ConfirmDialogueNode;
+                    val = GameServerOps.ClaimAuction;
                     break;
                 case 3079:
-                    val = GameServerOps.UpdateDialogue;
+                    val = GameServerOps.ListItems;
                     break;
                 case 3080:
-                    val = GameServerOps.RespondInitiateDialogueNode;
+                    val = GameServerOps.ListMaterials;
                     break;
                 case 3081:
-                    val = GameServerOps.RespondClickDialogueNode;
+                    val = GameServerOps.ListMagicMaterials;
                     break;
                 case 3082:
-                    val = GameServerOps.RespondCompleteDialogueNode;
+                    val = GameServerOps.ListTransformMagicMaterials;
                     break;
                 case 3083:
-                    val = GameServerOps.RespondConfirmDialogueNode;
+                    val = GameServerOps.Res;
                     break;
                 case 3085:
-                    val = GameServerOps.RespondUpdateDialogue;
+                    val = GameServerOps.ListSoulTypes;
                     break;
                 case 3087:
-                    val = GameServerOps.CharacterFailsCheck;
+                    val = GameServerOps.ListSoulHistories;
                     break;
                 case 3089:
-                    val = GameServerOps.GrantQuest;
+                    val = GameServerOps.ListRaces;
                     break;
                 case 3090:
-                    val = GameServerOps.AbandonQuest;
+                    val = GameServerOps.ListVitas;
                     break;
                 case 3091:
-                    val = GameServerOps.CharacterTweenToLocation;
+                    val = GameServerOps.ListOutfitStyles;
                     break;
                 case 3092:
-                    val = GameServerOps.RequestPlayerStatModifiers;
+                    val = GameServerOps.ListWeapons;
                     break;
                 case 3093:
-                    val = GameServerOps.RespondPlayerStatModifiers;
+                    val = GameServerOps.ListDamageTypes;
                     break;
                 case 3094:
-                    val = GameServerOps.RequestStatModifierDetails;
+                    val = GameServerOps.Fetch;
                     break;
                 case 3095:
-                    val = GameServerOps.RespondStatModifierDetails;
+                    val = GameServerOps.ListOutfitTints;
                     break;
                 case 3096:
-                    val = GameServerOps.RequestCharacterInstanceEquipment;
+                    val = GameServerOps.FetchAllCharacterClassData;
                     break;
                 case 3097:
-                    val = GameServerOps.RespondCharacterInstanceEquipment;
+                    val = GameServerOps.FetchAllCharacterCreationData;
                     break;
                 case 3098:
-                    val = GameServerOps.RequestChangeStance;
+                    val = GameServerOps.SubmitCharacterCreationEditing;
                     break;
                 case 3099:
-                    val = GameServerOps.RespondChangeStance;
+                    val = GameServerOps.SubmitCharacterCreationCompletion;
                     break;
                 case 3100:
-                    val = GameServerOps.ForceFailEncounter;
+                    val = GameServerOps.SubmitSoulMaterial;
                     break;
                 case 3101:
-                    val = GameServerOps.ShowSpriteDialogue;
+                    val = GameServerOps.PerformOutfitting;
                     break;
                 case 3103:
-                    val = GameServerOps.EnterQuiz;
+                    val = GameServerOps.ListCultures;
                     break;
                 case 3105:
-                    val = GameServerOps.QuizEvent;
+                    val = GameServerOps.ModifyCharacterClass;
                     break;
                 case 3106:
-                    val = GameServerOps.QuizProgress;
+                    val = GameServerOps.CharacterClassModified;
                     break;
                 case 3108:
-                    val = GameServerOps.QuizHint;
+                    val = GameServerOps.ListAlignments;
                     break;
                 case 3109:
-                    val = GameServerOps.QuizComplete;
+                    val = GameServerOps.ListDeaths;
                     break;
                 case 3110:
-                    val = GameServerOps.CancelQuiz;
+                    val = GameServerOps.ListPerks;
                     break;
                 case 3328:
-                    val = GameServerOps.ClientLoaded;
+                    val = GameServerOps.WeaponsEquipped;
                     break;
                 case 3840:
-                    val = GameServerOps.RequestPipMenuData;
+                    val = GameServerOps.DlvrrMailEvent;
                     break;
                 case 3841:
-                    val = GameServerOps.RespondPipMenuData;
+                    val = GameServerOps.DlvrrMailboxEvent;
                     break;
                 case 40960:
-                    val = GameServerOps.AuthenticationChallenge;
+                    val = GameServerOps.UserMessage;
                     break;
                 case 40961:
-                    val = GameServerOps.AuthenticationResponse;
+                    val = GameServerOps.SubmitUserFeedback;
                     break;
                 case 61441:
-                    val = GameServerOps.UpdateUIText;
+                    val = GameServerOps.Info;
                     break;
                 case 61442:
-                    val = GameServerOps.SceneLoadTransition;
+                    val = GameServerOps.DeviceInfo;
                     break;
                 case 61443:
-                    val = GameServerOps.PlayerMode;
+                    val = GameServerOps.Error;
                     break;
                 case 61444:
-                    val = GameServerOps.UpdateUIContainer;
+                    val = GameServerOps.Warning;
                     break;
                 // Any unlisted number, including 0 and negatives, is rejected here.
                 // ThrowEnumException raises an exception carrying the enum type and the value, so

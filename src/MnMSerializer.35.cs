@@ -85,43 +85,43 @@ public sealed partial class MnMSerializer : TypeModel {
             // as the wrong member or throw.
             switch(val)
             {
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.All:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.TargetEnemy:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Armor:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleTargetAOE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Body:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.NoneSpecified:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Brain:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FullAOE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Controller:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FullAOECircle:
                     ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Engine:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfCenteredAOE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Feet:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfCenteredAOECircle:
                     ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.MachinePart:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleTargetAOECircle:
                     ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Power:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.TargetAlly:
                     ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Processing:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.TargetMinion:
                     ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Recover:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfTargetAOE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Stun:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfTargetAOECircle:
                     ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Weapon:
+                case global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfTargetAttack:
                     ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                     break;
                 default:
@@ -180,43 +180,43 @@ public sealed partial class MnMSerializer : TypeModel {
                     switch (num2)
                     {
                         case 1:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.All;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.TargetEnemy;
                             break;
                         case 2:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Armor;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleTargetAOE;
                             break;
                         case 3:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Body;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.NoneSpecified;
                             break;
                         case 4:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Brain;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FullAOE;
                             break;
                         case 5:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Controller;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FullAOECircle;
                             break;
                         case 6:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Engine;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfCenteredAOE;
                             break;
                         case 7:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Feet;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfCenteredAOECircle;
                             break;
                         case 8:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.MachinePart;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleTargetAOECircle;
                             break;
                         case 9:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Power;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.TargetAlly;
                             break;
                         case 10:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Processing;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.TargetMinion;
                             break;
                         case 11:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Recover;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfTargetAOE;
                             break;
                         case 12:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Stun;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfTargetAOECircle;
                             break;
                         case 15:
-                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Weapon;
+                            val = global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfTargetAttack;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods), num2);
@@ -455,16 +455,16 @@ public sealed partial class MnMSerializer : TypeModel {
             // Any other nonzero member throws here, after the field header has been written.
             switch(val)
             {
-                case global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Lighthouse:
+                case global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.iOS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Buoy:
+                case global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Android_phone:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Compass:
+                case global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WinRT_phone:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.TradeGateway:
+                case global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WinPhone7:
                     ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
                 default:
@@ -503,16 +503,16 @@ public sealed partial class MnMSerializer : TypeModel {
                     switch (num2)
                     {
                         case 1:
-                            val = global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Lighthouse;
+                            val = global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.iOS;
                             break;
                         case 3:
-                            val = global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Buoy;
+                            val = global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Android_phone;
                             break;
                         case 4:
-                            val = global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Compass;
+                            val = global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WinRT_phone;
                             break;
                         case 7:
-                            val = global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.TradeGateway;
+                            val = global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WinPhone7;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes), num2);

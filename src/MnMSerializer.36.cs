@@ -42,24 +42,24 @@ public sealed partial class MnMSerializer : TypeModel
 		}
 		// Unknown is treated as "not set" and the whole field is left out, header included, rather
 		// than sent as a value.
-		if (obj.mt != TorlaNex.Network.Models.NetworkMessageTypes.Unknown) {
+		if (obj.mt != TorlaNex.Network.Models.NetworkMessageTypes.Heartbeat) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			// Wire numbers here run 1 to 12 in case order. For example, mt = SocialInbox writes
 			// tag (2 << 3) | 0 = 16 and then the varint 9, two bytes in total. Reordering the
 			// cases is harmless, but changing a number changes what the receiver decodes.
 			switch(obj.mt) {
-				case TorlaNex.Network.Models.NetworkMessageTypes.Acknowledge: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.SocialCredentialBind: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.SocialCredentialUnbind: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.SocialGetFriends: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.SocialPostFriends: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.SocialFriendsManage: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.SocialFriendsManageResponse: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.SocialGameMessage: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.SocialInbox: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.SocialInboxMessageUpdate: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.ClientErrorLog: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.AuthRequest: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+				case TorlaNex.Network.Models.NetworkMessageTypes.Handshake: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case TorlaNex.Network.Models.NetworkMessageTypes.Unreachable: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+				case TorlaNex.Network.Models.NetworkMessageTypes.RequestDhPairs: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+				case TorlaNex.Network.Models.NetworkMessageTypes.PublicDhPair: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+				case TorlaNex.Network.Models.NetworkMessageTypes.RequestReachability: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+				case TorlaNex.Network.Models.NetworkMessageTypes.Reachability: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+				case TorlaNex.Network.Models.NetworkMessageTypes.RequestHandshaking: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+				case TorlaNex.Network.Models.NetworkMessageTypes.InitiateHandshaking: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+				case TorlaNex.Network.Models.NetworkMessageTypes.Echo: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+				case TorlaNex.Network.Models.NetworkMessageTypes.Error: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+				case TorlaNex.Network.Models.NetworkMessageTypes.Secure: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+				case TorlaNex.Network.Models.NetworkMessageTypes.General: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
 				// Any enum member without a case lands here and throws. By then the field-2 header
 				// is already in dest, so the output is a partial message and should not be sent.
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.mt); break;
@@ -96,10 +96,10 @@ public sealed partial class MnMSerializer : TypeModel
 			// kt = Android writes tag (7 << 3) | 0 = 56 followed by the varint 7. A new device
 			// member needs its own case with an unused number, or it reaches the throw below.
 			switch(obj.kt) {
-				case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Windows: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-				case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Mac: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-				case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.iOS: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-				case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Android: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+				case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.iOS: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Android_phone: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+				case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WinRT_phone: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+				case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WinPhone7: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
 				// As with field 2, the throw comes after the field-7 header has been written, so
 				// dest is left holding a truncated message.
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.kt); break;

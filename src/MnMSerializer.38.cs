@@ -363,9 +363,9 @@ public sealed partial class MnMSerializer : TypeModel
 	private static void Write(AllianceFlagIconTypes instance, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (instance == AllianceFlagIconTypes.leader) ProtoWriter.WriteInt32(0, writer);
-		else if (instance == AllianceFlagIconTypes.default_) ProtoWriter.WriteInt32(1, writer);
-		else if (instance == AllianceFlagIconTypes.disabled) ProtoWriter.WriteInt32(2, writer);
+		if (instance == AllianceFlagIconTypes.Direction) ProtoWriter.WriteInt32(0, writer);
+		else if (instance == AllianceFlagIconTypes.HomeAlliance) ProtoWriter.WriteInt32(1, writer);
+		else if (instance == AllianceFlagIconTypes.OtherAlliance) ProtoWriter.WriteInt32(2, writer);
 		else ProtoWriter.ThrowEnumException(writer, instance);
 	}
 	/// <summary>
@@ -381,13 +381,13 @@ public sealed partial class MnMSerializer : TypeModel
 		switch(value)
 		{
 		case 0:
-			result = AllianceFlagIconTypes.leader;
+			result = AllianceFlagIconTypes.Direction;
 			break;
 		case 1:
-			result = AllianceFlagIconTypes.default_;
+			result = AllianceFlagIconTypes.HomeAlliance;
 			break;
 		case 2:
-			result = AllianceFlagIconTypes.disabled;
+			result = AllianceFlagIconTypes.OtherAlliance;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(AllianceFlagIconTypes), value);
@@ -443,11 +443,11 @@ public sealed partial class MnMSerializer : TypeModel
 	private static void Write(CurrencyTypes instance, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (instance == CurrencyTypes.coins) ProtoWriter.WriteInt32(1, writer);
-		else if (instance == CurrencyTypes.rubies) ProtoWriter.WriteInt32(2, writer);
-		else if (instance == CurrencyTypes.emeralds) ProtoWriter.WriteInt32(3, writer);
-		else if (instance == CurrencyTypes.sapphires) ProtoWriter.WriteInt32(4, writer);
-		else if (instance == CurrencyTypes.amethysts) ProtoWriter.WriteInt32(5, writer);
+		if (instance == CurrencyTypes.Gold) ProtoWriter.WriteInt32(1, writer);
+		else if (instance == CurrencyTypes.Kong) ProtoWriter.WriteInt32(2, writer);
+		else if (instance == CurrencyTypes.SilverKongOld) ProtoWriter.WriteInt32(3, writer);
+		else if (instance == CurrencyTypes.GoldKongOld) ProtoWriter.WriteInt32(4, writer);
+		else if (instance == CurrencyTypes.Armor) ProtoWriter.WriteInt32(5, writer);
 		else ProtoWriter.ThrowEnumException(writer, instance);
 	}
 	/// <summary>
@@ -461,19 +461,19 @@ public sealed partial class MnMSerializer : TypeModel
 		switch(value)
 		{
 		case 1:
-			result = CurrencyTypes.coins;
+			result = CurrencyTypes.Gold;
 			break;
 		case 2:
-			result = CurrencyTypes.rubies;
+			result = CurrencyTypes.Kong;
 			break;
 		case 3:
-			result = CurrencyTypes.emeralds;
+			result = CurrencyTypes.SilverKongOld;
 			break;
 		case 4:
-			result = CurrencyTypes.sapphires;
+			result = CurrencyTypes.GoldKongOld;
 			break;
 		case 5:
-			result = CurrencyTypes.amethysts;
+			result = CurrencyTypes.Armor;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(CurrencyTypes), value);
@@ -651,16 +651,16 @@ public sealed partial class MnMSerializer : TypeModel
 	private static void Write(ChestTypes instance, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (instance == ChestTypes.Flag) ProtoWriter.WriteInt32(0, writer);
-		else if (instance == ChestTypes.CoinChest) ProtoWriter.WriteInt32(1, writer);
-		else if (instance == ChestTypes.Ruby) ProtoWriter.WriteInt32(2, writer);
-		else if (instance == ChestTypes.Chest) ProtoWriter.WriteInt32(3, writer);
-		else if (instance == ChestTypes.Bubble) ProtoWriter.WriteInt32(4, writer);
-		else if (instance == ChestTypes.Post) ProtoWriter.WriteInt32(5, writer);
-		else if (instance == ChestTypes.Troll) ProtoWriter.WriteInt32(6, writer);
-		else if (instance == ChestTypes.Drum) ProtoWriter.WriteInt32(7, writer);
-		else if (instance == ChestTypes.Potion) ProtoWriter.WriteInt32(8, writer);
-		else if (instance == ChestTypes.Barrel) ProtoWriter.WriteInt32(9, writer);
+		if (instance == ChestTypes.ItemCrate) ProtoWriter.WriteInt32(0, writer);
+		else if (instance == ChestTypes.PremiumItemCrate) ProtoWriter.WriteInt32(1, writer);
+		else if (instance == ChestTypes.CharacterCrate) ProtoWriter.WriteInt32(2, writer);
+		else if (instance == ChestTypes.PremiumCharacterCrate) ProtoWriter.WriteInt32(3, writer);
+		else if (instance == ChestTypes.EliteCharacterCrate) ProtoWriter.WriteInt32(4, writer);
+		else if (instance == ChestTypes.Orbs) ProtoWriter.WriteInt32(5, writer);
+		else if (instance == ChestTypes.Tokens) ProtoWriter.WriteInt32(6, writer);
+		else if (instance == ChestTypes.Gems) ProtoWriter.WriteInt32(7, writer);
+		else if (instance == ChestTypes.Gold) ProtoWriter.WriteInt32(8, writer);
+		else if (instance == ChestTypes.Battleboost) ProtoWriter.WriteInt32(9, writer);
 		else ProtoWriter.ThrowEnumException(writer, instance);
 	}
 	/// <summary>
@@ -673,34 +673,34 @@ public sealed partial class MnMSerializer : TypeModel
 		switch(value)
 		{
 		case 0:
-			result = ChestTypes.Flag;
+			result = ChestTypes.ItemCrate;
 			break;
 		case 1:
-			result = ChestTypes.CoinChest;
+			result = ChestTypes.PremiumItemCrate;
 			break;
 		case 2:
-			result = ChestTypes.Ruby;
+			result = ChestTypes.CharacterCrate;
 			break;
 		case 3:
-			result = ChestTypes.Chest;
+			result = ChestTypes.PremiumCharacterCrate;
 			break;
 		case 4:
-			result = ChestTypes.Bubble;
+			result = ChestTypes.EliteCharacterCrate;
 			break;
 		case 5:
-			result = ChestTypes.Post;
+			result = ChestTypes.Orbs;
 			break;
 		case 6:
-			result = ChestTypes.Troll;
+			result = ChestTypes.Tokens;
 			break;
 		case 7:
-			result = ChestTypes.Drum;
+			result = ChestTypes.Gems;
 			break;
 		case 8:
-			result = ChestTypes.Potion;
+			result = ChestTypes.Gold;
 			break;
 		case 9:
-			result = ChestTypes.Barrel;
+			result = ChestTypes.Battleboost;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(ChestTypes), value);

@@ -94,11 +94,11 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                     int raw = source.ReadInt32();
                     switch (raw)
                     {
-                        case (int)CharacterTypes.Ruffian: parsed = CharacterTypes.Ruffian; break;
-                        case (int)CharacterTypes.Engineer: parsed = CharacterTypes.Engineer; break;
-                        case (int)CharacterTypes.Merchant: parsed = CharacterTypes.Merchant; break;
-                        case (int)CharacterTypes.Doctor: parsed = CharacterTypes.Doctor; break;
-                        case (int)CharacterTypes.Sniper: parsed = CharacterTypes.Sniper; break;
+                        case (int)CharacterTypes.TANK: parsed = CharacterTypes.TANK; break;
+                        case (int)CharacterTypes.DAMAGE_DEALER: parsed = CharacterTypes.DAMAGE_DEALER; break;
+                        case (int)CharacterTypes.SUPPORT: parsed = CharacterTypes.SUPPORT; break;
+                        case (int)CharacterTypes.RANGED: parsed = CharacterTypes.RANGED; break;
+                        case (int)CharacterTypes.ALCHEMIST: parsed = CharacterTypes.ALCHEMIST; break;
                         default: source.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes), raw); break;
                     }
                     key = parsed;
@@ -120,11 +120,11 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
         switch (value.Key)
         {
-            case CharacterTypes.Ruffian: global::ProtoBuf.ProtoWriter.WriteInt32((int)CharacterTypes.Ruffian, dest); break;
-            case CharacterTypes.Engineer: global::ProtoBuf.ProtoWriter.WriteInt32((int)CharacterTypes.Engineer, dest); break;
-            case CharacterTypes.Merchant: global::ProtoBuf.ProtoWriter.WriteInt32((int)CharacterTypes.Merchant, dest); break;
-            case CharacterTypes.Doctor: global::ProtoBuf.ProtoWriter.WriteInt32((int)CharacterTypes.Doctor, dest); break;
-            case CharacterTypes.Sniper: global::ProtoBuf.ProtoWriter.WriteInt32((int)CharacterTypes.Sniper, dest); break;
+            case CharacterTypes.TANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)CharacterTypes.TANK, dest); break;
+            case CharacterTypes.DAMAGE_DEALER: global::ProtoBuf.ProtoWriter.WriteInt32((int)CharacterTypes.DAMAGE_DEALER, dest); break;
+            case CharacterTypes.SUPPORT: global::ProtoBuf.ProtoWriter.WriteInt32((int)CharacterTypes.SUPPORT, dest); break;
+            case CharacterTypes.RANGED: global::ProtoBuf.ProtoWriter.WriteInt32((int)CharacterTypes.RANGED, dest); break;
+            case CharacterTypes.ALCHEMIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)CharacterTypes.ALCHEMIST, dest); break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value.Key);
                 break;

@@ -81,13 +81,13 @@ public sealed partial class MnMSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.None:
+            case TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.GiftCoins:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.Common:
+            case TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.GiftRandomItem:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.Rare:
+            case TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.GiftGold:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -106,11 +106,11 @@ public sealed partial class MnMSerializer : TypeModel
         switch (number)
         {
             case 0:
-                return TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.None;
+                return TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.GiftCoins;
             case 1:
-                return TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.Common;
+                return TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.GiftRandomItem;
             case 2:
-                return TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.Rare;
+                return TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.GiftGold;
             default:
                 reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes), number);
                 return default(TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes);
@@ -258,67 +258,67 @@ public sealed partial class MnMSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (key)
         {
-            case AccountStatistics.Kills:
+            case AccountStatistics.TotalPlayTime:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case AccountStatistics.Deaths:
+            case AccountStatistics.TotalCreepKills:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case AccountStatistics.RankPoints:
+            case AccountStatistics.TotalTrollKills:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case AccountStatistics.AchievementPoints:
+            case AccountStatistics.TotalOrcKills:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case AccountStatistics.InMatch:
+            case AccountStatistics.TotalMinotaurKills:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case AccountStatistics.SoftSLM:
+            case AccountStatistics.TotalDragonKills:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case AccountStatistics.HardSLM:
+            case AccountStatistics.DragonKills:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case AccountStatistics.FriendMatching:
+            case AccountStatistics.TotalKills:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
-            case AccountStatistics.MatchmakingGroup:
+            case AccountStatistics.TotalPuzzlesSolved:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
-            case AccountStatistics.MatchmakingRanked:
+            case AccountStatistics.TotalDashes:
                 ProtoWriter.WriteInt32(10, writer);
                 break;
-            case AccountStatistics.Logins:
+            case AccountStatistics.TotalKilled:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
-            case AccountStatistics.Router:
+            case AccountStatistics.TotalBalloonsPopped:
                 ProtoWriter.WriteInt32(12, writer);
                 break;
-            case AccountStatistics.SuccessfulLifts:
+            case AccountStatistics.TotalDistanceTraveled:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
-            case AccountStatistics.FailedLifts:
+            case AccountStatistics.RespectedPlayer:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
-            case AccountStatistics.SuccessfulBlocks:
+            case AccountStatistics.AlignmentCaptain:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case AccountStatistics.FailedBlocks:
+            case AccountStatistics.PeaceAdherent:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
-            case AccountStatistics.TotalBlocks:
+            case AccountStatistics.SanityChevalier:
                 ProtoWriter.WriteInt32(17, writer);
                 break;
-            case AccountStatistics.SuccessfulDunks:
+            case AccountStatistics.HonorableMercenary:
                 ProtoWriter.WriteInt32(18, writer);
                 break;
-            case AccountStatistics.FailedDunks:
+            case AccountStatistics.WarMachine:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
-            case AccountStatistics.TotalDunks:
+            case AccountStatistics.Regicide:
                 ProtoWriter.WriteInt32(20, writer);
                 break;
-            case AccountStatistics.AssistPoints:
+            case AccountStatistics.AlmostGreatResourceGatherer:
                 ProtoWriter.WriteInt32(21, writer);
                 break;
             default:
@@ -354,67 +354,67 @@ public sealed partial class MnMSerializer : TypeModel
                     switch (number)
                     {
                         case 1:
-                            key = AccountStatistics.Kills;
+                            key = AccountStatistics.TotalPlayTime;
                             break;
                         case 2:
-                            key = AccountStatistics.Deaths;
+                            key = AccountStatistics.TotalCreepKills;
                             break;
                         case 3:
-                            key = AccountStatistics.RankPoints;
+                            key = AccountStatistics.TotalTrollKills;
                             break;
                         case 4:
-                            key = AccountStatistics.AchievementPoints;
+                            key = AccountStatistics.TotalOrcKills;
                             break;
                         case 5:
-                            key = AccountStatistics.InMatch;
+                            key = AccountStatistics.TotalMinotaurKills;
                             break;
                         case 6:
-                            key = AccountStatistics.SoftSLM;
+                            key = AccountStatistics.TotalDragonKills;
                             break;
                         case 7:
-                            key = AccountStatistics.HardSLM;
+                            key = AccountStatistics.DragonKills;
                             break;
                         case 8:
-                            key = AccountStatistics.FriendMatching;
+                            key = AccountStatistics.TotalKills;
                             break;
                         case 9:
-                            key = AccountStatistics.MatchmakingGroup;
+                            key = AccountStatistics.TotalPuzzlesSolved;
                             break;
                         case 10:
-                            key = AccountStatistics.MatchmakingRanked;
+                            key = AccountStatistics.TotalDashes;
                             break;
                         case 11:
-                            key = AccountStatistics.Logins;
+                            key = AccountStatistics.TotalKilled;
                             break;
                         case 12:
-                            key = AccountStatistics.Router;
+                            key = AccountStatistics.TotalBalloonsPopped;
                             break;
                         case 13:
-                            key = AccountStatistics.SuccessfulLifts;
+                            key = AccountStatistics.TotalDistanceTraveled;
                             break;
                         case 14:
-                            key = AccountStatistics.FailedLifts;
+                            key = AccountStatistics.RespectedPlayer;
                             break;
                         case 15:
-                            key = AccountStatistics.SuccessfulBlocks;
+                            key = AccountStatistics.AlignmentCaptain;
                             break;
                         case 16:
-                            key = AccountStatistics.FailedBlocks;
+                            key = AccountStatistics.PeaceAdherent;
                             break;
                         case 17:
-                            key = AccountStatistics.TotalBlocks;
+                            key = AccountStatistics.SanityChevalier;
                             break;
                         case 18:
-                            key = AccountStatistics.SuccessfulDunks;
+                            key = AccountStatistics.HonorableMercenary;
                             break;
                         case 19:
-                            key = AccountStatistics.FailedDunks;
+                            key = AccountStatistics.WarMachine;
                             break;
                         case 20:
-                            key = AccountStatistics.TotalDunks;
+                            key = AccountStatistics.Regicide;
                             break;
                         case 21:
-                            key = AccountStatistics.AssistPoints;
+                            key = AccountStatistics.AlmostGreatResourceGatherer;
                             break;
                         // If ThrowEnumException returns, the key keeps its earlier value and the
                         // loop carries on with the next field.

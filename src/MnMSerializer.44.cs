@@ -544,18 +544,18 @@ public sealed partial class MnMSerializer : TypeModel
 		// its wire number need not be equal.
 		switch (value)
 		{
-			case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Desktop:
+			case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.iOS:
 				// Example: Desktop produces the header byte 8 (field 1, wire type 0) followed by
 				// the single varint byte 1.
 				ProtoWriter.WriteInt32(1, writer);
 				 break;
-			case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Mobile:
+			case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Android_phone:
 				ProtoWriter.WriteInt32(3, writer);
 				 break;
-			case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Tablet:
+			case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WinRT_phone:
 				ProtoWriter.WriteInt32(4, writer);
 				 break;
-			case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Tv:
+			case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WinPhone7:
 				ProtoWriter.WriteInt32(7, writer);
 				 break;
 			// Any enum value not named above, such as a number cast into the enum, is refused here
@@ -579,16 +579,16 @@ public sealed partial class MnMSerializer : TypeModel
 		switch (number)
 		{
 			case 1:
-				name  = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Desktop;
+				name  = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.iOS;
 				 break;
 			case 3:
-				name  = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Mobile;
+				name  = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Android_phone;
 				 break;
 			case 4:
-				name  = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Tablet;
+				name  = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WinRT_phone;
 				 break;
 			case 7:
-				name  = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Tv;
+				name  = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WinPhone7;
 				 break;
 			// Covers 0, 2, 5, 6, negatives and every number above 7.
 			default:
@@ -614,7 +614,7 @@ public sealed partial class MnMSerializer : TypeModel
 		TorlaNex.Network.Models.NetworkMessageTypes messageType = message.MessageType;
 		// System is treated as the default and left out, so field 1 appears only for the other
 		// twelve types.
-		if (messageType != TorlaNex.Network.Models.NetworkMessageTypes.System)
+		if (messageType != TorlaNex.Network.Models.NetworkMessageTypes.Heartbeat)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The table maps the message types, in the order listed, to 0 through 12. A value cast
@@ -622,43 +622,43 @@ public sealed partial class MnMSerializer : TypeModel
 			// field 1 header is already written.
 			switch (messageType)
 			{
-				case TorlaNex.Network.Models.NetworkMessageTypes.System:
+				case TorlaNex.Network.Models.NetworkMessageTypes.Heartbeat:
 					ProtoWriter.WriteInt32(0, writer);
 					 break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.Registration:
+				case TorlaNex.Network.Models.NetworkMessageTypes.Handshake:
 					ProtoWriter.WriteInt32(1, writer);
 					 break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.Subscription:
+				case TorlaNex.Network.Models.NetworkMessageTypes.Unreachable:
 					ProtoWriter.WriteInt32(2, writer);
 					 break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.Verification:
+				case TorlaNex.Network.Models.NetworkMessageTypes.RequestDhPairs:
 					ProtoWriter.WriteInt32(3, writer);
 					 break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.Authentication:
+				case TorlaNex.Network.Models.NetworkMessageTypes.PublicDhPair:
 					ProtoWriter.WriteInt32(4, writer);
 					 break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.Central:
+				case TorlaNex.Network.Models.NetworkMessageTypes.RequestReachability:
 					ProtoWriter.WriteInt32(5, writer);
 					 break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.ChatChannelInit:
+				case TorlaNex.Network.Models.NetworkMessageTypes.Reachability:
 					ProtoWriter.WriteInt32(6, writer);
 					 break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.ChatCommand:
+				case TorlaNex.Network.Models.NetworkMessageTypes.RequestHandshaking:
 					ProtoWriter.WriteInt32(7, writer);
 					 break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.ChatAction:
+				case TorlaNex.Network.Models.NetworkMessageTypes.InitiateHandshaking:
 					ProtoWriter.WriteInt32(8, writer);
 					 break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.ChatWhisper:
+				case TorlaNex.Network.Models.NetworkMessageTypes.Echo:
 					ProtoWriter.WriteInt32(9, writer);
 					 break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.Client:
+				case TorlaNex.Network.Models.NetworkMessageTypes.Error:
 					ProtoWriter.WriteInt32(10, writer);
 					 break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.Server:
+				case TorlaNex.Network.Models.NetworkMessageTypes.Secure:
 					ProtoWriter.WriteInt32(11, writer);
 					 break;
-				case TorlaNex.Network.Models.NetworkMessageTypes.Game:
+				case TorlaNex.Network.Models.NetworkMessageTypes.General:
 					// Example: Game produces the header byte 8 followed by the varint 12.
 					ProtoWriter.WriteInt32(12, writer);
 					 break;

@@ -268,19 +268,19 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel {
         }
         // None has no wire code and is never sent. The switch below maps Google, Facebook,
         // GameCenter and Twitter to 1 to 4, and the write throws for any other value.
-        if (value.SocialProvider != TorlaNex.Social.Models.SocialNetworkProviders.None) {
+        if (value.SocialProvider != TorlaNex.Social.Models.SocialNetworkProviders.Unknown) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             switch (value.SocialProvider) {
-                case TorlaNex.Social.Models.SocialNetworkProviders.Google:
+                case TorlaNex.Social.Models.SocialNetworkProviders.Facebook:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case TorlaNex.Social.Models.SocialNetworkProviders.Facebook:
+                case TorlaNex.Social.Models.SocialNetworkProviders.Twitter:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case TorlaNex.Social.Models.SocialNetworkProviders.GameCenter:
+                case TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case TorlaNex.Social.Models.SocialNetworkProviders.Twitter:
+                case TorlaNex.Social.Models.SocialNetworkProviders.Reddit:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
@@ -353,16 +353,16 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel {
                     // sending None.
                     switch (num = source.ReadInt32()) {
                         case 1:
-                            socialProvider = TorlaNex.Social.Models.SocialNetworkProviders.Google;
-                            break;
-                        case 2:
                             socialProvider = TorlaNex.Social.Models.SocialNetworkProviders.Facebook;
                             break;
+                        case 2:
+                            socialProvider = TorlaNex.Social.Models.SocialNetworkProviders.Twitter;
+                            break;
                         case 3:
-                            socialProvider = TorlaNex.Social.Models.SocialNetworkProviders.GameCenter;
+                            socialProvider = TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus;
                             break;
                         case 4:
-                            socialProvider = TorlaNex.Social.Models.SocialNetworkProviders.Twitter;
+                            socialProvider = TorlaNex.Social.Models.SocialNetworkProviders.Reddit;
                             break;
                         default: source.ThrowEnumException(typeof(TorlaNex.Social.Models.SocialNetworkProviders), num); break;
                     }

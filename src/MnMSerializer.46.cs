@@ -220,11 +220,11 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                 case global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook, writer);
                     break;
-                case global::TorlaNex.Social.Models.SocialNetworkProviders.Google:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) global::TorlaNex.Social.Models.SocialNetworkProviders.Google, writer);
+                case global::TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) global::TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus, writer);
                     break;
-                case global::TorlaNex.Social.Models.SocialNetworkProviders.VKontakte:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) global::TorlaNex.Social.Models.SocialNetworkProviders.VKontakte, writer);
+                case global::TorlaNex.Social.Models.SocialNetworkProviders.Reddit:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) global::TorlaNex.Social.Models.SocialNetworkProviders.Reddit, writer);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumVal);
@@ -318,11 +318,11 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                         case global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook:
                             SocialProvider__ = global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook;
                             break;
-                        case global::TorlaNex.Social.Models.SocialNetworkProviders.Google:
-                            SocialProvider__ = global::TorlaNex.Social.Models.SocialNetworkProviders.Google;
+                        case global::TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus:
+                            SocialProvider__ = global::TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus;
                             break;
-                        case global::TorlaNex.Social.Models.SocialNetworkProviders.VKontakte:
-                            SocialProvider__ = global::TorlaNex.Social.Models.SocialNetworkProviders.VKontakte;
+                        case global::TorlaNex.Social.Models.SocialNetworkProviders.Reddit:
+                            SocialProvider__ = global::TorlaNex.Social.Models.SocialNetworkProviders.Reddit;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::TorlaNex.Social.Models.SocialNetworkProviders), ival);

@@ -32,31 +32,31 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             switch(prop5)
             {
-                case TorlaNex.Social.Models.MessageTypes.SystemMessage:
+                case TorlaNex.Social.Models.MessageTypes.Registration:
                     ProtoWriter.WriteInt32((int)(1), dest);
                     break;
-                case TorlaNex.Social.Models.MessageTypes.FriendListAdd:
+                case TorlaNex.Social.Models.MessageTypes.FailedRegistration:
                     ProtoWriter.WriteInt32((int)(2), dest);
                     break;
-                case TorlaNex.Social.Models.MessageTypes.FriendListRemove:
+                case TorlaNex.Social.Models.MessageTypes.Authentication:
                     ProtoWriter.WriteInt32((int)(3), dest);
                     break;
-                case TorlaNex.Social.Models.MessageTypes.FriendInvite:
+                case TorlaNex.Social.Models.MessageTypes.FailedAuthentication:
                     ProtoWriter.WriteInt32((int)(4), dest);
                     break;
-                case TorlaNex.Social.Models.MessageTypes.GroupInvite:
+                case TorlaNex.Social.Models.MessageTypes.Data:
                     ProtoWriter.WriteInt32((int)(5), dest);
                     break;
-                case TorlaNex.Social.Models.MessageTypes.GuildInvite:
+                case TorlaNex.Social.Models.MessageTypes.ServerVersionNumber:
                     ProtoWriter.WriteInt32((int)(6), dest);
                     break;
-                case TorlaNex.Social.Models.MessageTypes.Promotion:
+                case TorlaNex.Social.Models.MessageTypes.ClientVersionNumberReply:
                     ProtoWriter.WriteInt32((int)(7), dest);
                     break;
-                case TorlaNex.Social.Models.MessageTypes.ChatMessage:
+                case TorlaNex.Social.Models.MessageTypes.FailedClientVersion:
                     ProtoWriter.WriteInt32((int)(8), dest);
                     break;
-                case TorlaNex.Social.Models.MessageTypes.Mail:
+                case TorlaNex.Social.Models.MessageTypes.LegacyWorldRequest:
                     ProtoWriter.WriteInt32((int)(9), dest);
                     break;
                 default:
@@ -132,23 +132,23 @@ public sealed partial class MnMSerializer : TypeModel
                     switch(val5)
                     {
                         case 1:
-                            prop5 = TorlaNex.Social.Models.MessageTypes.SystemMessage; break;
+                            prop5 = TorlaNex.Social.Models.MessageTypes.Registration; break;
                         case 2:
-                            prop5 = TorlaNex.Social.Models.MessageTypes.FriendListAdd; break;
+                            prop5 = TorlaNex.Social.Models.MessageTypes.FailedRegistration; break;
                         case 3:
-                            prop5 = TorlaNex.Social.Models.MessageTypes.FriendListRemove; break;
+                            prop5 = TorlaNex.Social.Models.MessageTypes.Authentication; break;
                         case 4:
-                            prop5 = TorlaNex.Social.Models.MessageTypes.FriendInvite; break;
+                            prop5 = TorlaNex.Social.Models.MessageTypes.FailedAuthentication; break;
                         case 5:
-                            prop5 = TorlaNex.Social.Models.MessageTypes.GroupInvite; break;
+                            prop5 = TorlaNex.Social.Models.MessageTypes.Data; break;
                         case 6:
-                            prop5 = TorlaNex.Social.Models.MessageTypes.GuildInvite; break;
+                            prop5 = TorlaNex.Social.Models.MessageTypes.ServerVersionNumber; break;
                         case 7:
-                            prop5 = TorlaNex.Social.Models.MessageTypes.Promotion; break;
+                            prop5 = TorlaNex.Social.Models.MessageTypes.ClientVersionNumberReply; break;
                         case 8:
-                            prop5 = TorlaNex.Social.Models.MessageTypes.ChatMessage; break;
+                            prop5 = TorlaNex.Social.Models.MessageTypes.FailedClientVersion; break;
                         case 9:
-                            prop5 = TorlaNex.Social.Models.MessageTypes.Mail; break;
+                            prop5 = TorlaNex.Social.Models.MessageTypes.LegacyWorldRequest; break;
                         default:
                             source.ThrowEnumException(typeof(TorlaNex.Social.Models.MessageTypes), val5); break;
                     }

@@ -35,11 +35,11 @@ public sealed partial class MnMSerializer : TypeModel
           switch (__fieldtemp_field_value) {
               case 1: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@Facebook;
               break;
-              case 2: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@Google;
+              case 2: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@Twitter;
               break;
-              case 3: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@SteamWeb;
+              case 3: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@GooglePlus;
               break;
-              case 4: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@System;
+              case 4: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@Reddit;
               break;
               default: source.ThrowEnumException(typeof(global::TorlaNex.Social.Models.SocialNetworkProviders), __fieldtemp_field_value); __fieldtemp_value = default(global::TorlaNex.Social.Models.SocialNetworkProviders);
               break;
@@ -119,9 +119,9 @@ public sealed partial class MnMSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
       switch (field_value_2) {
           case global::TorlaNex.Social.Models.SocialNetworkProviders.@Facebook: ProtoWriter.WriteInt32(1, dest); break;
-          case global::TorlaNex.Social.Models.SocialNetworkProviders.@Google: ProtoWriter.WriteInt32(2, dest); break;
-          case global::TorlaNex.Social.Models.SocialNetworkProviders.@SteamWeb: ProtoWriter.WriteInt32(3, dest); break;
-          case global::TorlaNex.Social.Models.SocialNetworkProviders.@System: ProtoWriter.WriteInt32(4, dest); break;
+          case global::TorlaNex.Social.Models.SocialNetworkProviders.@Twitter: ProtoWriter.WriteInt32(2, dest); break;
+          case global::TorlaNex.Social.Models.SocialNetworkProviders.@GooglePlus: ProtoWriter.WriteInt32(3, dest); break;
+          case global::TorlaNex.Social.Models.SocialNetworkProviders.@Reddit: ProtoWriter.WriteInt32(4, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, field_value_2); break;
       }
     } else {
@@ -180,11 +180,11 @@ public sealed partial class MnMSerializer : TypeModel
           switch (__fieldtemp_field_value) {
               case 1: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@Facebook;
               break;
-              case 2: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@Google;
+              case 2: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@Twitter;
               break;
-              case 3: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@SteamWeb;
+              case 3: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@GooglePlus;
               break;
-              case 4: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@System;
+              case 4: __fieldtemp_value = global::TorlaNex.Social.Models.SocialNetworkProviders.@Reddit;
               break;
               default: source.ThrowEnumException(typeof(global::TorlaNex.Social.Models.SocialNetworkProviders), __fieldtemp_field_value); __fieldtemp_value = default(global::TorlaNex.Social.Models.SocialNetworkProviders);
               break;
@@ -401,11 +401,11 @@ public sealed partial class MnMSerializer : TypeModel
     if (field_value_2 != default(global::TorlaNex.Social.Models.FriendshipTypes)) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
       switch (field_value_2) {
-          case global::TorlaNex.Social.Models.FriendshipTypes.@Unknown: ProtoWriter.WriteInt32(1, dest); break;
-          case global::TorlaNex.Social.Models.FriendshipTypes.@Requested: ProtoWriter.WriteInt32(2, dest); break;
-          case global::TorlaNex.Social.Models.FriendshipTypes.@Pending: ProtoWriter.WriteInt32(3, dest); break;
-          case global::TorlaNex.Social.Models.FriendshipTypes.@Friends: ProtoWriter.WriteInt32(4, dest); break;
-          case global::TorlaNex.Social.Models.FriendshipTypes.@Blocked: ProtoWriter.WriteInt32(5, dest); break;
+          case global::TorlaNex.Social.Models.FriendshipTypes.@Facebook: ProtoWriter.WriteInt32(1, dest); break;
+          case global::TorlaNex.Social.Models.FriendshipTypes.@Game: ProtoWriter.WriteInt32(2, dest); break;
+          case global::TorlaNex.Social.Models.FriendshipTypes.@KoC: ProtoWriter.WriteInt32(3, dest); break;
+          case global::TorlaNex.Social.Models.FriendshipTypes.@MnM: ProtoWriter.WriteInt32(4, dest); break;
+          case global::TorlaNex.Social.Models.FriendshipTypes.@Pending: ProtoWriter.WriteInt32(5, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, field_value_2); break;
       }
     } else {
@@ -460,15 +460,15 @@ public sealed partial class MnMSerializer : TypeModel
           int __fieldtemp_field_value = source.ReadInt32();
           global::TorlaNex.Social.Models.FriendshipTypes __fieldtemp_value;
           switch (__fieldtemp_field_value) {
-              case 1: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Unknown;
+              case 1: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Facebook;
               break;
-              case 2: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Requested;
+              case 2: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Game;
               break;
-              case 3: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Pending;
+              case 3: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@KoC;
               break;
-              case 4: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Friends;
+              case 4: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@MnM;
               break;
-              case 5: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Blocked;
+              case 5: __fieldtemp_value = global::TorlaNex.Social.Models.FriendshipTypes.@Pending;
               break;
               default: source.ThrowEnumException(typeof(global::TorlaNex.Social.Models.FriendshipTypes), __fieldtemp_field_value); __fieldtemp_value = default(global::TorlaNex.Social.Models.FriendshipTypes);
               break;

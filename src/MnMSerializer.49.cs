@@ -282,64 +282,64 @@ public sealed partial class MnMSerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.Suceeded:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.Success:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AccountNotFound:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InternalError:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NoUpdates:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.MisingProvider:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadGateway:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.MisingEmail:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadRequest:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.MisingPassword:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadToken:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.MisingToken:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NoResponse:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidAccountType:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AccountAlreadyExists:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidApp:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.DatabaseError:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidDevice:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.DisplayNameNotFound:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidCredentials:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AdjustAttributionNotFound:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidToken:
                 ProtoWriter.WriteInt32(10, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AdjustAttributionAlreadyExists:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidPlatform:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AccessLevelTooLow:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.ExistingApp:
                 ProtoWriter.WriteInt32(12, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadEmail:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.ExistingDevice:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadDisplayName:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.ExistingEmail:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadPassword:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.ExistingAccount:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadAccountId:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.ExistingLogin:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.EntropyNotAvailable:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NewApp:
                 ProtoWriter.WriteInt32(17, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NullAccount:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NewDevice:
                 ProtoWriter.WriteInt32(18, writer);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadConfirmToken:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NewAccount:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
             default:
@@ -353,64 +353,64 @@ public sealed partial class MnMSerializer : TypeModel {
         switch(token)
         {
             case 0:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.Suceeded;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.Success;
                 break;
             case 1:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AccountNotFound;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InternalError;
                 break;
             case 2:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NoUpdates;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.MisingProvider;
                 break;
             case 3:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadGateway;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.MisingEmail;
                 break;
             case 4:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadRequest;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.MisingPassword;
                 break;
             case 5:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadToken;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.MisingToken;
                 break;
             case 6:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NoResponse;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidAccountType;
                 break;
             case 7:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AccountAlreadyExists;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidApp;
                 break;
             case 8:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.DatabaseError;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidDevice;
                 break;
             case 9:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.DisplayNameNotFound;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidCredentials;
                 break;
             case 10:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AdjustAttributionNotFound;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidToken;
                 break;
             case 11:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AdjustAttributionAlreadyExists;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidPlatform;
                 break;
             case 12:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AccessLevelTooLow;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.ExistingApp;
                 break;
             case 13:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadEmail;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.ExistingDevice;
                 break;
             case 14:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadDisplayName;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.ExistingEmail;
                 break;
             case 15:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadPassword;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.ExistingAccount;
                 break;
             case 16:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadAccountId;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.ExistingLogin;
                 break;
             case 17:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.EntropyNotAvailable;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NewApp;
                 break;
             case 18:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NullAccount;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NewDevice;
                 break;
             case 19:
-                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.BadConfirmToken;
+                result = TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NewAccount;
                 break;
             default:
                 reader.ThrowEnumException(typeof(TorlaNex.Authentication.Client.Models.AccountServerResponseCode), token);

@@ -5,6 +5,48 @@ using ProtoBuf.Meta;
 
 public sealed partial class MnMSerializer: TypeModel {
 
+	internal static object _91(object value, ProtoReader reader) {
+		if(value != null) {
+			return Read((TorlaNex.MightAndMayhem.Client.Data.WorldEventReward) value, reader);
+		}
+		return Read(default(TorlaNex.MightAndMayhem.Client.Data.WorldEventReward), reader);
+	}
+
+	internal static object _138(object value, ProtoReader reader) {
+		if(value != null) {
+			return Read((TorlaNex.Social.Models.SocialNetworkProviders) value, reader);
+		}
+		return Read(default(TorlaNex.Social.Models.SocialNetworkProviders), reader);
+	}
+
+	internal static object _139(object value, ProtoReader reader) {
+		if(value != null) {
+			return Read((TorlaNex.MightAndMayhem.Client.Models.AbilityTypes) value, reader);
+		}
+		return Read(default(TorlaNex.MightAndMayhem.Client.Models.AbilityTypes), reader);
+	}
+
+	internal static object _140(object value, ProtoReader reader) {
+		if(value != null) {
+			return Read((TorlaNex.MightAndMayhem.Client.Models.EffectTypes) value, reader);
+		}
+		return Read(default(TorlaNex.MightAndMayhem.Client.Models.EffectTypes), reader);
+	}
+
+	internal static object _141(object value, ProtoReader reader) {
+		if(value != null) {
+			return Read((TorlaNex.MightAndMayhem.Client.Models.StatTypes) value, reader);
+		}
+		return Read(default(TorlaNex.MightAndMayhem.Client.Models.StatTypes), reader);
+	}
+
+	internal static object _142(object value, ProtoReader reader) {
+		if(value != null) {
+			return Read((TorlaNex.MightAndMayhem.Client.Models.TargetingMethods) value, reader);
+		}
+		return Read(default(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods), reader);
+	}
+
 	internal static object _143(object value, ProtoReader reader) {
 		if(value != null) {
 			return Read((TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions) value, reader);

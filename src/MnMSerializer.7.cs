@@ -111,13 +111,13 @@ public sealed partial class MnMSerializer : TypeModel
             // a case on both sides.
             switch (num2)
             {
-                case global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.Member:
+                case global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.leader:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.Coleader:
+                case global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.lieutenant:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.Leader:
+                case global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.member:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -214,13 +214,13 @@ public sealed partial class MnMSerializer : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            val2 = global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.Member;
+                            val2 = global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.leader;
                             break;
                         case 1:
-                            val2 = global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.Coleader;
+                            val2 = global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.lieutenant;
                             break;
                         case 2:
-                            val2 = global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.Leader;
+                            val2 = global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.member;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks), num2);
@@ -486,16 +486,16 @@ public sealed partial class MnMSerializer : TypeModel
                 case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gem:
+                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Kong:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TokensCards:
+                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverKongOld:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TokensAllianceFountainGold:
+                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldKongOld:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TokensAllianceFountainGem:
+                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Armor:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 default:
@@ -562,16 +562,16 @@ public sealed partial class MnMSerializer : TypeModel
                             val2 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
                             break;
                         case 2:
-                            val2 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gem;
+                            val2 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Kong;
                             break;
                         case 3:
-                            val2 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TokensCards;
+                            val2 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverKongOld;
                             break;
                         case 4:
-                            val2 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TokensAllianceFountainGold;
+                            val2 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldKongOld;
                             break;
                         case 5:
-                            val2 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TokensAllianceFountainGem;
+                            val2 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Armor;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes), num2);
@@ -639,10 +639,10 @@ public sealed partial class MnMSerializer : TypeModel
             // the enum default is filtered out above and never reaches this switch.
             switch (num2)
             {
-                case global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.Membership:
+                case global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.deposit:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.Fountain:
+                case global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.donation:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:

@@ -62,10 +62,10 @@ public sealed partial class MnMSerializer : TypeModel
                     switch (value)
                     {
                         case 0:
-                            transactionType = TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.Resource;
+                            transactionType = TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.deposit;
                             break;
                         case 1:
-                            transactionType = TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.Donation;
+                            transactionType = TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.donation;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes), value);

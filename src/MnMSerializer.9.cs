@@ -272,45 +272,45 @@ public sealed partial class MnMSerializer : TypeModel
         // integer, so the bytes depend on this table and not on the enum's own numeric values. For
         // example, Boss_2 is always written as 8.
         BattleTypes battleType = obj.BattleType;
-        if (battleType != BattleTypes.None)
+        if (battleType != BattleTypes.ace_battles)
         {
             ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
             switch (battleType)
             {
-                case BattleTypes.None:
+                case BattleTypes.ace_battles:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case BattleTypes.Easy:
+                case BattleTypes.caravan_raid:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case BattleTypes.Medium:
+                case BattleTypes.caravan_raid_vs:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case BattleTypes.Hard:
+                case BattleTypes.crusade:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case BattleTypes.ExtraHard:
+                case BattleTypes.meetup:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case BattleTypes.Random:
+                case BattleTypes.meetup_vs:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case BattleTypes.Raid:
+                case BattleTypes.payback:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case BattleTypes.Boss_1:
+                case BattleTypes.practice:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case BattleTypes.Boss_2:
+                case BattleTypes.rank_matching:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case BattleTypes.Boss_3:
+                case BattleTypes.skirmish:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case BattleTypes.Arena:
+                case BattleTypes.war_fog_raid:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case BattleTypes.CustomRaid:
+                case BattleTypes.world_boss:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
                 // Any value outside the named members throws instead of writing an unreadable
@@ -324,39 +324,39 @@ public sealed partial class MnMSerializer : TypeModel
         // The reward chest is handled the same way under field 19, with None omitted and each
         // named chest written as a fixed integer from 1 to 9.
         ChestTypes chestType = obj.RewardChestType;
-        if (chestType != ChestTypes.None)
+        if (chestType != ChestTypes.ItemCrate)
         {
             ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
             switch (chestType)
             {
-                case ChestTypes.None:
+                case ChestTypes.ItemCrate:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ChestTypes.Copper:
+                case ChestTypes.PremiumItemCrate:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ChestTypes.Silver:
+                case ChestTypes.CharacterCrate:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ChestTypes.Gold:
+                case ChestTypes.PremiumCharacterCrate:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ChestTypes.Platinum:
+                case ChestTypes.EliteCharacterCrate:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ChestTypes.Diamond:
+                case ChestTypes.Orbs:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ChestTypes.Emerald:
+                case ChestTypes.Tokens:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case ChestTypes.Ruby:
+                case ChestTypes.Gems:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case ChestTypes.Crimson:
+                case ChestTypes.Gold:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case ChestTypes.Event:
+                case ChestTypes.Battleboost:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
                 // An undefined chest value throws after the field-19 header is already written.

@@ -87,10 +87,10 @@ namespace ProtoBuf.Meta
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState.Purchased:
+                case TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState.Unknown:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState.Failed:
+                case TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState.Purchased:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 case TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState.Restored:
@@ -107,10 +107,10 @@ namespace ProtoBuf.Meta
                     source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState), key);
                     break;
                 case 0:
-                    obj = TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState.Purchased;
+                    obj = TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState.Unknown;
                     break;
                 case 1:
-                    obj = TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState.Failed;
+                    obj = TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState.Purchased;
                     break;
                 case 2:
                     obj = TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState.Restored;
@@ -287,19 +287,19 @@ namespace ProtoBuf.Meta
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Monster:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.TANK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Warrior:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.DAMAGE_DEALER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Archer:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.SUPPORT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Wizard:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.RANGED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Priest:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.ALCHEMIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                     break;
             }
@@ -313,19 +313,19 @@ namespace ProtoBuf.Meta
                     source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.CharacterTypes), key);
                     break;
                 case 1:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Monster;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.TANK;
                     break;
                 case 2:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Warrior;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.DAMAGE_DEALER;
                     break;
                 case 3:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Archer;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.SUPPORT;
                     break;
                 case 4:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Wizard;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.RANGED;
                     break;
                 case 5:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Priest;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.ALCHEMIST;
                     break;
             }
             return obj;
@@ -341,34 +341,34 @@ namespace ProtoBuf.Meta
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Human:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.HUMAN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Dwarf:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.UNDEAD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Elemental:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.DEMON:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Elf:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.ORCS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Goblin:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.DINO:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Hobbit:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Ogre:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.OCEANOID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Orc:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.GOBLIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Troll:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.UNICORN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undead:
+                case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.NATURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                     break;
             }
@@ -382,34 +382,34 @@ namespace ProtoBuf.Meta
                     source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.CharacterRaces), key);
                     break;
                 case 1:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Human;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.HUMAN;
                     break;
                 case 2:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Dwarf;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.UNDEAD;
                     break;
                 case 3:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Elemental;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.DEMON;
                     break;
                 case 4:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Elf;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.ORCS;
                     break;
                 case 5:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Goblin;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.DINO;
                     break;
                 case 6:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Hobbit;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.NONE;
                     break;
                 case 7:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Ogre;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.OCEANOID;
                     break;
                 case 8:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Orc;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.GOBLIN;
                     break;
                 case 9:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Troll;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.UNICORN;
                     break;
                 case 10:
-                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undead;
+                    obj = TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.NATURE;
                     break;
             }
             return obj;
@@ -469,16 +469,16 @@ namespace ProtoBuf.Meta
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.Bronze:
+                case TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.Silver:
+                case TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.MISTRIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.Gold:
+                case TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.OUTBACK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.Platinum:
+                case TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.ROAMER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
             }
@@ -492,16 +492,16 @@ namespace ProtoBuf.Meta
                     source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes), key);
                     break;
                 case 0:
-                    obj = TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.Bronze;
+                    obj = TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.NONE;
                     break;
                 case 1:
-                    obj = TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.Silver;
+                    obj = TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.MISTRIAL;
                     break;
                 case 2:
-                    obj = TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.Gold;
+                    obj = TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.OUTBACK;
                     break;
                 case 3:
-                    obj = TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.Platinum;
+                    obj = TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.ROAMER;
                     break;
             }
             return obj;
@@ -517,19 +517,19 @@ namespace ProtoBuf.Meta
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Player:
+                case TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Global:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Announcement:
+                case TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Trade:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Welcome:
+                case TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.LFG:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Invite:
+                case TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Advertisement:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Zone:
+                case TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.System:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
             }
@@ -543,19 +543,19 @@ namespace ProtoBuf.Meta
                     source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes), key);
                     break;
                 case 0:
-                    obj = TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Player;
+                    obj = TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Global;
                     break;
                 case 1:
-                    obj = TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Announcement;
+                    obj = TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Trade;
                     break;
                 case 2:
-                    obj = TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Welcome;
+                    obj = TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.LFG;
                     break;
                 case 3:
-                    obj = TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Invite;
+                    obj = TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Advertisement;
                     break;
                 case 4:
-                    obj = TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.Zone;
+                    obj = TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes.System;
                     break;
             }
             return obj;

@@ -862,49 +862,49 @@ namespace TorlaNex.MightAndMayhem.Client
                 switch (((int)(targetingMethod)))
                 {
                     // AdjacentTile writes 1, so its field is 38 01.
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AdjacentTile)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.TargetEnemy)):
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.ThreeByThreeArea)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleTargetAOE)):
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FiveByFiveArea)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.NoneSpecified)):
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SevenBySevenArea)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FullAOE)):
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.BigFiveByFiveArea)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FullAOECircle)):
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FarAdjacentTile)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfCenteredAOE)):
                         ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AdjacentTilePlusCircle)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfCenteredAOECircle)):
                         ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
                     // ForwardLine writes 8, giving the field bytes 38 08.
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.ForwardLine)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleTargetAOECircle)):
                         ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.DynamicForwardLine)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.TargetAlly)):
                         ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.ErraticPath)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.TargetMinion)):
                         ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SamuraiPath)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfTargetAOE)):
                         ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
                     // ThreeByThreeLessFar writes 12, which is the end of the continuous run of
                     // wire numbers before the gap.
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.ThreeByThreeLessFar)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfTargetAOECircle)):
                         ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
                     // Gamble writes 15 (0x0F), giving 38 0F. It shares its name with an
                     // EffectTypes member, but that one is mapped separately under field 2 and
                     // writes 199.
-                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Gamble)):
+                    case ((int)(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SelfTargetAttack)):
                         ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
                     // This branch catches any targeting method with no case, including an integer

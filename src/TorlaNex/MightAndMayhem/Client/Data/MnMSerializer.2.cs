@@ -522,7 +522,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes @enum = obj.PurchaseCurrencyType;
                 // Unknown is never written; any other currency value gets the field-7 header
                 // followed by its wire number.
-                if (@enum != global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Unknown)
+                if (@enum != global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.INVALID)
                 {
                     ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                     // Gold to TourneyTickets are written as the literals 1 to 5, which round-trip
@@ -533,16 +533,16 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                         case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
                             ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems:
+                        case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Kong:
                             ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldenTrophies:
+                        case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverKongOld:
                             ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.ClanCoins:
+                        case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldKongOld:
                             ProtoWriter.WriteInt32(4, writer);
                             break;
-                        case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TourneyTickets:
+                        case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Armor:
                             ProtoWriter.WriteInt32(5, writer);
                             break;
                         default:
@@ -657,10 +657,10 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                             switch (raw)
                             {
                                 case (int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold; break;
-                                case (int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems; break;
-                                case (int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldenTrophies: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldenTrophies; break;
-                                case (int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.ClanCoins: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.ClanCoins; break;
-                                case (int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TourneyTickets: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TourneyTickets; break;
+                                case (int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Kong: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Kong; break;
+                                case (int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverKongOld: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverKongOld; break;
+                                case (int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldKongOld: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldKongOld; break;
+                                case (int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Armor: value = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Armor; break;
                                 // Any other number throws, including one for a currency member not
                                 // listed here, so adding a currency means adding a case both here
                                 // and in Write.

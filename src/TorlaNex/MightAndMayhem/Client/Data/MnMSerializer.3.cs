@@ -313,11 +313,11 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 {
                     ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
                     global::TorlaNex.Social.Models.FriendshipTypes select = val;
-                    if(select == global::TorlaNex.Social.Models.FriendshipTypes.Friendship) ProtoWriter.WriteInt32(1, dest);
-                    else if(select == global::TorlaNex.Social.Models.FriendshipTypes.FindingAccountByName) ProtoWriter.WriteInt32(2, dest);
-                    else if(select == global::TorlaNex.Social.Models.FriendshipTypes.FindingAccountsLocally) ProtoWriter.WriteInt32(3, dest);
-                    else if(select == global::TorlaNex.Social.Models.FriendshipTypes.FindingLocalFriendsThroughFacebook) ProtoWriter.WriteInt32(4, dest);
-                    else if(select == global::TorlaNex.Social.Models.FriendshipTypes.AFacebookFriend) ProtoWriter.WriteInt32(5, dest);
+                    if(select == global::TorlaNex.Social.Models.FriendshipTypes.Facebook) ProtoWriter.WriteInt32(1, dest);
+                    else if(select == global::TorlaNex.Social.Models.FriendshipTypes.Game) ProtoWriter.WriteInt32(2, dest);
+                    else if(select == global::TorlaNex.Social.Models.FriendshipTypes.KoC) ProtoWriter.WriteInt32(3, dest);
+                    else if(select == global::TorlaNex.Social.Models.FriendshipTypes.MnM) ProtoWriter.WriteInt32(4, dest);
+                    else if(select == global::TorlaNex.Social.Models.FriendshipTypes.Pending) ProtoWriter.WriteInt32(5, dest);
                     else ProtoWriter.ThrowEnumException(dest, val);
                 }
             }
@@ -366,11 +366,11 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                     {
                         int select = source.ReadInt32();
                         global::TorlaNex.Social.Models.FriendshipTypes val = default(global::TorlaNex.Social.Models.FriendshipTypes);
-                        if(select == 1) val = global::TorlaNex.Social.Models.FriendshipTypes.Friendship;
-                        else if(select == 2) val = global::TorlaNex.Social.Models.FriendshipTypes.FindingAccountByName;
-                        else if(select == 3) val = global::TorlaNex.Social.Models.FriendshipTypes.FindingAccountsLocally;
-                        else if(select == 4) val = global::TorlaNex.Social.Models.FriendshipTypes.FindingLocalFriendsThroughFacebook;
-                        else if(select == 5) val = global::TorlaNex.Social.Models.FriendshipTypes.AFacebookFriend;
+                        if(select == 1) val = global::TorlaNex.Social.Models.FriendshipTypes.Facebook;
+                        else if(select == 2) val = global::TorlaNex.Social.Models.FriendshipTypes.Game;
+                        else if(select == 3) val = global::TorlaNex.Social.Models.FriendshipTypes.KoC;
+                        else if(select == 4) val = global::TorlaNex.Social.Models.FriendshipTypes.MnM;
+                        else if(select == 5) val = global::TorlaNex.Social.Models.FriendshipTypes.Pending;
                         else source.ThrowEnumException(typeof(global::TorlaNex.Social.Models.FriendshipTypes), select);
                         that.FriendshipType = val;
                     }

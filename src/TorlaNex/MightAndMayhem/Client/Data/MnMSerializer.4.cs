@@ -45,19 +45,19 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (key)
 			{
-			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gem:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Kong:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SoulGold:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverKongOld:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Essence:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldKongOld:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.AllianceCoin:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Armor:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
@@ -89,19 +89,19 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 					switch (currencyValue)
 					{
 					case 1:
-						key = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gem;
-						break;
-					case 2:
 						key = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
 						break;
+					case 2:
+						key = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Kong;
+						break;
 					case 3:
-						key = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SoulGold;
+						key = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverKongOld;
 						break;
 					case 4:
-						key = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Essence;
+						key = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GoldKongOld;
 						break;
 					case 5:
-						key = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.AllianceCoin;
+						key = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Armor;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes), currencyValue);
@@ -700,13 +700,13 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (obj)
 			{
-			case global::TorlaNex.MightAndMayhem.Client.Data.ItemCrateTypes.Loot:
+			case global::TorlaNex.MightAndMayhem.Client.Data.ItemCrateTypes.Common:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Data.ItemCrateTypes.Ability:
+			case global::TorlaNex.MightAndMayhem.Client.Data.ItemCrateTypes.Uncommon:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Data.ItemCrateTypes.Gift:
+			case global::TorlaNex.MightAndMayhem.Client.Data.ItemCrateTypes.Rare:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:

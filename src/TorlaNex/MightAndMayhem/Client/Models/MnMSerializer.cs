@@ -623,16 +623,16 @@ namespace TorlaNex.MightAndMayhem.Client.Models
                         switch (intValue)
                         {
                             case 0:
-                                role = TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.TEAM_1;
+                                role = TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Attacker;
                                 break;
                             case 1:
-                                role = TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.TEAM_2;
+                                role = TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Defender;
                                 break;
                             case 2:
-                                role = TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.TEAM_3;
+                                role = TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Monster;
                                 break;
                             case 3:
-                                role = TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.TEAM_4;
+                                role = TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Pirate;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles), intValue);
