@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using TorlaNex.MightAndMayhem.Client;
 using TorlaNex.MightAndMayhem.Client.Auth;
 using TorlaNex.MightAndMayhem.Client.Data;
 using TorlaNex.MightAndMayhem.Client.Models;
@@ -9,7 +10,7 @@ using TorlaNex.Authentication.Client.Models;
 using TorlaNex.Network.Models;
 public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
 {
-	protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
 		switch(key) {
 			case 0:
@@ -691,7 +692,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
 				Write((GameServerOps)value, dest);
 				break;
 			case 226:
-				Write((KizDeviceTypes)value, dest);
+				Write((SelrolinDeviceTypes)value, dest);
 				break;
 			case 227:
 				Write((NetworkMessage)value, dest);

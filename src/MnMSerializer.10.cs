@@ -57,7 +57,7 @@ using System.Collections.Generic;
                          if (reader.WireType == WireType.String)
                          {
                              var __sub = ProtoReader.StartSubItem(reader);
-                             while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                  __val.Add(reader.ReadInt32());
                              ProtoReader.EndSubItem(__sub, reader);
                          }
@@ -83,7 +83,7 @@ using System.Collections.Generic;
                          if (reader.WireType == WireType.String)
                          {
                              var __sub1 = ProtoReader.StartSubItem(reader);
-                             while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                  __val1.Add(reader.ReadInt32());
                              ProtoReader.EndSubItem(__sub1, reader);
                          }
@@ -245,7 +245,7 @@ using System.Collections.Generic;
                         // default, which matches zero only if the target starts at zero.
                         if (__old != default)
                         {
-                            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                             ProtoWriter.WriteInt32(__old, writer);
                         }
                     }
@@ -254,7 +254,7 @@ using System.Collections.Generic;
                         var __old = obj.HordeCounter;
                         if (__old != default)
                         {
-                            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                             ProtoWriter.WriteInt32(__old, writer);
                         }
                     }
@@ -292,7 +292,7 @@ using System.Collections.Generic;
                         // HasCompleted. False produces no bytes.
                         if (__old)
                         {
-                            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                             ProtoWriter.WriteBoolean(__old, writer);
                         }
                     }
@@ -321,7 +321,7 @@ using System.Collections.Generic;
                         var __old = obj.HasStarted;
                         if (__old)
                         {
-                            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                             ProtoWriter.WriteBoolean(__old, writer);
                         }
                     }
@@ -348,7 +348,7 @@ using System.Collections.Generic;
                         var __old = obj.MaxActiveCharacters;
                         if (__old != default)
                         {
-                            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                             ProtoWriter.WriteInt32(__old, writer);
                         }
                     }
@@ -357,7 +357,7 @@ using System.Collections.Generic;
                         var __old = obj.HordeLevel;
                         if (__old != default)
                         {
-                            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                             ProtoWriter.WriteInt32(__old, writer);
                         }
                     }
@@ -382,7 +382,7 @@ using System.Collections.Generic;
                         var __old = obj.RewardsAllocated;
                         if (__old)
                         {
-                            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                             ProtoWriter.WriteBoolean(__old, writer);
                         }
                     }
@@ -392,7 +392,7 @@ using System.Collections.Generic;
                         var __old = obj.Difficulty;
                         if (__old != default)
                         {
-                            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                             ProtoWriter.WriteInt32(__old, writer);
                         }
                     }

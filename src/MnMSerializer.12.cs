@@ -37,7 +37,7 @@ public sealed partial class MnMSerializer : TypeModel {
         {
             // The header for field 1 with wire type Varint is (1 << 3) | 0 = 8, a single byte
             // 0x08. Negative IDs are still written, but a negative int32 varint takes ten bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(bgflgv), writer);
         }
         TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities bgflfaidv = value.FlagAbilityID;
@@ -45,7 +45,7 @@ public sealed partial class MnMSerializer : TypeModel {
         // members 1–6, or the switch below throws after the field 2 header has already gone out.
         if(bgflfaidv != (TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities)0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // The switch writes the underlying number explicitly so that only the listed members
             // pass; an ability cast from 9, for example, reaches the default branch and throws.
             switch(bgflfaidv)
@@ -81,25 +81,25 @@ public sealed partial class MnMSerializer : TypeModel {
         int bgflpv = value.Potency;
         if(bgflpv != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(bgflpv), writer);
         }
         int bgfllrv = value.LevelRequirement;
         if(bgfllrv != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(bgfllrv), writer);
         }
         int bgfltrv = value.TrophyRequirement;
         if(bgfltrv != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(bgfltrv), writer);
         }
         int bgflpcv = value.PurchaseCost;
         if(bgflpcv != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(bgflpcv), writer);
         }
         // Currency is field 7, and only members 1–5 can be written: the guard skips 0, and any
@@ -107,7 +107,7 @@ public sealed partial class MnMSerializer : TypeModel {
         TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes bgflctidv = value.CurrencyTypeID;
         if(bgflctidv != (TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes)0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             switch(bgflctidv)
             {
                 case (TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes)1:
@@ -136,19 +136,19 @@ public sealed partial class MnMSerializer : TypeModel {
         if(bgflvv != 0)
         {
             // The header byte for field 10 is 10 << 3 = 80, that is 0x50.
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(bgflvv), writer);
         }
         int bgflidv = value.IconID;
         if(bgflidv != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(bgflidv), writer);
         }
         int bgfliaidv = value.IconAtlasID;
         if(bgfliaidv != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(bgfliaidv), writer);
         }
         bool bgflvaisv = value.AvailableInShop;
@@ -156,20 +156,20 @@ public sealed partial class MnMSerializer : TypeModel {
         // keeps its existing AvailableInShop value when the field is absent.
         if(bgflvaisv)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteBoolean((bool)(bgflvaisv), writer);
         }
         int bgflev = value.EventId;
         if(bgflev != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(bgflev), writer);
         }
         int bgflniv = value.NameId;
         if(bgflniv != 0)
         {
             // The field 15 header is 15 << 3 = 120, still a single byte, 0x78.
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(bgflniv), writer);
         }
         int bgfldiv = value.DescriptionId;
@@ -177,7 +177,7 @@ public sealed partial class MnMSerializer : TypeModel {
         {
             // Field 16 is the first here whose header exceeds 127: 16 << 3 = 128, which encodes as
             // the two bytes 0x80 0x01.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(bgfldiv), writer);
         }
     }
@@ -494,7 +494,7 @@ public sealed partial class MnMSerializer : TypeModel {
         // A zero boost is not written at all; a negative amount is written as a ten-byte varint.
         if(bbav != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(bbav), writer);
         }
     }
@@ -584,14 +584,14 @@ public sealed partial class MnMSerializer : TypeModel {
         int dtv = value.DamageTaken;
         if(dtv != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(dtv), writer);
         }
         // Only a defeated character carries field 3, as varint 1.
         bool dv = value.Defeated;
         if(dv)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean((bool)(dv), writer);
         }
     }
@@ -694,19 +694,19 @@ public sealed partial class MnMSerializer : TypeModel {
         int rrid = value.RaidId;
         if(rrid != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(rrid), writer);
         }
         int reid = value.EncounterId;
         if(reid != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(reid), writer);
         }
         int rsid = value.SourceId;
         if(rsid != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)(rsid), writer);
         }
         {
@@ -742,7 +742,7 @@ public sealed partial class MnMSerializer : TypeModel {
         bool vv = value.Victory;
         if(vv)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteBoolean((bool)(vv), writer);
         }
         TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles rrv = value.Role;
@@ -750,7 +750,7 @@ public sealed partial class MnMSerializer : TypeModel {
         // in the default branch after the field 7 header.
         if(rrv != (TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles)0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             switch(rrv)
             {
                 case (TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles)0:

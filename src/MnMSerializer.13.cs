@@ -15,7 +15,7 @@ public sealed partial class MnMSerializer : TypeModel {
         global::TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes type = obj.Type;
         if(type != global::TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.NONE)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(type) {
                 case global::TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.NONE: ProtoWriter.WriteInt32(0, dest); break;
                 case global::TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes.MISTRIAL: ProtoWriter.WriteInt32(1, dest); break;
@@ -32,7 +32,7 @@ public sealed partial class MnMSerializer : TypeModel {
         int sourceLanguageId = obj.SourceLanguageId;
         if (sourceLanguageId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(sourceLanguageId, dest);
         }
     }
@@ -88,7 +88,7 @@ public sealed partial class MnMSerializer : TypeModel {
         int characterId = obj.CharacterId;
         if (characterId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(characterId, dest);
         }
         string customName = obj.CustomName;
@@ -99,25 +99,25 @@ public sealed partial class MnMSerializer : TypeModel {
         int evolution = obj.Evolution;
         if (evolution != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(evolution, dest);
         }
         int boost = obj.Boost;
         if (boost != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(boost, dest);
         }
         int defeatTime = obj.DefeatTime;
         if (defeatTime != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(defeatTime, dest);
         }
         int deploymentCount = obj.DeploymentCount;
         if (deploymentCount != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(deploymentCount, dest);
         }
         string tint = obj.Tint;
@@ -131,45 +131,45 @@ public sealed partial class MnMSerializer : TypeModel {
         bool isBotCharacter = obj.IsBotCharacter;
         if (isBotCharacter)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isBotCharacter, dest);
         }
         int defeatCount = obj.DefeatCount;
         if (defeatCount != default(int))
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(defeatCount, dest);
         }
         int trainedCount = obj.TrainedCount;
         if (trainedCount != default(int))
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(trainedCount, dest);
         }
         int loadOrder = obj.LoadOrder;
         if (loadOrder != default(int))
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(loadOrder, dest);
         }
         List<int> _equippedItems_Deprecated = obj._equippedItems_Deprecated;
         if(_equippedItems_Deprecated != null) {
             foreach(int val in _equippedItems_Deprecated) {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
         List<int> ownedSkinPackages = obj.OwnedSkinPackages;
         if(ownedSkinPackages != null) {
             foreach(int val in ownedSkinPackages) {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
         int activeSkinPackage = obj.ActiveSkinPackage;
         if (activeSkinPackage != default(int))
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
             ProtoWriter.WriteInt32(activeSkinPackage, dest);
         }
         global::System.DateTime lastModified = obj.LastModified;
@@ -181,7 +181,7 @@ public sealed partial class MnMSerializer : TypeModel {
         int level = obj.Level;
         if (level != default(int))
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
             ProtoWriter.WriteInt32(level, dest);
         }
         global::System.Guid characterGuid = obj.CharacterGuid;
@@ -202,7 +202,7 @@ public sealed partial class MnMSerializer : TypeModel {
         int evolutionBonus = obj.EvolutionBonus;
         if (evolutionBonus != default(int))
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
             ProtoWriter.WriteInt32(evolutionBonus, dest);
         }
     }
@@ -311,7 +311,7 @@ public sealed partial class MnMSerializer : TypeModel {
                 else
                 {
                     var token = ProtoReader.StartSubItem(source);
-                    while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+                    while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                         oldVal26.Add(source.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
@@ -337,7 +337,7 @@ public sealed partial class MnMSerializer : TypeModel {
                 else
                 {
                     var token = ProtoReader.StartSubItem(source);
-                    while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+                    while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                         oldVal28.Add(source.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
@@ -420,25 +420,25 @@ public sealed partial class MnMSerializer : TypeModel {
         int characterId = obj.CharacterId;
         if (characterId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(characterId, dest);
         }
         int skinId = obj.SkinId;
         if (skinId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(skinId, dest);
         }
         int cost = obj.Cost;
         if (cost != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(cost, dest);
         }
         global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes currencyType = obj.CurrencyType;
         if(currencyType != global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.INVALID)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             switch(currencyType) {
                 case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold: ProtoWriter.WriteInt32(1, dest); break;
                 case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Kong: ProtoWriter.WriteInt32(2, dest); break;
@@ -451,31 +451,31 @@ public sealed partial class MnMSerializer : TypeModel {
         int iconID = obj.IconID;
         if (iconID != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(iconID, dest);
         }
         int iconAtlasID = obj.IconAtlasID;
         if (iconAtlasID != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(iconAtlasID, dest);
         }
         bool availableInShop = obj.AvailableInShop;
         if (availableInShop)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(availableInShop, dest);
         }
         int nameId = obj.NameId;
         if (nameId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(nameId, dest);
         }
         int descriptionId = obj.DescriptionId;
         if (descriptionId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(descriptionId, dest);
         }
     }

@@ -15,7 +15,7 @@ public sealed partial class MnMSerializer : TypeModel
         if ((object)value.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.GameStruct)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.GameStruct), value.GetType());
         {
             int version = value.Version;
-            if (version != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(version, writer); }
+            if (version != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(version, writer); }
             else { }
         }
         {

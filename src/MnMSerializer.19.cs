@@ -78,7 +78,7 @@ public sealed partial class MnMSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Region), ((object)obj).GetType());
         int _RegionID = obj.RegionID;
         if (_RegionID != default(int)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_RegionID, writer);
         }
         string _Description = obj.Description;
@@ -97,7 +97,7 @@ public sealed partial class MnMSerializer : TypeModel {
         if (_ZoneIDs != null) {
             var _LZoneIDs = _ZoneIDs;
             foreach (int _ZoneIDs_item in _LZoneIDs) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(_ZoneIDs_item, writer);
             }
         }
@@ -105,28 +105,28 @@ public sealed partial class MnMSerializer : TypeModel {
         if (_CharacterIDs != null) {
             var _LCharacterIDs = _CharacterIDs;
             foreach (int _CharacterIDs_item in _LCharacterIDs) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(_CharacterIDs_item, writer);
             }
         }
         int _BannerAtlasID = obj.BannerAtlasID;
         if (_BannerAtlasID != default(int)) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_BannerAtlasID, writer);
         }
         int _BannerID = obj.BannerID;
         if (_BannerID != default(int)) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_BannerID, writer);
         }
         int _AssetBundleID = obj.AssetBundleID;
         if (_AssetBundleID != default(int)) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_AssetBundleID, writer);
         }
         int _Version = obj.Version;
         if (_Version != default(int)) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_Version, writer);
         }
     }
@@ -187,7 +187,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         // Inside the packed block, HasSubValue reports whether more bytes remain
                         // before the block's end, so every varint in it is added.
                         SubItemToken sub = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             _ZoneIDs.Add(reader.ReadInt32());
                         ProtoReader.EndSubItem(sub, reader);
                     }
@@ -221,7 +221,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         } while (reader.TryReadFieldHeader(_RegionId));
                     } else {
                         SubItemToken sub1 = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             _ZoneIDs.Add(reader.ReadInt32());
                         ProtoReader.EndSubItem(sub1, reader);
                     }
@@ -349,12 +349,12 @@ public sealed partial class MnMSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Sale), ((object)obj).GetType());
         int _Id = obj.Id;
         if (_Id != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_Id, writer);
         }
         global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes _Type = obj.Type;
         if (_Type != default(global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             int _TypeValue = (int)_Type;
             // Only enum values from 1 to 34 are written; a non-default value outside that range
             // makes ThrowEnumException throw after the field header has already been emitted.
@@ -366,14 +366,14 @@ public sealed partial class MnMSerializer : TypeModel {
         }
         int _TypeId = obj.TypeId;
         if (_TypeId != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_TypeId, writer);
         }
         int _CostAdjustment = obj.CostAdjustment;
         if (_CostAdjustment != 0) {
             // Under standard protobuf int32 encoding, a negative adjustment such as -5 takes a
             // ten-byte varint, while a small positive one takes a single byte.
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_CostAdjustment, writer);
         }
         // The multiplier is written as a four-byte Fixed32 float; only exactly 0.0 is skipped.
@@ -384,7 +384,7 @@ public sealed partial class MnMSerializer : TypeModel {
         }
         int _BannerId = obj.BannerId;
         if (_BannerId != default(int)) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_BannerId, writer);
         }
         // Neither date is compared against a default, so both fields 10 and 11 are emitted even
@@ -398,17 +398,17 @@ public sealed partial class MnMSerializer : TypeModel {
         // Fields 12 to 14 are plain int ids that are omitted when zero, like the earlier scalars.
         int _NameId = obj.NameId;
         if (_NameId != default(int)) {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_NameId, writer);
         }
         int _TitleId = obj.TitleId;
         if (_TitleId != default(int)) {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_TitleId, writer);
         }
         int _DescriptionId = obj.DescriptionId;
         if (_DescriptionId != default(int)) {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_DescriptionId, writer);
         }
     }

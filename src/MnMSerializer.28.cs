@@ -32,19 +32,19 @@ public sealed partial class MnMSerializer : TypeModel
 		// varint under standard protobuf sign extension.
 		if (missionID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(missionID, writer);
 		}
 		int currentDifficulty = obj.CurrentDifficulty;
 		if (currentDifficulty != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(currentDifficulty, writer);
 		}
 		int dateCompleted = obj.DateCompleted;
 		if (dateCompleted != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(dateCompleted, writer);
 		}
 		global::System.Collections.Generic.List<int> starsEarned = obj.StarsEarned;
@@ -57,7 +57,7 @@ public sealed partial class MnMSerializer : TypeModel
 		// accepts this form as well as the packed form.
 		foreach (int item in list)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(item, writer);
 		}
 	}
@@ -100,7 +100,7 @@ public sealed partial class MnMSerializer : TypeModel
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						starsEarned.Add(reader.ReadInt32());
 					}
@@ -160,7 +160,7 @@ public sealed partial class MnMSerializer : TypeModel
 		int amount = obj.Amount;
 		if (amount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(amount, writer);
 		}
 		global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes currencyType = obj.CurrencyType;
@@ -168,7 +168,7 @@ public sealed partial class MnMSerializer : TypeModel
 		// keeps whatever CurrencyType its constructor sets.
 		if (currencyType != global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.INVALID)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			// The wire number comes from this switch, not from the enum's numeric value, so
 			// renumbering CurrencyTypes members does not change the encoding. A new member must be
 			// added here and in both Read switches, or ThrowEnumException fails the call.
@@ -274,7 +274,7 @@ public sealed partial class MnMSerializer : TypeModel
 		global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes currencyType = obj.CurrencyType;
 		if (currencyType != global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.INVALID)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (currencyType)
 			{
 			case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
@@ -300,7 +300,7 @@ public sealed partial class MnMSerializer : TypeModel
 		int nameId = obj.NameId;
 		if (nameId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(nameId, writer);
 		}
 	}
@@ -380,13 +380,13 @@ public sealed partial class MnMSerializer : TypeModel
 		long dailyGiftID = obj.DailyGiftID;
 		if (dailyGiftID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(dailyGiftID, writer);
 		}
 		int senderID = obj.SenderID;
 		if (senderID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(senderID, writer);
 		}
 		string senderName = obj.SenderName;
@@ -398,7 +398,7 @@ public sealed partial class MnMSerializer : TypeModel
 		int recipientID = obj.RecipientID;
 		if (recipientID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(recipientID, writer);
 		}
 		global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes giftType = obj.GiftType;
@@ -406,7 +406,7 @@ public sealed partial class MnMSerializer : TypeModel
 		// GiftType keeps whatever the constructor set.
 		if (giftType != global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.GiftCoins)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			// GiftRandomItem is written as 1 and GiftGold as 2; any other value throws.
 			switch (giftType)
 			{
@@ -433,7 +433,7 @@ public sealed partial class MnMSerializer : TypeModel
 		int senderNameLanguageId = obj.SenderNameLanguageId;
 		if (senderNameLanguageId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(senderNameLanguageId, writer);
 		}
 	}
@@ -528,7 +528,7 @@ public sealed partial class MnMSerializer : TypeModel
 		int dailyRewardID = obj.DailyRewardID;
 		if (dailyRewardID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(dailyRewardID, writer);
 		}
 		global::TorlaNex.MightAndMayhem.Client.Data.TreasureChest treasureChest = obj.TreasureChest;
@@ -545,7 +545,7 @@ public sealed partial class MnMSerializer : TypeModel
 		global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes rewardType = obj.RewardType;
 		if (rewardType != global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Unknown)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			// COINS through TREASURE map to wire numbers 1 to 5, and INVALID is already filtered
 			// out by the check above.
 			switch (rewardType)
@@ -588,26 +588,26 @@ public sealed partial class MnMSerializer : TypeModel
 		int itemQuantity = obj.ItemQuantity;
 		if (itemQuantity != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(itemQuantity, writer);
 		}
 		int itemId = obj.ItemId;
 		if (itemId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(itemId, writer);
 		}
 		int iconAtlasId = obj.IconAtlasId;
 		if (iconAtlasId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(iconAtlasId, writer);
 		}
 		int iconId = obj.IconId;
 		// IconId is the last field, so a zero value just returns. A field added after it needs the
 		// same if-block form as the others.
 		if (iconId == 0) return;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(iconId, writer);
 	}
 }

@@ -18,7 +18,7 @@ public sealed partial class MnMSerializer : TypeModel
 				int num = obj.Version;
 				if (num != 0)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					
 					ProtoWriter.WriteInt32(num, dest);
 				}

@@ -14,8 +14,6 @@ using System;
 using System.Xml.Serialization;
 using TorlaNex.MightAndMayhem.Client.Models;
 using AuthClientModels = TorlaNex.Authentication.Client.Models;
-using TorlaNex.Network.Models.Game;
-using TorlaNex.Network.Models.Authentication;
 using TorlaNex.Social.Models;
 
 public sealed partial class MnMSerializer : TypeModel {
@@ -35,7 +33,7 @@ public sealed partial class MnMSerializer : TypeModel {
         // case 0. For any other value, the header for field 1 with varint wire type goes out first
         // as byte 0x08. The switch must then write exactly one varint, or the stream is left with
         // a header and no value.
-        if(_op != default(GameServerOps)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); var __key = _op; switch(__key) {
+        if(_op != default(GameServerOps)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); var __key = _op; switch(__key) {
         // Each case writes the same integer as its label, so the wire value is the enum's
         // underlying number. For example, op 1 gives 0x08 0x01, and op 257 gives 0x08 then the
         // varint bytes 0x81 0x02, because 257 = 1 + 2×128. Values from 1 to 127 take one varint
@@ -219,7 +217,7 @@ public sealed partial class MnMSerializer : TypeModel {
         // The header for field 2 is the single byte 0x10. WriteInt64 writes a plain
         // two's-complement varint, so a sequence of 300 follows as 0xAC 0x02, and any negative
         // sequence takes the full ten bytes.
-        if(_sequence != default(long)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, b); ProtoWriter.WriteInt64(_sequence, b); }
+        if(_sequence != default(long)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt64(_sequence, b); }
         // Only null is skipped, so an empty array is still emitted as header 0x1A followed by a
         // zero length. WireType.String is protobuf's length-delimited type, so WriteBytes puts the
         // byte count as a varint before the raw bytes; a 3-byte array becomes 0x1A 0x03 followed

@@ -667,7 +667,7 @@ public sealed partial class MnMSerializer : TypeModel
                     SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Passing null makes each entry a new instance rather than overwriting a
                     // single item.
-                    ServerOperationItemModel item = Read(null, source);
+                    ServerOperationItemModel item = Read((ServerOperationItemModel)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(val, source);
                     obj.Add(item);
                 }

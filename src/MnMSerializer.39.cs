@@ -39,7 +39,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Models.MissionTypes value, global::ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case MissionTypes.SingleCollect: global::ProtoBuf.ProtoWriter.WriteInt32((int)MissionTypes.SingleCollect, dest); break;
@@ -67,7 +67,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.AITypes value, global::ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case AITypes.Poachers: global::ProtoBuf.ProtoWriter.WriteInt32((int)AITypes.Poachers, dest); break;
@@ -117,7 +117,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes, int> value, global::ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value.Key)
         {
             case CharacterTypes.TANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)CharacterTypes.TANK, dest); break;
@@ -129,7 +129,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value.Key);
                 break;
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value.Value, dest);
     }
 
@@ -151,7 +151,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.OrderStatusCodes value, global::ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case OrderStatusCodes.Draft: global::ProtoBuf.ProtoWriter.WriteInt32((int)OrderStatusCodes.Draft, dest); break;
@@ -212,7 +212,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes value, global::ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case SaleTypes.SilverToSilver: global::ProtoBuf.ProtoWriter.WriteInt32((int)SaleTypes.SilverToSilver, dest); break;
@@ -272,7 +272,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.MapTypes value, global::ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case MapTypes.TestWorld: global::ProtoBuf.ProtoWriter.WriteInt32((int)MapTypes.TestWorld, dest); break;
@@ -303,7 +303,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions value, global::ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case AccountRewardConditions.Login: global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountRewardConditions.Login, dest); break;
@@ -331,7 +331,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Models.AnalyticTypes value, global::ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case AnalyticTypes.Item: global::ProtoBuf.ProtoWriter.WriteInt32((int)AnalyticTypes.Item, dest); break;
@@ -344,7 +344,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel> value, global::ProtoBuf.ProtoWriter dest)
     {
         var tmp0 = value.Key;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
         var tmp1 = value.Value;
         if (tmp1 != null)

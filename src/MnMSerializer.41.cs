@@ -6,7 +6,6 @@
  * that is not on the list falls to the default branch, which passes the writer and the value to
  * ProtoWriter.ThrowEnumException and writes no payload.
  */
-using TorlaNex.MightAndMayhem.Client.Models.Serializables;
 using TorlaNex.MightAndMayhem.Client.Models;
 using TorlaNex.Network.Models;
 using ProtoBuf;

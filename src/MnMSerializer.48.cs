@@ -94,7 +94,7 @@ public sealed partial class MnMSerializer : TypeModel
     int fieldNumber = 1;
     int field_value = value.@AccountID;
     if (field_value != 0) {
-      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
       
     } else {
@@ -102,7 +102,7 @@ public sealed partial class MnMSerializer : TypeModel
     fieldNumber = 3;
     field_value = value.@TargetAccountID;
     if (field_value != 0) {
-      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
     } else {
     }
@@ -116,7 +116,7 @@ public sealed partial class MnMSerializer : TypeModel
     fieldNumber = 5;
     global::TorlaNex.Social.Models.SocialNetworkProviders field_value_2 = value.@SocialProvider;
     if (field_value_2 != default(global::TorlaNex.Social.Models.SocialNetworkProviders)) {
-      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       switch (field_value_2) {
           case global::TorlaNex.Social.Models.SocialNetworkProviders.@Facebook: ProtoWriter.WriteInt32(1, dest); break;
           case global::TorlaNex.Social.Models.SocialNetworkProviders.@Twitter: ProtoWriter.WriteInt32(2, dest); break;
@@ -129,7 +129,7 @@ public sealed partial class MnMSerializer : TypeModel
     fieldNumber = 6;
     field_value = value.@MessageLanguageId;
     if (field_value != 0) {
-      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
     } else {
     }
@@ -298,7 +298,7 @@ public sealed partial class MnMSerializer : TypeModel
     int fieldNumber = 1;
     int field_value = value.@AccountID;
     if (field_value != 0) {
-      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
       
     } else {
@@ -391,7 +391,7 @@ public sealed partial class MnMSerializer : TypeModel
     fieldNumber = 2;
     int field_value = value.@AccountID;
     if (field_value != 0) {
-      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
       
     } else {
@@ -399,7 +399,7 @@ public sealed partial class MnMSerializer : TypeModel
     fieldNumber = 3;
     global::TorlaNex.Social.Models.FriendshipTypes field_value_2 = value.@FriendshipType;
     if (field_value_2 != default(global::TorlaNex.Social.Models.FriendshipTypes)) {
-      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       switch (field_value_2) {
           case global::TorlaNex.Social.Models.FriendshipTypes.@Facebook: ProtoWriter.WriteInt32(1, dest); break;
           case global::TorlaNex.Social.Models.FriendshipTypes.@Game: ProtoWriter.WriteInt32(2, dest); break;
@@ -413,14 +413,14 @@ public sealed partial class MnMSerializer : TypeModel
     fieldNumber = 4;
     bool field_value_3 = value.@IsOnline;
     if (field_value_3 != default(bool)) {
-      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(field_value_3, dest);
     } else {
     }
     fieldNumber = 5;
     field_value = value.@DisplayNameLanguageId;
     if (field_value != 0) {
-      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
     } else {
     }
@@ -515,7 +515,7 @@ public sealed partial class MnMSerializer : TypeModel
   {
     int fieldNumber = 1;
     int field_value = data.Key;
-    ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
     ProtoWriter.WriteInt32(field_value, dest);
     fieldNumber = 2;
     global::System.String field_str_value = data.Value;
@@ -565,7 +565,7 @@ public sealed partial class MnMSerializer : TypeModel
     fieldNumber = 3;
     int field_value_2 = value.@LanguageId;
     if (field_value_2 != 0) {
-      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value_2, dest);
     } else {
     }
@@ -639,7 +639,7 @@ public sealed partial class MnMSerializer : TypeModel
     int fieldNumber = 1;
     int field_value = value.@UserId;
     if (field_value != 0) {
-      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
       
     } else {

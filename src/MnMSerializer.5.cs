@@ -43,55 +43,55 @@ using TorlaNex.Social.Models;
                 // The header packs field number and wire type into one varint: (1 << 3) | 0 = 8.
                 // For Cost = 250 under field 4, the output is tag 32 followed by the two-byte
                 // varint 0xFA 0x01. A negative value written by WriteInt32 takes ten bytes.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             int num0 = obj.Cost;
             if ((((int)(num0)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num0, dest);
             }
             int num1 = obj.Duration;
             if ((((int)(num1)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num1, dest);
             }
             int num2 = obj.LevelRequirement;
             if ((((int)(num2)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             int num3 = obj.IconId;
             if ((((int)(num3)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
             int num4 = obj.IconAtlasId;
             if ((((int)(num4)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num4, dest);
             }
             int num5 = obj.SortingId;
             if ((((int)(num5)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num5, dest);
             }
             int num6 = obj.NameId;
             if ((((int)(num6)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num6, dest);
             }
             int num7 = obj.DescriptionId;
             if ((((int)(num7)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num7, dest);
             }
         }
@@ -178,7 +178,7 @@ using TorlaNex.Social.Models;
             int num = obj.Id;
             if ((((int)(num)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             // StartTime has no default check and is always written, even at DateTime.MinValue.
@@ -249,7 +249,7 @@ using TorlaNex.Social.Models;
             int num0 = obj.AllianceId;
             if ((((int)(num0)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num0, dest);
             }
             string num1 = obj.Name;
@@ -309,19 +309,19 @@ using TorlaNex.Social.Models;
             int num5 = obj.StoredGems;
             if ((((int)(num5)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num5, dest);
             }
             int num6 = obj.StoredGold;
             if ((((int)(num6)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num6, dest);
             }
             int num7 = obj.Level;
             if ((((int)(num7)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num7, dest);
             }
             // The active raid is a single optional nested message, the same as the flag data. When
@@ -431,7 +431,7 @@ using TorlaNex.Social.Models;
             // wire, encoded as varint 1.
             if ((num14))
             {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(num14, dest);
             }
             // Cooldowns map an int key to a DateTime. Each pair becomes a field-19 sub-message,
@@ -565,7 +565,7 @@ using TorlaNex.Social.Models;
             int num21 = obj.NameLanguageId;
             if ((((int)(num21)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num21, dest);
             }
             // This language id follows the same zero-omission rule as the other ints, so a reader
@@ -573,7 +573,7 @@ using TorlaNex.Social.Models;
             int num22 = obj.AnnouncementMessageLanguageId;
             if ((((int)(num22)) != 0))
             {
-                ProtoWriter.WriteFieldHeader(33, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num22, dest);
             }
             // The last field written. Each completed encounter is its own field-34 sub-message, in

@@ -151,7 +151,7 @@ public sealed partial class MnMSerializer : TypeModel
             // The header packs the field number with the wire type: (1 << 3) | 0 gives 8, a single
             // byte. WriteInt32 stores a negative value as a ten-byte varint, so negative ids cost
             // far more space than small positive ones.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(accountId, writer);
         }
         string name = value.Name;
@@ -170,13 +170,13 @@ public sealed partial class MnMSerializer : TypeModel
         int trophyCount = value.TrophyCount;
         if (trophyCount != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(trophyCount, writer);
         }
         int flagId = value.FlagId;
         if (flagId != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(flagId, writer);
         }
         // The timestamp has no default check, so field 6 is written for every object, including
@@ -188,13 +188,13 @@ public sealed partial class MnMSerializer : TypeModel
         int nameLanguageId = value.NameLanguageId;
         if (nameLanguageId != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(nameLanguageId, writer);
         }
         int messageLanguageId = value.MessageLanguageId;
         if (messageLanguageId != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(messageLanguageId, writer);
         }
     }
@@ -341,7 +341,7 @@ public sealed partial class MnMSerializer : TypeModel
         int id = value.Id;
         if (id != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         string name = value.Name;
@@ -353,7 +353,7 @@ public sealed partial class MnMSerializer : TypeModel
         int cooldownTime = value.CooldownTime;
         if (cooldownTime != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(cooldownTime, writer);
         }
         List<int> encounters = value.Encounters;
@@ -365,62 +365,62 @@ public sealed partial class MnMSerializer : TypeModel
             List<int> encounterList = encounters;
             foreach (int encounter in encounterList)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(encounter, writer);
             }
         }
         int bannerId = value.BannerId;
         if (bannerId != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(bannerId, writer);
         }
         int bannerAtlasId = value.BannerAtlasId;
         if (bannerAtlasId != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(bannerAtlasId, writer);
         }
         int levelRequirement = value.LevelRequirement;
         if (levelRequirement != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(levelRequirement, writer);
         }
         int backgroundId = value.BackgroundId;
         if (backgroundId != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(backgroundId, writer);
         }
         int raidMapId = value.RaidMapId;
         if (raidMapId != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(raidMapId, writer);
         }
         int startingLocaleX = value.StartingLocaleX;
         if (startingLocaleX != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(startingLocaleX, writer);
         }
         int startingLocaleY = value.StartingLocaleY;
         if (startingLocaleY != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(startingLocaleY, writer);
         }
         int nameId = value.NameId;
         if (nameId != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(nameId, writer);
         }
         int descriptionId = value.DescriptionId;
         if (descriptionId != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(descriptionId, writer);
         }
         // Each dictionary entry becomes one field 19 sub-item holding its key and value, written
@@ -512,7 +512,7 @@ public sealed partial class MnMSerializer : TypeModel
                         ProtoBuf.SubItemToken listToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // HasSubValue stays true while bytes remain inside the packed block, so
                         // the loop stops exactly at the block's end.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                         {
                             encounters.Add(reader.ReadInt32());
                         }
@@ -708,7 +708,7 @@ public sealed partial class MnMSerializer : TypeModel
         int id = value.Id;
         if (id != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         // CooldownStartTime, like the pending member timestamp, is written unconditionally as a
@@ -730,13 +730,13 @@ public sealed partial class MnMSerializer : TypeModel
         bool hasCompleted = value.HasCompleted;
         if (hasCompleted != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(hasCompleted, writer);
         }
         int currentStage = value.CurrentStage;
         if (currentStage != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(currentStage, writer);
         }
         List<int> completedEncounters = value.CompletedEncounters;
@@ -747,7 +747,7 @@ public sealed partial class MnMSerializer : TypeModel
             List<int> encounterList = completedEncounters;
             foreach (int encounter in encounterList)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(encounter, writer);
             }
         }
@@ -755,7 +755,7 @@ public sealed partial class MnMSerializer : TypeModel
         int difficulty = value.Difficulty;
         if (difficulty != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(difficulty, writer);
         }
     }
@@ -856,7 +856,7 @@ public sealed partial class MnMSerializer : TypeModel
                     if (reader.WireType == ProtoBuf.WireType.String)
                     {
                         ProtoBuf.SubItemToken listToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                         {
                             completedEncounters.Add(reader.ReadInt32());
                         }

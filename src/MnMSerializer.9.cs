@@ -33,25 +33,25 @@ public sealed partial class MnMSerializer : TypeModel
         // properties at whatever the constructor gives them.
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.Difficulty;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.Level;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.Cost;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
     }
@@ -153,7 +153,7 @@ public sealed partial class MnMSerializer : TypeModel
         int num = obj.Id;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         System.String text = obj.Name;
@@ -167,13 +167,13 @@ public sealed partial class MnMSerializer : TypeModel
         num = obj.Duration;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.HordeSize;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         // Integer lists are written unpacked, meaning every element gets its own field header. For
@@ -186,7 +186,7 @@ public sealed partial class MnMSerializer : TypeModel
             System.Collections.Generic.List<System.Int32> list = ids;
             foreach (System.Int32 id in list)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(id, writer);
             }
         }
@@ -197,26 +197,26 @@ public sealed partial class MnMSerializer : TypeModel
             System.Collections.Generic.List<System.Int32> list = ids;
             foreach (System.Int32 id in list)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(id, writer);
             }
         }
         num = obj.BannerId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.BannerAtlasId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.EnvironmentId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         text = obj.EnvironmentPrefab;
@@ -228,13 +228,13 @@ public sealed partial class MnMSerializer : TypeModel
         num = obj.BattleFlagId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.ProgressionOrder;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         // Each loot entry becomes a length-prefixed nested message under field 16. StartSubItem
@@ -274,7 +274,7 @@ public sealed partial class MnMSerializer : TypeModel
         BattleTypes battleType = obj.BattleType;
         if (battleType != BattleTypes.ace_battles)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             switch (battleType)
             {
                 case BattleTypes.ace_battles:
@@ -326,7 +326,7 @@ public sealed partial class MnMSerializer : TypeModel
         ChestTypes chestType = obj.RewardChestType;
         if (chestType != ChestTypes.ItemCrate)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             switch (chestType)
             {
                 case ChestTypes.ItemCrate:
@@ -370,13 +370,13 @@ public sealed partial class MnMSerializer : TypeModel
         num = obj.LocaleX;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.LocaleY;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         // The encounter's RaidId goes under field 22. Here it is just another optional integer
@@ -384,7 +384,7 @@ public sealed partial class MnMSerializer : TypeModel
         num = obj.RaidId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         // Fields 23 to 26 are optional integers written only when non-zero, and they finish the
@@ -392,25 +392,25 @@ public sealed partial class MnMSerializer : TypeModel
         num = obj.NameId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.DescriptionId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.ObjectiveId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.ProgressPrefixId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
     }

@@ -14,11 +14,6 @@ using ProtoBuf.Meta;
 
 public sealed partial class MnMSerializer : TypeModel {
 	/// <summary>
-	/// Static dictionary from Type to int, shared by every instance; readonly keeps the reference
-	/// fixed but not the entries.
-	/// </summary>
-	private static readonly Dictionary<Type, int> knownTypes;
-	/// <summary>
 	/// Writes the configuration model. The caller must pass a non-null instance, because GetType is
 	/// called on it before anything else. Field numbers run 1 to 13 with no gaps.
 	/// </summary>

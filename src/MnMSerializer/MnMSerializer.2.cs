@@ -10,19 +10,13 @@
  * tokens, so field numbers on both sides must stay in step.
  */
 using TorlaNex.Authentication.Client.Models;
-using TorlaNex.MightAndMayhem.Client.Interfaces;
 using TorlaNex.MightAndMayhem.Client.Models;
 using TorlaNex.MightAndMayhem.Client.Models.BattleSystem;
-using TorlaNex.MightAndMayhem.Client.Models.ItemSystem;
-using TorlaNex.MightAndMayhem.Client.Models.UserSystem.Login;
-using TorlaNex.MightAndMayhem.Client.Models.UserSystem.Profile;
 using TorlaNex.Network.Models;
 using TorlaNex.Social.Models;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 
-namespace MnMSerializer
-{
     public sealed partial class MnMSerializer : TypeModel
     {
         /// <summary>
@@ -583,4 +577,3 @@ namespace MnMSerializer
             return value;
         }
     }
-}

@@ -14,8 +14,6 @@ using TorlaNex.MightAndMayhem.Client.Models.BattleSystem;
 using TorlaNex.Social.Models;
 using TorlaNex.Authentication.Client.Models;
 
-namespace MnMSerializer
-{
     public sealed partial class MnMSerializer : TypeModel
     {
         /// <summary>
@@ -125,4 +123,3 @@ namespace MnMSerializer
             return instance;
         }
     }
-}

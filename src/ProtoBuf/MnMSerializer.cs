@@ -1,5 +1,4 @@
-namespace ProtoBuf
-{
+using ProtoBuf;
   public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(TorlaNex.MightAndMayhem.Client.Data.AccountNameInfo item, ProtoBuf.ProtoWriter writer)
     {
@@ -13,7 +12,7 @@ namespace ProtoBuf
         }
         int  nameLanguageId = item.NameLanguageId;
         if(nameLanguageId != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nameLanguageId, writer);
         }
     }
@@ -46,47 +45,47 @@ namespace ProtoBuf
         }
         int  achievementId = item.AchievementID;
         if(achievementId != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(achievementId, writer);
         }
         int [] ranks = item.Ranks;
         if(ranks != null) {
             for(int index = 0; index < ranks.Length; index++) { // write elements non-packed
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(ranks[index], writer);
             }
         }
         int [] rewards = item.Rewards;
         if(rewards != null) {
             for(int index = 0; index < rewards.Length; index++) { // write elements non-packed
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(rewards[index], writer);
             }
         }
         int  iconId = item.IconID;
         if(iconId != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iconId, writer);
         }
         int  iconAtlasId = item.IconAtlasID;
         if(iconAtlasId != 0) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iconAtlasId, writer);
         }
         bool  enabled = item.Enabled;
         if(enabled != false) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(enabled, writer);
         }
         int  nameId = item.NameId;
         if(nameId != 0) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nameId, writer);
         }
         int [] descriptions = item.Descriptions;
         if(descriptions != null) {
             for(int index = 0; index < descriptions.Length; index++) { // write elements non-packed
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(descriptions[index], writer);
             }
         }
@@ -113,7 +112,7 @@ namespace ProtoBuf
                     } while(reader.TryReadFieldHeader(fieldNumber));
                 } else {
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while(ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                    while(ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) {
                         list.Add(reader.ReadInt32());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -143,7 +142,7 @@ namespace ProtoBuf
                     } while(reader.TryReadFieldHeader(fieldNumber));
                 } else {
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while(ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                    while(ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) {
                         list.Add(reader.ReadInt32());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -197,7 +196,7 @@ namespace ProtoBuf
                     } while(reader.TryReadFieldHeader(fieldNumber));
                 } else {
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while(ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                    while(ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) {
                         list.Add(reader.ReadInt32());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -228,22 +227,22 @@ namespace ProtoBuf
         }
         int  achievementId = item.AcheivementID;
         if(achievementId != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(achievementId, writer);
         }
         int  rank = item.Rank;
         if(rank != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rank, writer);
         }
         int  rewarded = item.Rewarded;
         if(rewarded != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rewarded, writer);
         }
         int  progress = item.Progress;
         if(progress != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(progress, writer);
         }
     }
@@ -288,7 +287,7 @@ namespace ProtoBuf
         }
         int  id = item.Id;
         if(id != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
         System.DateTime  startDate = item.StartDate;
@@ -333,7 +332,7 @@ namespace ProtoBuf
         }
         int  id = item.Id;
         if(id != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
         string name = item.Name;
@@ -348,27 +347,27 @@ namespace ProtoBuf
         }
         int  goal = item.Goal;
         if(goal != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(goal, writer);
         }
         int  reward = item.Reward;
         if(reward != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(reward, writer);
         }
         int  levelRequirement = item.LevelRequirement;
         if(levelRequirement != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(levelRequirement, writer);
         }
         int  iconId = item.IconId;
         if(iconId != 0) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iconId, writer);
         }
         int  iconAtlasId = item.IconAtlasId;
         if(iconAtlasId != 0) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iconAtlasId, writer);
         }
     }
@@ -437,17 +436,17 @@ namespace ProtoBuf
         }
         int  id = item.Id;
         if(id != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
         int  progress = item.Progress;
         if(progress != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(progress, writer);
         }
         bool  hasCompleted = item.HasCompleted;
         if(hasCompleted != false) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(hasCompleted, writer);
         }
     }
@@ -480,6 +479,5 @@ namespace ProtoBuf
         return result;
     }
   }
-}
 
 #pragma warning restore 1591, 0612, 3021

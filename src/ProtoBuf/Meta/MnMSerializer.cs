@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
     public sealed partial class MnMSerializer : TypeModel
     {
 
@@ -8,7 +7,7 @@ namespace ProtoBuf.Meta
         private static void Write(System.Collections.Generic.KeyValuePair<int,float> obj, global::ProtoBuf.ProtoWriter dest)
         {
             var key = obj.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
             var val = obj.Value;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest);
@@ -81,7 +80,7 @@ namespace ProtoBuf.Meta
         #region Enum TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState
         private static void Write(TorlaNex.MightAndMayhem.Client.Data.ApplePurchase.ApplePurchaseState obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
                 default:
@@ -123,7 +122,7 @@ namespace ProtoBuf.Meta
         #region Enum TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities
         private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
                 default:
@@ -189,7 +188,7 @@ namespace ProtoBuf.Meta
         #region Enum TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles
         private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
                 default:
@@ -238,7 +237,7 @@ namespace ProtoBuf.Meta
         private static void Write(System.Collections.Generic.KeyValuePair<int,TorlaNex.MightAndMayhem.Client.Data.Evolution> obj, global::ProtoBuf.ProtoWriter dest)
         {
             var key = obj.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
             var val = obj.Value;
             if ((val != default(TorlaNex.MightAndMayhem.Client.Data.Evolution)))
@@ -281,7 +280,7 @@ namespace ProtoBuf.Meta
         #region Enum TorlaNex.MightAndMayhem.Client.Models.CharacterTypes
         private static void Write(TorlaNex.MightAndMayhem.Client.Models.CharacterTypes obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
                 default:
@@ -335,7 +334,7 @@ namespace ProtoBuf.Meta
         #region Enum TorlaNex.MightAndMayhem.Client.Models.CharacterRaces
         private static void Write(TorlaNex.MightAndMayhem.Client.Models.CharacterRaces obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
                 default:
@@ -420,7 +419,7 @@ namespace ProtoBuf.Meta
         private static void Write(System.Collections.Generic.KeyValuePair<int,TorlaNex.MightAndMayhem.Client.Data.CharacterSkin> obj, global::ProtoBuf.ProtoWriter dest)
         {
             var key = obj.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
             var val = obj.Value;
             if ((val != default(TorlaNex.MightAndMayhem.Client.Data.CharacterSkin)))
@@ -463,7 +462,7 @@ namespace ProtoBuf.Meta
         #region Enum TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes
         private static void Write(TorlaNex.MightAndMayhem.Client.Data.CharacterCrateTypes obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
                 default:
@@ -511,7 +510,7 @@ namespace ProtoBuf.Meta
         #region Enum TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes
         private static void Write(TorlaNex.MightAndMayhem.Client.Data.ChatMessageTypes obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
                 default:
@@ -566,7 +565,7 @@ namespace ProtoBuf.Meta
         private static void Write(System.Collections.Generic.KeyValuePair<int,System.Collections.Generic.List<int>> obj, global::ProtoBuf.ProtoWriter dest)
         {
             var key = obj.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
             var val = obj.Value;
             if ((val != default(System.Collections.Generic.List<int>)))
@@ -575,7 +574,7 @@ namespace ProtoBuf.Meta
                 int i = 0, count = tmp.Count;
                 while(i < count)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(((System.Collections.Generic.List<int>)tmp)[i], dest);
                     ++i;
                 }
@@ -601,7 +600,7 @@ namespace ProtoBuf.Meta
                         if (source.WireType == global::ProtoBuf.WireType.String)
                         {
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 tmp.Add(source.ReadInt32());
                             }
@@ -628,7 +627,7 @@ namespace ProtoBuf.Meta
         #region Enum TorlaNex.Social.Models.FriendshipTypes
         private static void Write(TorlaNex.Social.Models.FriendshipTypes obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
                 default:
@@ -683,7 +682,7 @@ namespace ProtoBuf.Meta
         private static void Write(System.Collections.Generic.KeyValuePair<int,TorlaNex.MightAndMayhem.Client.Data.Achievement> obj, global::ProtoBuf.ProtoWriter dest)
         {
             var key = obj.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
             var val = obj.Value;
             if ((val != default(TorlaNex.MightAndMayhem.Client.Data.Achievement)))
@@ -698,6 +697,5 @@ namespace ProtoBuf.Meta
         #endregion
 
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -7,19 +7,9 @@
  * receive either a listed member or an exception, and the value passed in never shapes the result.
  */
 using TorlaNex.Authentication.Client.Models;
-using TorlaNex.CommunicationModels.AdminPanel;
-using TorlaNex.CommunicationModels.Auth;
-using TorlaNex.CommunicationModels.Client;
-using TorlaNex.CommunicationModels.Server;
 using TorlaNex.MightAndMayhem;
 using TorlaNex.MightAndMayhem.Client.Models;
-using TorlaNex.MightAndMayhem.CommunicationModels.Client.Requests;
-using TorlaNex.MightAndMayhem.CommunicationModels.Client.Responses;
-using TorlaNex.MightAndMayhem.HostResources;
-using TorlaNex.Models;
-using TorlaNex.Models.Enums;
 using TorlaNex.Network.Models;
-using TorlaNex.Profile.CommunicationModels;
 using TorlaNex.Social.Models;
 using ProtoBuf;
 using ProtoBuf.Compiler;
@@ -28,8 +18,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using System.Security;
 
-namespace ProtoBuf.Serializers
-{
     #region model
     public sealed partial class MnMSerializer : TypeModel
     {
@@ -315,5 +303,4 @@ namespace ProtoBuf.Serializers
         # endregion
     }
     #endregion
-}
 #pragma warning restore 1591

@@ -8,8 +8,6 @@
  * field is appended to it as soon as it is checked, and nothing here rolls back earlier fields
  * when a later enum value has no case and the write throws.
  */
-namespace TorlaNex.MightAndMayhem.Client
-{
     using global::System;
     using global::System.Collections;
     using global::System.Collections.Generic;
@@ -960,4 +958,3 @@ namespace TorlaNex.MightAndMayhem.Client
             }
         }
     }
-}

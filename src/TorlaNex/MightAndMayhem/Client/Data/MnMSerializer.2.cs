@@ -9,8 +9,6 @@
  * numbers and enum numbers in a Write must match those in the Read for the same type, or data will
  * not round-trip.
  */
-namespace TorlaNex.MightAndMayhem.Client.Data
-{
     using global::TorlaNex.MightAndMayhem.Client;
     using global::TorlaNex.MightAndMayhem.Client.Data;
     using global::TorlaNex.MightAndMayhem.Client.Models;
@@ -714,4 +712,3 @@ namespace TorlaNex.MightAndMayhem.Client.Data
             return obj;
         }
     }
-}

@@ -1,8 +1,7 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace TorlaNex.MightAndMayhem.Client.Data
-{
     using global::ProtoBuf;
     using global::ProtoBuf.Meta;
+    using global::TorlaNex.MightAndMayhem.Client.Data;
     
     
     public sealed partial class MnMSerializer : TypeModel
@@ -14,7 +13,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.EvolutionId;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -22,7 +21,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.EvolutionNumber;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -34,7 +33,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                         global::System.Collections.Generic.List<int> list = val;
                         foreach (int item in list)
                         {
-                            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                             ProtoWriter.WriteInt32(item, dest);
                         }
                     }
@@ -60,7 +59,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.AssetId;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -68,7 +67,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.CharacterID;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -76,7 +75,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.NameId;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -84,7 +83,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.FlavorId;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -119,7 +118,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                         if(source.WireType == global::ProtoBuf.WireType.String)
                         {
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) val.Add(source.ReadInt32());
+                            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) val.Add(source.ReadInt32());
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                         }
                         else
@@ -177,7 +176,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.OrderId;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -262,7 +261,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.Cost;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -303,7 +302,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.AccountID;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -311,7 +310,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 global::TorlaNex.Social.Models.FriendshipTypes val = that.FriendshipType;
                 if(val != default(global::TorlaNex.Social.Models.FriendshipTypes))
                 {
-                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::TorlaNex.Social.Models.FriendshipTypes select = val;
                     if(select == global::TorlaNex.Social.Models.FriendshipTypes.Facebook) ProtoWriter.WriteInt32(1, dest);
                     else if(select == global::TorlaNex.Social.Models.FriendshipTypes.Game) ProtoWriter.WriteInt32(2, dest);
@@ -325,7 +324,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 bool val = that.IsOnline;
                 if(val != default(bool))
                 {
-                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteBoolean(val, dest);
                 }
             }
@@ -343,7 +342,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.DisplayNameLanguageId;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -408,7 +407,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.AssetID;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -424,7 +423,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.Version;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -432,7 +431,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 bool val = that.Required;
                 if(val != default(bool))
                 {
-                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteBoolean(val, dest);
                 }
             }
@@ -440,7 +439,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
                 int val = that.Filesize;
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -479,6 +478,5 @@ namespace TorlaNex.MightAndMayhem.Client.Data
             return that;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

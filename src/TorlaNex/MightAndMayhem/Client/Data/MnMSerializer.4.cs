@@ -2,8 +2,6 @@ using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3021
 using ProtoBuf;
 using System;
-namespace TorlaNex.MightAndMayhem.Client.Data
-{
 	public sealed partial class MnMSerializer : TypeModel
 	{
 		private static global::System.Collections.Generic.KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo> Read(global::System.Collections.Generic.KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo> obj, ProtoReader reader)
@@ -715,4 +713,3 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 			}
 		}
 	}
-}

@@ -12,9 +12,8 @@ using System.Collections.Generic;
 
 using ProtoBuf;
 using ProtoBuf.Meta;
+using TorlaNex.MightAndMayhem.Client.Data;
 
-namespace TorlaNex.MightAndMayhem.Client.Data
-{
 	/// <summary>
 	/// Game serializer using ProtoBuf.NET
 	/// </summary>
@@ -413,4 +412,3 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 			return alliance;
 		}
 	}
-}

@@ -11,8 +11,6 @@
  * always change together with its Read mapping.
  */
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace TorlaNex.MightAndMayhem.Client.Models
-{
 
     public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -34,7 +32,7 @@ namespace TorlaNex.MightAndMayhem.Client.Models
             // << 3) | 0, followed by the single byte 0x2A. An ID of 0 writes nothing at all.
             if (characterId != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(characterId, writer);
             }
             // Field number 2 is never written, and Read has no case for it, so a field 2 in
@@ -44,13 +42,13 @@ namespace TorlaNex.MightAndMayhem.Client.Models
             // read back the same way, leaving the target's current value in place.
             if (isElite)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isElite, writer);
             }
             bool isNpc = character.IsNPC;
             if (isNpc)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isNpc, writer);
             }
             {
@@ -81,7 +79,7 @@ namespace TorlaNex.MightAndMayhem.Client.Models
                 // enum.
                 if (characterType != TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.NONE)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                     switch (characterType)
                     {
                         case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.TANK:
@@ -111,7 +109,7 @@ namespace TorlaNex.MightAndMayhem.Client.Models
             int assetId = character.AssetId;
             if (assetId != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(assetId, writer);
             }
             // The numbering jumps from 7 to 11 here and from 12 to 14 below. Read likewise has no
@@ -119,25 +117,25 @@ namespace TorlaNex.MightAndMayhem.Client.Models
             int linkedEliteId = character.LinkedEliteID;
             if (linkedEliteId != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(linkedEliteId, writer);
             }
             int linkedFighterId = character.LinkedFighterId;
             if (linkedFighterId != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(linkedFighterId, writer);
             }
             int startingLevel = character.StartingLevel;
             if (startingLevel != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(startingLevel, writer);
             }
             int eventId = character.EventId;
             if (eventId != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(eventId, writer);
             }
             {
@@ -147,7 +145,7 @@ namespace TorlaNex.MightAndMayhem.Client.Models
                 // 0x80 0x01.
                 if (characterRace != TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.NO_RACE)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
                     switch (characterRace)
                     {
                         case TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.HUMAN:
@@ -197,7 +195,7 @@ namespace TorlaNex.MightAndMayhem.Client.Models
             int size = character.Size;
             if (size != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(size, writer);
             }
             {
@@ -219,13 +217,13 @@ namespace TorlaNex.MightAndMayhem.Client.Models
             bool isAvailableInDraft = character.IsAvailableInDraft;
             if (isAvailableInDraft)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isAvailableInDraft, writer);
             }
             bool isAvailableInCrates = character.IsAvailableInCrates;
             if (isAvailableInCrates)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isAvailableInCrates, writer);
             }
             // Field 21 is the last one written; its tag of 168 needs two bytes, 0xA8 0x01. A
@@ -233,7 +231,7 @@ namespace TorlaNex.MightAndMayhem.Client.Models
             int rarity = character.Rarity;
             if (rarity != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(rarity, writer);
             }
         }
@@ -656,5 +654,4 @@ namespace TorlaNex.MightAndMayhem.Client.Models
             return results;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

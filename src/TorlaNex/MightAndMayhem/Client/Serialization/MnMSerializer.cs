@@ -6,8 +6,6 @@ using ProtoBuf.Meta;
 
 
 #pragma warning disable 1591, 0169, 1573, 1572
-namespace TorlaNex.MightAndMayhem.Client.Serialization
-{
     public sealed partial class MnMSerializer : TypeModel
     {
         private static KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Achievement> Read(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Achievement> pair, ProtoReader reader)
@@ -688,5 +686,4 @@ namespace TorlaNex.MightAndMayhem.Client.Serialization
             ProtoWriter.EndSubItem(token, writer);
         }
     }
-}
 #pragma warning restore 1591, 0169, 1573, 1572
