@@ -480,4 +480,139 @@ private static void Write(Mission mission, ProtoWriter writer) {
  ProtoWriter.WriteBoolean(hasCampaignChest, writer);
 }
 }
+
+	private static TorlaNex.MightAndMayhem.Client.Data.Mission Read(TorlaNex.MightAndMayhem.Client.Data.Mission value, ProtoReader reader) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			if (value == null) {
+				value = new TorlaNex.MightAndMayhem.Client.Data.Mission();
+				ProtoReader.NoteObject(value, reader);
+			}
+			switch (field) {
+			case 1:
+				value.ID = reader.ReadInt32();
+				break;
+			case 2: {
+				int number = reader.ReadInt32();
+				switch (number) {
+				case 1: case 2: case 3: case 4:
+					value.MissionType = (TorlaNex.MightAndMayhem.Client.Models.MissionTypes)number;
+					break;
+				default:
+					reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.MissionTypes), number);
+					break;
+				}
+				break;
+			}
+			case 3: {
+				string text = reader.ReadString();
+				if (text != null) value.Name = text;
+				break;
+			}
+			case 5:
+				value.ZoneID = reader.ReadInt32();
+				break;
+			case 6:
+				value.MissionLevel = reader.ReadInt32();
+				break;
+			case 7:
+				value.LocaleX = reader.ReadInt32();
+				break;
+			case 8:
+				value.LocaleY = reader.ReadInt32();
+				break;
+			case 9: {
+				List<TorlaNex.MightAndMayhem.Client.Data.CharacterData> list = value.Team, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.CharacterData>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.CharacterData), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.Team = list;
+				break;
+			}
+			case 10: {
+				List<int> list = value.UnlockedMissionIDs, original = list;
+				if (list == null) list = new List<int>();
+				if (reader.WireType == WireType.String) {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
+					ProtoReader.EndSubItem(token, reader);
+				} else {
+					int repeated = reader.FieldNumber;
+					do {
+						list.Add(reader.ReadInt32());
+					} while (reader.TryReadFieldHeader(repeated));
+				}
+				if (original != list) value.UnlockedMissionIDs = list;
+				break;
+			}
+			case 11: {
+				List<int> list = value.PrereqMissionIDs, original = list;
+				if (list == null) list = new List<int>();
+				if (reader.WireType == WireType.String) {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
+					ProtoReader.EndSubItem(token, reader);
+				} else {
+					int repeated = reader.FieldNumber;
+					do {
+						list.Add(reader.ReadInt32());
+					} while (reader.TryReadFieldHeader(repeated));
+				}
+				if (original != list) value.PrereqMissionIDs = list;
+				break;
+			}
+			case 12: {
+				Dictionary<TorlaNex.MightAndMayhem.Client.Models.CharacterTypes, int> map = value.Suggestions, original = map;
+				if (map == null) map = new Dictionary<TorlaNex.MightAndMayhem.Client.Models.CharacterTypes, int>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					KeyValuePair<TorlaNex.MightAndMayhem.Client.Models.CharacterTypes, int> entry = Read(default(KeyValuePair<TorlaNex.MightAndMayhem.Client.Models.CharacterTypes, int>), reader);
+					ProtoReader.EndSubItem(token, reader);
+					map.Add(entry.Key, entry.Value);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != map) value.Suggestions = map;
+				break;
+			}
+			case 13:
+				value.RegionAtlasID = reader.ReadInt32();
+				break;
+			case 14:
+				value.RegionBannerID = reader.ReadInt32();
+				break;
+			case 15:
+				value.BattleFlagId = reader.ReadInt32();
+				break;
+			case 17: {
+				string text = reader.ReadString();
+				if (text != null) value.PrefabName = text;
+				break;
+			}
+			case 19:
+				value.Version = reader.ReadInt32();
+				break;
+			case 20:
+				value.NameId = reader.ReadInt32();
+				break;
+			case 21:
+				value.DescriptionId = reader.ReadInt32();
+				break;
+			case 22:
+				value.HasCampaignChest = reader.ReadBoolean();
+				break;
+			default:
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null) {
+			value = new TorlaNex.MightAndMayhem.Client.Data.Mission();
+			ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
 }

@@ -616,4 +616,70 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             }
         }
     }
+
+	private static TorlaNex.MightAndMayhem.Client.Data.SkinPackage Read(TorlaNex.MightAndMayhem.Client.Data.SkinPackage value, ProtoReader reader) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			if (value == null) {
+				value = new TorlaNex.MightAndMayhem.Client.Data.SkinPackage();
+				ProtoReader.NoteObject(value, reader);
+			}
+			switch (field) {
+			case 1:
+				value.SkinPackageID = reader.ReadInt32();
+				break;
+			case 2:
+				value.LevelRequirement = reader.ReadInt32();
+				break;
+			case 3:
+				value.TrophyRequirement = reader.ReadInt32();
+				break;
+			case 4:
+				value.PurchaseCost = reader.ReadInt32();
+				break;
+			case 5: {
+				int number = reader.ReadInt32();
+				switch (number) {
+				case 1: case 2: case 3: case 4: case 5:
+					value.CurrencyTypeID = (TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes)number;
+					break;
+				default:
+					reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes), number);
+					break;
+				}
+				break;
+			}
+			case 6: {
+				string text = reader.ReadString();
+				if (text != null) value.Name = text;
+				break;
+			}
+			case 7: {
+				string text = reader.ReadString();
+				if (text != null) value.Description = text;
+				break;
+			}
+			case 8:
+				value.Version = reader.ReadInt32();
+				break;
+			case 9:
+				value.IconID = reader.ReadInt32();
+				break;
+			case 10:
+				value.IconAtlasID = reader.ReadInt32();
+				break;
+			case 11:
+				value.AvailableInShop = reader.ReadBoolean();
+				break;
+			default:
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null) {
+			value = new TorlaNex.MightAndMayhem.Client.Data.SkinPackage();
+			ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
 }

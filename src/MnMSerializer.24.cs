@@ -532,4 +532,241 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteBoolean(instanceValue18, dest);
         }
     }
+
+	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel value, ProtoWriter writer) {
+		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel), value.GetType());
+		}
+		int characterID = value.CharacterID;
+		if (characterID != 0) {
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(characterID, writer);
+		}
+		int power = value.Power;
+		if (power != 0) {
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(power, writer);
+		}
+		int health = value.Health;
+		if (health != 0) {
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(health, writer);
+		}
+		int level = value.Level;
+		if (level != 0) {
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(level, writer);
+		}
+		int evolution = value.Evolution;
+		if (evolution != 0) {
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(evolution, writer);
+		}
+		System.Guid battleCharacterGuid = value.BattleCharacterGuid;
+		if (battleCharacterGuid != System.Guid.Empty) {
+			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+			BclHelpers.WriteGuid(battleCharacterGuid, writer);
+		}
+		List<int> equippedItems_deprecated = value._equippedItems_deprecated;
+		if (equippedItems_deprecated != null) {
+			foreach (int itemId in equippedItems_deprecated) {
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(itemId, writer);
+			}
+		}
+		int activeSkinPackage = value.ActiveSkinPackage;
+		if (activeSkinPackage != 0) {
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(activeSkinPackage, writer);
+		}
+		bool defeated = value.Defeated;
+		if (defeated) {
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+			ProtoWriter.WriteBoolean(defeated, writer);
+		}
+		int healthMod = value.HealthMod;
+		if (healthMod != 0) {
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(healthMod, writer);
+		}
+		int powerMod = value.PowerMod;
+		if (powerMod != 0) {
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(powerMod, writer);
+		}
+		bool isActive = value.IsActive;
+		if (isActive) {
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+			ProtoWriter.WriteBoolean(isActive, writer);
+		}
+		List<TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleStatusEffectModel> statusEffects = value.StatusEffects;
+		if (statusEffects != null) {
+			foreach (TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleStatusEffectModel statusEffect in statusEffects) {
+				ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(statusEffect, writer);
+				Write(statusEffect, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		bool defeatedThisRound = value.DefeatedThisRound;
+		if (defeatedThisRound) {
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+			ProtoWriter.WriteBoolean(defeatedThisRound, writer);
+		}
+		int damageTakenThisRound = value.DamageTakenThisRound;
+		if (damageTakenThisRound != 0) {
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(damageTakenThisRound, writer);
+		}
+		int damageTakenThisBattle = value.DamageTakenThisBattle;
+		if (damageTakenThisBattle != 0) {
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(damageTakenThisBattle, writer);
+		}
+		bool defeatedThisBattle = value.DefeatedThisBattle;
+		if (defeatedThisBattle) {
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
+			ProtoWriter.WriteBoolean(defeatedThisBattle, writer);
+		}
+		int damageDealtThisRound = value.DamageDealtThisRound;
+		if (damageDealtThisRound != 0) {
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(damageDealtThisRound, writer);
+		}
+		int damageDealtThisBattle = value.DamageDealtThisBattle;
+		if (damageDealtThisBattle != 0) {
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(damageDealtThisBattle, writer);
+		}
+		int healingReceivedThisRound = value.HealingReceivedThisRound;
+		if (healingReceivedThisRound != 0) {
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(healingReceivedThisRound, writer);
+		}
+		int healingReceivedThisBattle = value.HealingReceivedThisBattle;
+		if (healingReceivedThisBattle != 0) {
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(healingReceivedThisBattle, writer);
+		}
+		bool isPersisted = value.IsPersisted;
+		if (isPersisted) {
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+			ProtoWriter.WriteBoolean(isPersisted, writer);
+		}
+		int originalCharacterID = value.OriginalCharacterID;
+		if (originalCharacterID != 0) {
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(originalCharacterID, writer);
+		}
+		List<TorlaNex.MightAndMayhem.Client.Data.ItemData> equippedITems = value.EquippedITems;
+		if (equippedITems != null) {
+			foreach (TorlaNex.MightAndMayhem.Client.Data.ItemData item in equippedITems) {
+				ProtoWriter.WriteFieldHeader(25, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		float baseStatMultiplier = value.BaseStatMultiplier;
+		if (baseStatMultiplier != 0) {
+			ProtoWriter.WriteFieldHeader(26, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(baseStatMultiplier, writer);
+		}
+	}
+
+	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleDataModel Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleDataModel value, ProtoReader reader) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			if (value == null) {
+				value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleDataModel();
+				ProtoReader.NoteObject(value, reader);
+			}
+			switch (field) {
+			case 1:
+				value.BattleGuid = BclHelpers.ReadGuid(reader);
+				break;
+			case 2:
+				value.MissionID = reader.ReadInt32();
+				break;
+			case 3:
+				value.Difficulty = reader.ReadInt32();
+				break;
+			case 4: {
+				Dictionary<int, TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel> map = value.Players, original = map;
+				if (map == null) map = new Dictionary<int, TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel>), reader);
+					ProtoReader.EndSubItem(token, reader);
+					map.Add(entry.Key, entry.Value);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != map) value.Players = map;
+				break;
+			}
+			case 5:
+				value.Seed = reader.ReadInt32();
+				break;
+			case 6: {
+				string text = reader.ReadString();
+				if (text != null) value.PrefabName = text;
+				break;
+			}
+			case 7:
+				value.AssetBundleID = reader.ReadInt32();
+				break;
+			case 8: {
+				int number = reader.ReadInt32();
+				switch (number) {
+				case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
+				case 10: case 11:
+					value.BattleType = (TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes)number;
+					break;
+				default:
+					reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes), number);
+					break;
+				}
+				break;
+			}
+			case 9:
+				value.StartingAP = reader.ReadInt32();
+				break;
+			case 10:
+				value.APPerRound = reader.ReadInt32();
+				break;
+			case 11:
+				value.APLimit = reader.ReadInt32();
+				break;
+			case 12:
+				value.CurrentRoundNumber = reader.ReadInt32();
+				break;
+			case 13:
+				value.CurrentTurnNumber = reader.ReadInt32();
+				break;
+			case 14:
+				value.CurrentAP = reader.ReadInt32();
+				break;
+			case 15:
+				value.RoundLimit = reader.ReadInt32();
+				break;
+			case 16:
+				value.ActiveTeamId = reader.ReadInt32();
+				break;
+			case 17:
+				value.RNGCounter = reader.ReadInt32();
+				break;
+			case 18:
+				value.HasShotClock = reader.ReadBoolean();
+				break;
+			default:
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null) {
+			value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleDataModel();
+			ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
 }

@@ -281,4 +281,87 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel(), source);
         return instance;
     }
+
+	private static void Write(TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel value, ProtoBuf.ProtoWriter writer) {
+		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel)) {
+			ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel), value.GetType());
+		}
+		TorlaNex.MightAndMayhem.Client.Models.GameClientOps op = value.op;
+		if (op != 0) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			int number = (int)op;
+			switch (number) {
+			case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8:
+			case 9:
+			case 256: case 257: case 258: case 259: case 260: case 261: case 262: case 263:
+			case 264: case 265: case 266: case 267: case 268: case 269: case 270: case 271:
+			case 272: case 273: case 274: case 275: case 276: case 277: case 278: case 279:
+			case 280: case 281: case 282: case 283: case 284: case 285: case 286: case 287:
+			case 288: case 289: case 290: case 291: case 292: case 293:
+			case 769: case 770: case 771:
+			case 773:
+			case 1025: case 1026: case 1027:
+			case 1029:
+			case 1031:
+			case 1033: case 1034: case 1035: case 1036:
+			case 1038:
+			case 1040: case 1041: case 1042: case 1043: case 1044: case 1045: case 1046: case 1047:
+			case 1282:
+			case 1537: case 1538: case 1539: case 1540: case 1541: case 1542: case 1543: case 1544:
+			case 1545: case 1546: case 1547: case 1548:
+			case 1792: case 1793: case 1794: case 1795:
+			case 2049:
+			case 2051:
+			case 2305: case 2306: case 2307: case 2308: case 2309: case 2310: case 2311: case 2312:
+			case 2313: case 2314: case 2315: case 2316: case 2317: case 2318: case 2319: case 2320:
+			case 2321: case 2322: case 2323: case 2324: case 2325: case 2326: case 2327:
+			case 2560: case 2561: case 2562: case 2563: case 2564: case 2565: case 2566: case 2567:
+			case 2568: case 2569: case 2570: case 2571: case 2572: case 2573: case 2574: case 2575:
+			case 2576: case 2577: case 2578: case 2579: case 2580: case 2581: case 2582: case 2583:
+			case 2584: case 2585: case 2586: case 2587: case 2588: case 2589: case 2590: case 2591:
+			case 2592: case 2593: case 2594: case 2595: case 2596: case 2597:
+			case 2816: case 2817: case 2818: case 2819: case 2820: case 2821: case 2822: case 2823:
+			case 2824: case 2825: case 2826: case 2827:
+			case 3072: case 3073: case 3074:
+			case 3328: case 3329: case 3330: case 3331: case 3332: case 3333:
+			case 3840: case 3841: case 3842: case 3843: case 3844: case 3845: case 3846: case 3847:
+			case 3848: case 3849: case 3850: case 3851: case 3852: case 3853: case 3854: case 3855:
+			case 3856: case 3857: case 3858: case 3859: case 3860: case 3861: case 3862: case 3863:
+			case 4096: case 4097:
+			case 65281: case 65282: case 65283: case 65284: case 65285: case 65286: case 65287: case 65288:
+			case 65289: case 65290: case 65291: case 65292: case 65293: case 65294: case 65295: case 65296:
+			case 65297: case 65298: case 65299: case 65300: case 65301: case 65302: case 65303: case 65304:
+			case 65305: case 65306: case 65307: case 65308: case 65309: case 65310: case 65311: case 65312:
+			case 65313: case 65314: case 65315: case 65316:
+				ProtoBuf.ProtoWriter.WriteInt32(number, writer);
+				break;
+			default:
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, op);
+				break;
+			}
+		}
+		long sequence = value.sequence;
+		if (sequence != 0) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(sequence, writer);
+		}
+		TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities priority = value.priority;
+		if (priority != 0) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+			int number = (int)priority;
+			switch (number) {
+			case 0: case 1: case 2: case 3:
+				ProtoBuf.ProtoWriter.WriteInt32(number, writer);
+				break;
+			default:
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, priority);
+				break;
+			}
+		}
+		byte[] data = value.data;
+		if (data != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteBytes(data, writer);
+		}
+	}
 }

@@ -634,4 +634,345 @@ public sealed partial class MnMSerializer : TypeModel
 				}
 			}
     
+
+	private static TorlaNex.MightAndMayhem.Client.Models.GameDataModel Read(TorlaNex.MightAndMayhem.Client.Models.GameDataModel value, ProtoReader reader) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			if (value == null) {
+				value = new TorlaNex.MightAndMayhem.Client.Models.GameDataModel();
+				ProtoReader.NoteObject(value, reader);
+			}
+			switch (field) {
+			case 1:
+				value.Version = reader.ReadInt32();
+				break;
+			case 2: {
+				List<TorlaNex.MightAndMayhem.Client.Data.Character> list = value.Characters, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.Character>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.Character), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.Characters = list;
+				break;
+			}
+			case 4: {
+				List<TorlaNex.MightAndMayhem.Client.Data.Ability> list = value.Abilities, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.Ability>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.Ability), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.Abilities = list;
+				break;
+			}
+			case 5: {
+				List<TorlaNex.MightAndMayhem.Client.Data.AbilityEffect> list = value.AbilityEffects, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.AbilityEffect>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.AbilityEffect), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.AbilityEffects = list;
+				break;
+			}
+			case 8: {
+				List<TorlaNex.MightAndMayhem.Client.Data.Region> list = value.Regions, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.Region>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.Region), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.Regions = list;
+				break;
+			}
+			case 9: {
+				List<TorlaNex.MightAndMayhem.Client.Data.Zone> list = value.Zones, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.Zone>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.Zone), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.Zones = list;
+				break;
+			}
+			case 10: {
+				List<TorlaNex.MightAndMayhem.Client.Data.Mission> list = value.Missions, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.Mission>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.Mission), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.Missions = list;
+				break;
+			}
+			case 12: {
+				List<TorlaNex.MightAndMayhem.Client.Data.TargetingMethod> list = value.TargetMethods, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.TargetingMethod>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.TargetingMethod), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.TargetMethods = list;
+				break;
+			}
+			case 14: {
+				List<TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo> list = value.AssetManifest, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.AssetManifest = list;
+				break;
+			}
+			case 15: {
+				List<TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel> list = value.Currencies, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.Currencies = list;
+				break;
+			}
+			case 16: {
+				List<TorlaNex.MightAndMayhem.Client.Data.BattleBoost> list = value.BattleBoosts, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.BattleBoost>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.BattleBoost), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.BattleBoosts = list;
+				break;
+			}
+			case 17: {
+				List<TorlaNex.MightAndMayhem.Client.Data.Item> list = value.Items, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.Item>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.Item), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.Items = list;
+				break;
+			}
+			case 18: {
+				List<TorlaNex.MightAndMayhem.Client.Data.BattleFlag> list = value.BattleFlags, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.BattleFlag>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.BattleFlag), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.BattleFlags = list;
+				break;
+			}
+			case 19: {
+				List<TorlaNex.MightAndMayhem.Client.Models.DailyReward> list = value.DailyRewards, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Models.DailyReward>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Models.DailyReward), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.DailyRewards = list;
+				break;
+			}
+			case 20: {
+				List<TorlaNex.MightAndMayhem.Client.Data.Achievement> list = value.Achievements, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.Achievement>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.Achievement), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.Achievements = list;
+				break;
+			}
+			case 21: {
+				List<TorlaNex.MightAndMayhem.Client.Data.ShopProduct> list = value.Products, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.ShopProduct>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.ShopProduct), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.Products = list;
+				break;
+			}
+			case 22: {
+				List<TorlaNex.MightAndMayhem.Client.Data.EmotePackage> list = value.EmotePackages, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.EmotePackage>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.EmotePackage), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.EmotePackages = list;
+				break;
+			}
+			case 23: {
+				List<TorlaNex.MightAndMayhem.Client.Data.CharacterSkin> list = value.CharacterSkins, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.CharacterSkin>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.CharacterSkin), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.CharacterSkins = list;
+				break;
+			}
+			case 24: {
+				List<TorlaNex.MightAndMayhem.Client.Data.WorldEvent> list = value.WorldEvents, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.WorldEvent>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.WorldEvent), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.WorldEvents = list;
+				break;
+			}
+			case 25: {
+				List<TorlaNex.MightAndMayhem.Client.Data.DailyQuest> list = value.DailyQuests, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.DailyQuest>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.DailyQuest), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.DailyQuests = list;
+				break;
+			}
+			case 26: {
+				List<TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement> list = value.AllianceAchievements, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.AllianceAchievements = list;
+				break;
+			}
+			case 27: {
+				List<TorlaNex.MightAndMayhem.Client.Data.AllianceBoost> list = value.AllianceBoosts, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.AllianceBoost>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.AllianceBoost), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.AllianceBoosts = list;
+				break;
+			}
+			case 28: {
+				List<TorlaNex.MightAndMayhem.Client.Data.AllianceRaid> list = value.AllianceRaids, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.AllianceRaid>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.AllianceRaid), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.AllianceRaids = list;
+				break;
+			}
+			case 29: {
+				List<TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter> list = value.AllianceRaidEncounters, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.AllianceRaidEncounters = list;
+				break;
+			}
+			case 30: {
+				List<TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon> list = value.AllianceFlagIcons, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.AllianceFlagIcons = list;
+				break;
+			}
+			case 33: {
+				List<TorlaNex.MightAndMayhem.Client.Data.Language> list = value.Languages, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.Language>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.Language), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.Languages = list;
+				break;
+			}
+			case 34: {
+				List<TorlaNex.MightAndMayhem.Client.Data.ShopBundle> list = value.ShopBundles, original = list;
+				if (list == null) list = new List<TorlaNex.MightAndMayhem.Client.Data.ShopBundle>();
+				int repeated = reader.FieldNumber;
+				do {
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read(default(TorlaNex.MightAndMayhem.Client.Data.ShopBundle), reader));
+					ProtoReader.EndSubItem(token, reader);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != list) value.ShopBundles = list;
+				break;
+			}
+			case 35:
+				value.WorldEventDuration = BclHelpers.ReadTimeSpan(reader);
+				break;
+			case 36:
+				value.WorldEventDowntimeDuration = BclHelpers.ReadTimeSpan(reader);
+				break;
+			default:
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null) {
+			value = new TorlaNex.MightAndMayhem.Client.Models.GameDataModel();
+			ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
 }

@@ -492,4 +492,505 @@ public sealed partial class MnMSerializer : TypeModel
 			ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
 		}
 	}
+
+	private static TorlaNex.MightAndMayhem.Client.SerializationDummy Read(TorlaNex.MightAndMayhem.Client.SerializationDummy value, ProtoBuf.ProtoReader reader) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			if (value == null) {
+				value = new TorlaNex.MightAndMayhem.Client.SerializationDummy();
+				ProtoBuf.ProtoReader.NoteObject(value, reader);
+			}
+			switch (field) {
+			case 1: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Network.Models.NetworkMessage item = Read(value.m, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.m = item;
+				break;
+			}
+			case 2: {
+				int number = reader.ReadInt32();
+				switch (number) {
+				case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9: case 10:
+				case 11: case 12:
+					value.mt = (TorlaNex.Network.Models.NetworkMessageTypes)number;
+					break;
+				default:
+					reader.ThrowEnumException(typeof(TorlaNex.Network.Models.NetworkMessageTypes), number);
+					break;
+				}
+				break;
+			}
+			case 3: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Authentication.Client.Models.AuthenticateUserRequestModel item = Read(value.a1, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a1 = item;
+				break;
+			}
+			case 4: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Authentication.Client.Models.AuthErrorResponseModel item = Read(value.a2, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a2 = item;
+				break;
+			}
+			case 5: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Authentication.Client.Models.DeviceLoginRequestModel item = Read(value.d1, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.d1 = item;
+				break;
+			}
+			case 6: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Authentication.Client.Models.DeviceRegistrationRequestModel item = Read(value.d2, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.d2 = item;
+				break;
+			}
+			case 7: {
+				int number = reader.ReadInt32();
+				switch (number) {
+				case 1:
+				case 3: case 4:
+				case 7:
+					value.kt = (TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes)number;
+					break;
+				default:
+					reader.ThrowEnumException(typeof(TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes), number);
+					break;
+				}
+				break;
+			}
+			case 8: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Authentication.Client.Models.RegisterUserRequestModel item = Read(value.r1, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.r1 = item;
+				break;
+			}
+			case 9: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Authentication.Client.Models.ValidateSessionRequestModel item = Read(value.v, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.v = item;
+				break;
+			}
+			case 10: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Social.Models.GameMessage item = Read(value.m2, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.m2 = item;
+				break;
+			}
+			case 11: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Authentication.Client.Models.ClientErrorLogModel item = Read(value.c, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.c = item;
+				break;
+			}
+			case 12: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Social.Models.BindSocialTokenRequest item = Read(value.b, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.b = item;
+				break;
+			}
+			case 13: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Social.Models.UnbindSocialTokenRequest item = Read(value.u, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.u = item;
+				break;
+			}
+			case 14: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Social.Models.PostSocialFriendListRequest item = Read(value.p, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.p = item;
+				break;
+			}
+			case 15: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Social.Models.FriendshipManagementRequest item = Read(value.f1, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.f1 = item;
+				break;
+			}
+			case 16: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Social.Models.FriendshipManagementResponse item = Read(value.f2, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.f2 = item;
+				break;
+			}
+			case 17: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Social.Models.AccountFriendshipList item = Read(value.a3, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a3 = item;
+				break;
+			}
+			case 18: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.Social.Models.AccountFriendship item = Read(value.a4, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a4 = item;
+				break;
+			}
+			case 19: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel item = Read(value.a19, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a19 = item;
+				break;
+			}
+			case 20: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel item = Read(value.a20, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a20 = item;
+				break;
+			}
+			case 21: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.AccountNameInfo item = Read(value.a21, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a21 = item;
+				break;
+			}
+			case 22: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.ActiveSaleData item = Read(value.a22, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a22 = item;
+				break;
+			}
+			case 23: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.AllianceData item = Read(value.a23, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a23 = item;
+				break;
+			}
+			case 24: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.AllianceMembershipAcceptanceModel item = Read(value.a24, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a24 = item;
+				break;
+			}
+			case 25: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.AllianceMembershipRequestModel item = Read(value.a25, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a25 = item;
+				break;
+			}
+			case 26: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.AllianceMemberTransactionTotal item = Read(value.a26, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a26 = item;
+				break;
+			}
+			case 27: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.AmazonPurchase item = Read(value.a27, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a27 = item;
+				break;
+			}
+			case 28: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.ArenaTournamentSeasonReward item = Read(value.a28, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a28 = item;
+				break;
+			}
+			case 29: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel item = Read(value.a29, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a29 = item;
+				break;
+			}
+			case 30: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel item = Read(value.a30, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a30 = item;
+				break;
+			}
+			case 31: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.CastleUpgradeDataModel item = Read(value.a31, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a31 = item;
+				break;
+			}
+			case 33: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.CharacterCrateDataModel item = Read(value.a33, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a33 = item;
+				break;
+			}
+			case 34: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.CharacterUpgradeResponseModel item = Read(value.a34, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a34 = item;
+				break;
+			}
+			case 35: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.EditAllianceAnnouncementModel item = Read(value.a35, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a35 = item;
+				break;
+			}
+			case 36: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.EquipItemRequestModel item = Read(value.a36, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a36 = item;
+				break;
+			}
+			case 37: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.FacebookPurchase item = Read(value.a37, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a37 = item;
+				break;
+			}
+			case 38: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.FinishTrainingCharacterRequestModel item = Read(value.a38, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a38 = item;
+				break;
+			}
+			case 39: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.Friendship item = Read(value.a39, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a39 = item;
+				break;
+			}
+			case 40: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.GameStruct item = Read(value.a40, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a40 = item;
+				break;
+			}
+			case 41: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel item = Read(value.a41, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a41 = item;
+				break;
+			}
+			case 42: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.ItemCrateDataModel item = Read(value.a42, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a42 = item;
+				break;
+			}
+			case 43: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.ItemUpgradeResponseModel item = Read(value.a43, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a43 = item;
+				break;
+			}
+			case 44: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.LanguageData item = Read(value.a44, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a44 = item;
+				break;
+			}
+			case 45: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.NewAllianceModel item = Read(value.a45, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a45 = item;
+				break;
+			}
+			case 46: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.OrderStatus item = Read(value.a46, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a46 = item;
+				break;
+			}
+			case 47: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.PurchaseSkinRequestModel item = Read(value.a47, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a47 = item;
+				break;
+			}
+			case 48: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.ReferAFriendResponse item = Read(value.a48, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a48 = item;
+				break;
+			}
+			case 49: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.RewardDataModel item = Read(value.a49, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a49 = item;
+				break;
+			}
+			case 50: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.SetActiveSkinRequestModel item = Read(value.a50, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a50 = item;
+				break;
+			}
+			case 51: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.SetDisplayNameRequestModel item = Read(value.a51, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a51 = item;
+				break;
+			}
+			case 52: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.ShopBundleData item = Read(value.a52, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a52 = item;
+				break;
+			}
+			case 53: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.SkinPackage item = Read(value.a53, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a53 = item;
+				break;
+			}
+			case 54: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.SoloEncounterResultsModel item = Read(value.a54, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a54 = item;
+				break;
+			}
+			case 55: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.SteamPurchase item = Read(value.a55, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a55 = item;
+				break;
+			}
+			case 56: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.SystemNotice item = Read(value.a56, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a56 = item;
+				break;
+			}
+			case 57: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.TranslatedStringModel item = Read(value.a57, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a57 = item;
+				break;
+			}
+			case 58: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Data.UnequipItemRequestModel item = Read(value.a58, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a58 = item;
+				break;
+			}
+			case 59: {
+				Dictionary<int, string> map = value.a59, original = map;
+				if (map == null) map = new Dictionary<int, string>();
+				int repeated = reader.FieldNumber;
+				do {
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					KeyValuePair<int, string> entry = Read(default(KeyValuePair<int, string>), reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					map.Add(entry.Key, entry.Value);
+				} while (reader.TryReadFieldHeader(repeated));
+				if (original != map) value.a59 = map;
+				break;
+			}
+			case 60: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Models.AdminChestData item = Read(value.a60, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a60 = item;
+				break;
+			}
+			case 61: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleOption item = Read(value.a61, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a61 = item;
+				break;
+			}
+			case 62: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsAccountModel item = Read(value.a62, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a62 = item;
+				break;
+			}
+			case 63: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleRewardModel item = Read(value.a63, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a63 = item;
+				break;
+			}
+			case 64: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTeamModel item = Read(value.a64, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a64 = item;
+				break;
+			}
+			case 65: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelRequestModel item = Read(value.a65, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a65 = item;
+				break;
+			}
+			case 66: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Models.BattleSystem.HordeCharacterDefeatedModel item = Read(value.a66, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a66 = item;
+				break;
+			}
+			case 67: {
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TorlaNex.MightAndMayhem.Client.Models.BattleSystem.PersistedCharacterHealthModification item = Read(value.a67, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (item != null) value.a67 = item;
+				break;
+			}
+			default:
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null) {
+			value = new TorlaNex.MightAndMayhem.Client.SerializationDummy();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
 }

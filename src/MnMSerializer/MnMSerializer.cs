@@ -122,4 +122,43 @@ using TorlaNex.Authentication.Client.Models;
             }
             return instance;
         }
+
+	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleState value, ProtoWriter writer) {
+		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleState)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleState), value.GetType());
+		}
+		TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleDataModel battleData = value.BattleData;
+		if (battleData != null) {
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(battleData, writer);
+			Write(battleData, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsModel battleResults = value.BattleResults;
+		if (battleResults != null) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(battleResults, writer);
+			Write(battleResults, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		List<TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEvent> battleEvents = value.BattleEvents;
+		if (battleEvents != null) {
+			foreach (TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEvent battleEvent in battleEvents) {
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(battleEvent, writer);
+				Write(battleEvent, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		bool battleStarted = value.BattleStarted;
+		if (battleStarted) {
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteBoolean(battleStarted, writer);
+		}
+		bool battleEnded = value.BattleEnded;
+		if (battleEnded) {
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteBoolean(battleEnded, writer);
+		}
+	}
     }
