@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using TorlaNex.Social.Models;
 
 namespace TorlaNex.Authentication.Client.Models

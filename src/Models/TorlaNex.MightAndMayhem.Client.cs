@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using TorlaNex.Authentication.Client.Models;
 using TorlaNex.MightAndMayhem.Client.Auth;
