@@ -417,25 +417,9 @@ public sealed partial class MnMSerializer : TypeModel {
 		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.ReferAFriendResponse)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.ReferAFriendResponse), value.GetType());
 		}
-		bool codeWasValid = value.CodeWasValid;
-		if (codeWasValid) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(codeWasValid, writer);
-		}
-		string submittedCode = value.SubmittedCode;
-		if (submittedCode != null) {
-			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(submittedCode, writer);
-		}
-		string accountName = value.AccountName;
-		if (accountName != null) {
-			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			ProtoWriter.WriteString(accountName, writer);
-		}
-		int accountNameLanguageId = value.AccountNameLanguageId;
-		if (accountNameLanguageId != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(accountNameLanguageId, writer);
-		}
+		WriteTrueBoolean(1, value.CodeWasValid, writer);
+		WriteStringField(2, value.SubmittedCode, writer);
+		WriteStringField(3, value.AccountName, writer);
+		WriteNonZeroInt32(4, value.AccountNameLanguageId, writer);
 	}
 }

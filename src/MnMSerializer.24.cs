@@ -537,68 +537,18 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
 		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel), value.GetType());
 		}
-		int characterID = value.CharacterID;
-		if (characterID != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(characterID, writer);
-		}
-		int power = value.Power;
-		if (power != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(power, writer);
-		}
-		int health = value.Health;
-		if (health != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(health, writer);
-		}
-		int level = value.Level;
-		if (level != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(level, writer);
-		}
-		int evolution = value.Evolution;
-		if (evolution != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(evolution, writer);
-		}
-		System.Guid battleCharacterGuid = value.BattleCharacterGuid;
-		if (battleCharacterGuid != System.Guid.Empty) {
-			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-			BclHelpers.WriteGuid(battleCharacterGuid, writer);
-		}
-		List<int> equippedItems_deprecated = value._equippedItems_deprecated;
-		if (equippedItems_deprecated != null) {
-			foreach (int itemId in equippedItems_deprecated) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(itemId, writer);
-			}
-		}
-		int activeSkinPackage = value.ActiveSkinPackage;
-		if (activeSkinPackage != 0) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(activeSkinPackage, writer);
-		}
-		bool defeated = value.Defeated;
-		if (defeated) {
-			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(defeated, writer);
-		}
-		int healthMod = value.HealthMod;
-		if (healthMod != 0) {
-			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(healthMod, writer);
-		}
-		int powerMod = value.PowerMod;
-		if (powerMod != 0) {
-			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(powerMod, writer);
-		}
-		bool isActive = value.IsActive;
-		if (isActive) {
-			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(isActive, writer);
-		}
+		WriteNonZeroInt32(1, value.CharacterID, writer);
+		WriteNonZeroInt32(2, value.Power, writer);
+		WriteNonZeroInt32(3, value.Health, writer);
+		WriteNonZeroInt32(4, value.Level, writer);
+		WriteNonZeroInt32(5, value.Evolution, writer);
+		WriteGuidField(6, value.BattleCharacterGuid, writer);
+		WriteInt32List(7, value._equippedItems_deprecated, writer);
+		WriteNonZeroInt32(8, value.ActiveSkinPackage, writer);
+		WriteTrueBoolean(9, value.Defeated, writer);
+		WriteNonZeroInt32(10, value.HealthMod, writer);
+		WriteNonZeroInt32(11, value.PowerMod, writer);
+		WriteTrueBoolean(13, value.IsActive, writer);
 		List<TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleStatusEffectModel> statusEffects = value.StatusEffects;
 		if (statusEffects != null) {
 			foreach (TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleStatusEffectModel statusEffect in statusEffects) {
@@ -608,56 +558,16 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		bool defeatedThisRound = value.DefeatedThisRound;
-		if (defeatedThisRound) {
-			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(defeatedThisRound, writer);
-		}
-		int damageTakenThisRound = value.DamageTakenThisRound;
-		if (damageTakenThisRound != 0) {
-			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(damageTakenThisRound, writer);
-		}
-		int damageTakenThisBattle = value.DamageTakenThisBattle;
-		if (damageTakenThisBattle != 0) {
-			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(damageTakenThisBattle, writer);
-		}
-		bool defeatedThisBattle = value.DefeatedThisBattle;
-		if (defeatedThisBattle) {
-			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(defeatedThisBattle, writer);
-		}
-		int damageDealtThisRound = value.DamageDealtThisRound;
-		if (damageDealtThisRound != 0) {
-			ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(damageDealtThisRound, writer);
-		}
-		int damageDealtThisBattle = value.DamageDealtThisBattle;
-		if (damageDealtThisBattle != 0) {
-			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(damageDealtThisBattle, writer);
-		}
-		int healingReceivedThisRound = value.HealingReceivedThisRound;
-		if (healingReceivedThisRound != 0) {
-			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(healingReceivedThisRound, writer);
-		}
-		int healingReceivedThisBattle = value.HealingReceivedThisBattle;
-		if (healingReceivedThisBattle != 0) {
-			ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(healingReceivedThisBattle, writer);
-		}
-		bool isPersisted = value.IsPersisted;
-		if (isPersisted) {
-			ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(isPersisted, writer);
-		}
-		int originalCharacterID = value.OriginalCharacterID;
-		if (originalCharacterID != 0) {
-			ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(originalCharacterID, writer);
-		}
+		WriteTrueBoolean(15, value.DefeatedThisRound, writer);
+		WriteNonZeroInt32(16, value.DamageTakenThisRound, writer);
+		WriteNonZeroInt32(17, value.DamageTakenThisBattle, writer);
+		WriteTrueBoolean(18, value.DefeatedThisBattle, writer);
+		WriteNonZeroInt32(19, value.DamageDealtThisRound, writer);
+		WriteNonZeroInt32(20, value.DamageDealtThisBattle, writer);
+		WriteNonZeroInt32(21, value.HealingReceivedThisRound, writer);
+		WriteNonZeroInt32(22, value.HealingReceivedThisBattle, writer);
+		WriteTrueBoolean(23, value.IsPersisted, writer);
+		WriteNonZeroInt32(24, value.OriginalCharacterID, writer);
 		List<TorlaNex.MightAndMayhem.Client.Data.ItemData> equippedITems = value.EquippedITems;
 		if (equippedITems != null) {
 			foreach (TorlaNex.MightAndMayhem.Client.Data.ItemData item in equippedITems) {

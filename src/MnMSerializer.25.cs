@@ -975,11 +975,7 @@ public sealed partial class MnMSerializer : TypeModel
 		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleStatusEffectModel)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleStatusEffectModel), value.GetType());
 		}
-		System.Guid id = value.Id;
-		if (id != System.Guid.Empty) {
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			BclHelpers.WriteGuid(id, writer);
-		}
+		WriteGuidField(1, value.Id, writer);
 		TorlaNex.MightAndMayhem.Client.Models.EffectTypes type = value.Type;
 		if (type != 0) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
@@ -991,70 +987,22 @@ public sealed partial class MnMSerializer : TypeModel
 				ProtoWriter.WriteInt32(number, writer);
 			}
 		}
-		System.Guid source = value.Source;
-		if (source != System.Guid.Empty) {
-			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			BclHelpers.WriteGuid(source, writer);
-		}
-		System.Guid target = value.Target;
-		if (target != System.Guid.Empty) {
-			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			BclHelpers.WriteGuid(target, writer);
-		}
-		int sourceAbility = value.SourceAbility;
-		if (sourceAbility != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(sourceAbility, writer);
-		}
-		int stacks = value.Stacks;
-		if (stacks != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(stacks, writer);
-		}
+		WriteGuidField(3, value.Source, writer);
+		WriteGuidField(4, value.Target, writer);
+		WriteNonZeroInt32(5, value.SourceAbility, writer);
+		WriteNonZeroInt32(6, value.Stacks, writer);
 		float potency = value.Potency;
 		if (potency != 0) {
 			ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, writer);
 			ProtoWriter.WriteSingle(potency, writer);
 		}
-		bool hasActivated = value.HasActivated;
-		if (hasActivated) {
-			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(hasActivated, writer);
-		}
-		int sourceAccount = value.SourceAccount;
-		if (sourceAccount != 0) {
-			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(sourceAccount, writer);
-		}
-		string fXOverride = value.FXOverride;
-		if (fXOverride != null) {
-			ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-			ProtoWriter.WriteString(fXOverride, writer);
-		}
-		string iconOverride = value.IconOverride;
-		if (iconOverride != null) {
-			ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-			ProtoWriter.WriteString(iconOverride, writer);
-		}
-		bool isDispellable = value.IsDispellable;
-		if (isDispellable) {
-			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(isDispellable, writer);
-		}
-		bool isNegative = value.IsNegative;
-		if (isNegative) {
-			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(isNegative, writer);
-		}
-		bool isVisible = value.IsVisible;
-		if (isVisible) {
-			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(isVisible, writer);
-		}
-		int nameId = value.NameId;
-		if (nameId != 0) {
-			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(nameId, writer);
-		}
+		WriteTrueBoolean(10, value.HasActivated, writer);
+		WriteNonZeroInt32(11, value.SourceAccount, writer);
+		WriteStringField(13, value.FXOverride, writer);
+		WriteStringField(14, value.IconOverride, writer);
+		WriteTrueBoolean(15, value.IsDispellable, writer);
+		WriteTrueBoolean(16, value.IsNegative, writer);
+		WriteTrueBoolean(17, value.IsVisible, writer);
+		WriteNonZeroInt32(18, value.NameId, writer);
 	}
 }

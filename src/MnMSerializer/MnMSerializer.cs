@@ -150,15 +150,7 @@ using TorlaNex.Authentication.Client.Models;
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		bool battleStarted = value.BattleStarted;
-		if (battleStarted) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(battleStarted, writer);
-		}
-		bool battleEnded = value.BattleEnded;
-		if (battleEnded) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(battleEnded, writer);
-		}
+		WriteTrueBoolean(4, value.BattleStarted, writer);
+		WriteTrueBoolean(5, value.BattleEnded, writer);
 	}
     }
