@@ -391,327 +391,57 @@ public sealed partial class MnMSerializer : TypeModel {
 	}
 	// No line names a member of the classes below: the Write is the type check alone, and the Read
 	// creates the object and skips every field.
-	private static void Write(TorlaNex.MightAndMayhem.Client.Data.NewAllianceModel value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.NewAllianceModel)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.NewAllianceModel), value.GetType());
+	private static void WriteMemberless<T>(T value) where T : class {
+		if (value.GetType() != typeof(T)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(T), value.GetType());
 		}
 	}
-	private static TorlaNex.MightAndMayhem.Client.Data.NewAllianceModel Read(TorlaNex.MightAndMayhem.Client.Data.NewAllianceModel value, ProtoReader reader) {
+	private static T ReadMemberless<T>(T value, ProtoReader reader) where T : class, new() {
 		while (reader.ReadFieldHeader() > 0) {
 			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Data.NewAllianceModel();
+				value = new T();
 				ProtoReader.NoteObject(value, reader);
 			}
 			reader.SkipField();
 		}
 		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Data.NewAllianceModel();
+			value = new T();
 			ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Data.OrderStatus value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.OrderStatus)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.OrderStatus), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Data.OrderStatus Read(TorlaNex.MightAndMayhem.Client.Data.OrderStatus value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Data.OrderStatus();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Data.OrderStatus();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Data.PurchaseSkinRequestModel value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.PurchaseSkinRequestModel)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.PurchaseSkinRequestModel), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Data.PurchaseSkinRequestModel Read(TorlaNex.MightAndMayhem.Client.Data.PurchaseSkinRequestModel value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Data.PurchaseSkinRequestModel();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Data.PurchaseSkinRequestModel();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Data.SoloEncounterResultsModel value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.SoloEncounterResultsModel)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.SoloEncounterResultsModel), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Data.SoloEncounterResultsModel Read(TorlaNex.MightAndMayhem.Client.Data.SoloEncounterResultsModel value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Data.SoloEncounterResultsModel();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Data.SoloEncounterResultsModel();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Data.SteamPurchase value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.SteamPurchase)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.SteamPurchase), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Data.SteamPurchase Read(TorlaNex.MightAndMayhem.Client.Data.SteamPurchase value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Data.SteamPurchase();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Data.SteamPurchase();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Data.SystemNotice value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.SystemNotice)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.SystemNotice), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Data.SystemNotice Read(TorlaNex.MightAndMayhem.Client.Data.SystemNotice value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Data.SystemNotice();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Data.SystemNotice();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Data.TargetingMethod value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.TargetingMethod)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.TargetingMethod), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Data.TargetingMethod Read(TorlaNex.MightAndMayhem.Client.Data.TargetingMethod value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Data.TargetingMethod();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Data.TargetingMethod();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Data.TranslatedStringModel value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.TranslatedStringModel)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.TranslatedStringModel), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Data.TranslatedStringModel Read(TorlaNex.MightAndMayhem.Client.Data.TranslatedStringModel value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Data.TranslatedStringModel();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Data.TranslatedStringModel();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Models.AccountReward value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.AccountReward)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.AccountReward), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Models.AccountReward Read(TorlaNex.MightAndMayhem.Client.Models.AccountReward value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Models.AccountReward();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Models.AccountReward();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Models.AdminChestData value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.AdminChestData)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.AdminChestData), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Models.AdminChestData Read(TorlaNex.MightAndMayhem.Client.Models.AdminChestData value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Models.AdminChestData();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Models.AdminChestData();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Models.AnalyticData value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.AnalyticData)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.AnalyticData), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Models.AnalyticData Read(TorlaNex.MightAndMayhem.Client.Models.AnalyticData value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Models.AnalyticData();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Models.AnalyticData();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEvent value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEvent)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEvent), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEvent Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEvent value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEvent();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEvent();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleOption value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleOption)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleOption), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleOption Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleOption value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleOption();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleOption();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsAccountModel value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsAccountModel)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsAccountModel), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsAccountModel Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsAccountModel value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsAccountModel();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsAccountModel();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsModel value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsModel)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsModel), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsModel Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsModel value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsModel();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsModel();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
-	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleRewardModel value, ProtoWriter writer) {
-		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleRewardModel)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleRewardModel), value.GetType());
-		}
-	}
-	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleRewardModel Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleRewardModel value, ProtoReader reader) {
-		while (reader.ReadFieldHeader() > 0) {
-			if (value == null) {
-				value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleRewardModel();
-				ProtoReader.NoteObject(value, reader);
-			}
-			reader.SkipField();
-		}
-		if (value == null) {
-			value = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleRewardModel();
-			ProtoReader.NoteObject(value, reader);
-		}
-		return value;
-	}
+	private static void Write(TorlaNex.MightAndMayhem.Client.Data.NewAllianceModel value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Data.NewAllianceModel Read(TorlaNex.MightAndMayhem.Client.Data.NewAllianceModel value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Data.OrderStatus value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Data.OrderStatus Read(TorlaNex.MightAndMayhem.Client.Data.OrderStatus value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Data.PurchaseSkinRequestModel value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Data.PurchaseSkinRequestModel Read(TorlaNex.MightAndMayhem.Client.Data.PurchaseSkinRequestModel value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Data.SoloEncounterResultsModel value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Data.SoloEncounterResultsModel Read(TorlaNex.MightAndMayhem.Client.Data.SoloEncounterResultsModel value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Data.SteamPurchase value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Data.SteamPurchase Read(TorlaNex.MightAndMayhem.Client.Data.SteamPurchase value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Data.SystemNotice value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Data.SystemNotice Read(TorlaNex.MightAndMayhem.Client.Data.SystemNotice value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Data.TargetingMethod value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Data.TargetingMethod Read(TorlaNex.MightAndMayhem.Client.Data.TargetingMethod value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Data.TranslatedStringModel value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Data.TranslatedStringModel Read(TorlaNex.MightAndMayhem.Client.Data.TranslatedStringModel value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Models.AccountReward value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Models.AccountReward Read(TorlaNex.MightAndMayhem.Client.Models.AccountReward value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Models.AdminChestData value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Models.AdminChestData Read(TorlaNex.MightAndMayhem.Client.Models.AdminChestData value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Models.AnalyticData value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Models.AnalyticData Read(TorlaNex.MightAndMayhem.Client.Models.AnalyticData value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEvent value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEvent Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEvent value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleOption value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleOption Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleOption value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsAccountModel value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsAccountModel Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsAccountModel value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsModel value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsModel Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleResultsModel value, ProtoReader reader) { return ReadMemberless(value, reader); }
+	private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleRewardModel value, ProtoWriter writer) { WriteMemberless(value); }
+	private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleRewardModel Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleRewardModel value, ProtoReader reader) { return ReadMemberless(value, reader); }
 }
