@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using TorlaNex.Authentication.Client.Models;
 using TorlaNex.MightAndMayhem.Client.Auth;
 using TorlaNex.MightAndMayhem.Client.Data;
@@ -96,7 +95,7 @@ public class JobTests
 	[Fact]
 	public void EnumsAndPairsAsRootValues()
 	{
-		var known = (Dictionary<Type, int>)typeof(MnMSerializer).GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+		var known = Sample.RegisteredTypes;
 		foreach (var type in known.Keys.Where(t => t.IsValueType))
 		{
 			if (type.IsEnum)

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using ProtoBuf;
 using TorlaNex.MightAndMayhem.Client.Auth;
 using TorlaNex.MightAndMayhem.Client.Data;
@@ -31,7 +30,7 @@ public class RuleTests
 	[Fact]
 	public void EveryRegisteredTypeIsWrittenAndReadBack()
 	{
-		var known = (Dictionary<Type, int>)typeof(MnMSerializer).GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+		var known = Sample.RegisteredTypes;
 		Assert.Equal(252, known.Count);
 		foreach (var type in known.Keys)
 		{
