@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using TorlaNex.Authentication.Client.Models;
 using TorlaNex.MightAndMayhem.Client.Auth;
@@ -52,6 +53,13 @@ public class JobTests
 		RoundTrip(typeof(AllianceData), typeof(AllianceRaidEncounter), typeof(AllianceRaidEncounterData),
 			typeof(AllianceMemberTransactionModel), typeof(AllianceMemberTransactionTotal),
 			typeof(AllianceMembershipRequestModel), typeof(AllianceMembershipAcceptanceModel));
+		// Reading member 42 into an alliance that already holds 42 updates that entry.
+		using var stream = new MemoryStream();
+		model.Serialize(stream, new AllianceData { Members = new Dictionary<int, AllianceMemberData> { [42] = new AllianceMemberData { Name = "new" } } });
+		stream.Position = 0;
+		var existing = new AllianceData { Members = new Dictionary<int, AllianceMemberData> { [42] = new AllianceMemberData { Name = "old" } } };
+		model.Deserialize(stream, existing, typeof(AllianceData));
+		Assert.Equal("new", existing.Members[42].Name);
 	}
 
 	[Fact]

@@ -96,11 +96,11 @@ using TorlaNex.MightAndMayhem.Client.Data;
 							// overload starting from the default pair.
 							KeyValuePair<int, AllianceMemberData> entry = Read(default(KeyValuePair<int, AllianceMemberData>), reader);
 							ProtoReader.EndSubItem(token, reader);
-							// Add throws ArgumentException on a repeated key, whether the key
+							// A repeated key overwrites the earlier value, whether the key
 							// appears twice in the stream or is already in a dictionary being
 							// merged into. For example, reading member 42 into an alliance that
-							// already holds 42 fails.
-							members.Add(entry.Key, entry.Value);
+							// already holds 42 updates that entry.
+							members[entry.Key] = entry.Value;
 						}
 						while (reader.TryReadFieldHeader(repeatedField));
 						if (originalMembers != members) {
@@ -188,7 +188,7 @@ using TorlaNex.MightAndMayhem.Client.Data;
 						break;
 					}
 					case 15: {
-						// Achievements follow the member pattern and also throw on duplicate keys.
+						// Achievements follow the member pattern and also overwrite duplicate keys.
 						Dictionary<int, AllianceAchievementData> achievements = alliance.Achievements, originalAchievements = achievements;
 						if (achievements == null) {
 							achievements = new Dictionary<int, AllianceAchievementData>();
@@ -198,7 +198,7 @@ using TorlaNex.MightAndMayhem.Client.Data;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							KeyValuePair<int, AllianceAchievementData> entry = Read(default(KeyValuePair<int, AllianceAchievementData>), reader);
 							ProtoReader.EndSubItem(token, reader);
-							achievements.Add(entry.Key, entry.Value);
+							achievements[entry.Key] = entry.Value;
 						}
 						while (reader.TryReadFieldHeader(repeatedField));
 						if (originalAchievements != achievements) {
@@ -216,7 +216,7 @@ using TorlaNex.MightAndMayhem.Client.Data;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							KeyValuePair<int, AllianceBoostData> entry = Read(default(KeyValuePair<int, AllianceBoostData>), reader);
 							ProtoReader.EndSubItem(token, reader);
-							boosts.Add(entry.Key, entry.Value);
+							boosts[entry.Key] = entry.Value;
 						}
 						while (reader.TryReadFieldHeader(repeatedField));
 						if (originalBoosts != boosts) {
@@ -244,7 +244,7 @@ using TorlaNex.MightAndMayhem.Client.Data;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							KeyValuePair<int, DateTime> entry = Read(default(KeyValuePair<int, DateTime>), reader);
 							ProtoReader.EndSubItem(token, reader);
-							raidCooldowns.Add(entry.Key, entry.Value);
+							raidCooldowns[entry.Key] = entry.Value;
 						}
 						while (reader.TryReadFieldHeader(repeatedField));
 						if (originalRaidCooldowns != raidCooldowns) {
@@ -262,7 +262,7 @@ using TorlaNex.MightAndMayhem.Client.Data;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							KeyValuePair<int, AlliancePendingMemberData> entry = Read(default(KeyValuePair<int, AlliancePendingMemberData>), reader);
 							ProtoReader.EndSubItem(token, reader);
-							pendingMembers.Add(entry.Key, entry.Value);
+							pendingMembers[entry.Key] = entry.Value;
 						}
 						while (reader.TryReadFieldHeader(repeatedField));
 						if (originalPendingMembers != pendingMembers) {
@@ -275,8 +275,8 @@ using TorlaNex.MightAndMayhem.Client.Data;
 						break;
 					case 22: {
 						// Each entry's value is a whole list of rewards decoded inside that
-						// entry's sub-message. A repeated key throws rather than concatenating the
-						// lists.
+						// entry's sub-message. A repeated key replaces the list rather than
+						// concatenating the lists.
 						Dictionary<int, List<AllianceRewardDataModel>> unclaimedRewards = alliance.UnclaimedRewards, originalUnclaimedRewards = unclaimedRewards;
 						if (unclaimedRewards == null) {
 							unclaimedRewards = new Dictionary<int, List<AllianceRewardDataModel>>();
@@ -286,7 +286,7 @@ using TorlaNex.MightAndMayhem.Client.Data;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							KeyValuePair<int, List<AllianceRewardDataModel>> entry = Read(default(KeyValuePair<int, List<AllianceRewardDataModel>>), reader);
 							ProtoReader.EndSubItem(token, reader);
-							unclaimedRewards.Add(entry.Key, entry.Value);
+							unclaimedRewards[entry.Key] = entry.Value;
 						}
 						while (reader.TryReadFieldHeader(repeatedField));
 						if (originalUnclaimedRewards != unclaimedRewards) {
@@ -306,7 +306,7 @@ using TorlaNex.MightAndMayhem.Client.Data;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							KeyValuePair<int, TimeSpan> entry = Read(default(KeyValuePair<int, TimeSpan>), reader);
 							ProtoReader.EndSubItem(token, reader);
-							encounterCompletionTimes.Add(entry.Key, entry.Value);
+							encounterCompletionTimes[entry.Key] = entry.Value;
 						}
 						while (reader.TryReadFieldHeader(repeatedField));
 						if (originalEncounterCompletionTimes != encounterCompletionTimes) {
@@ -363,7 +363,7 @@ using TorlaNex.MightAndMayhem.Client.Data;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							KeyValuePair<int, int> entry = Read(default(KeyValuePair<int, int>), reader);
 							ProtoReader.EndSubItem(token, reader);
-							completedRaids.Add(entry.Key, entry.Value);
+							completedRaids[entry.Key] = entry.Value;
 						}
 						while (reader.TryReadFieldHeader(repeatedField));
 						if (originalCompletedRaids != completedRaids) {
