@@ -110,7 +110,7 @@ public sealed partial class MnMSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     KeyValuePair<int, float> keyValuePair = Read(key, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    ((ICollection<KeyValuePair<int, float>>)dictionary).Add(keyValuePair);
+                    dictionary[keyValuePair.Key] = keyValuePair.Value;
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalMemberContributions == memberContributions ? null : memberContributions;
@@ -153,7 +153,7 @@ public sealed partial class MnMSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     KeyValuePair<string, DateTime> keyValuePair2 = Read(key2, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    ((ICollection<KeyValuePair<string, DateTime>>)dictionary2).Add(keyValuePair2);
+                    dictionary2[keyValuePair2.Key] = keyValuePair2.Value;
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalCustomTimers == customTimers ? null : customTimers;
@@ -259,7 +259,7 @@ public sealed partial class MnMSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     KeyValuePair<int, int> keyValuePair3 = Read(key3, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    ((ICollection<KeyValuePair<int, int>>)dictionary3).Add(keyValuePair3);
+                    dictionary3[keyValuePair3.Key] = keyValuePair3.Value;
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalReconnects == reconnects ? null : reconnects;
@@ -291,7 +291,7 @@ public sealed partial class MnMSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     KeyValuePair<int, int> keyValuePair4 = Read(key4, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    ((ICollection<KeyValuePair<int, int>>)dictionary4).Add(keyValuePair4);
+                    dictionary4[keyValuePair4.Key] = keyValuePair4.Value;
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalMemberRevives == memberRevives ? null : memberRevives;
@@ -482,7 +482,7 @@ public sealed partial class MnMSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     KeyValuePair<int, float> keyValuePair = Read(key, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    ((ICollection<KeyValuePair<int, float>>)dictionary).Add(keyValuePair);
+                    dictionary[keyValuePair.Key] = keyValuePair.Value;
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalMemberContributions == memberContributions ? null : memberContributions;
@@ -514,7 +514,7 @@ public sealed partial class MnMSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     KeyValuePair<int, int> keyValuePair2 = Read(key2, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    ((ICollection<KeyValuePair<int, int>>)dictionary2).Add(keyValuePair2);
+                    dictionary2[keyValuePair2.Key] = keyValuePair2.Value;
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalMemberRevives == memberRevives ? null : memberRevives;

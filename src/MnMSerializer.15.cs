@@ -337,7 +337,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, List<int>> keyValuePair = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
-					((ICollection<KeyValuePair<int, List<int>>>)dictionary3).Add(keyValuePair);
+					dictionary3[keyValuePair.Key] = keyValuePair.Value;
 				}
 				while (reader.TryReadFieldHeader(num2));
 				// If the existing dictionary was reused, the entries were added in place, so no

@@ -464,7 +464,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Achievement> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Achievement>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._Achievements = map;
 				break;
@@ -477,7 +477,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.AnalyticData> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.AnalyticData>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._Analytics = map;
 				break;
@@ -490,7 +490,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.DailyReward> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.DailyReward>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._DailyRewards = map;
 				break;
@@ -503,7 +503,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<TorlaNex.MightAndMayhem.Client.Models.TargetingMethods, TorlaNex.MightAndMayhem.Client.Data.TargetingMethod> entry = Read(default(KeyValuePair<TorlaNex.MightAndMayhem.Client.Models.TargetingMethods, TorlaNex.MightAndMayhem.Client.Data.TargetingMethod>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._TargetingMethods = map;
 				break;
@@ -516,7 +516,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Character> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Character>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._Characters = map;
 				break;
@@ -529,7 +529,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.BattleBoost> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.BattleBoost>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._BattleBoosts = map;
 				break;
@@ -542,7 +542,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.BattleFlag> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.BattleFlag>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._BattleFlags = map;
 				break;
@@ -555,7 +555,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Item> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Item>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._Items = map;
 				break;
@@ -568,7 +568,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Region> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Region>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._Regions = map;
 				break;
@@ -581,7 +581,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Mission> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Mission>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._Missions = map;
 				break;
@@ -594,7 +594,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Zone> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Zone>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._Zones = map;
 				break;
@@ -607,7 +607,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Ability> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Ability>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._Abilities = map;
 				break;
@@ -620,7 +620,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AbilityEffect> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AbilityEffect>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._AbilityEffects = map;
 				break;
@@ -633,7 +633,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._AssetManifest = map;
 				break;
@@ -646,7 +646,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes, TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel> entry = Read(default(KeyValuePair<TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes, TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._Currencies = map;
 				break;
@@ -659,7 +659,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ShopProduct> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ShopProduct>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._ShopProducts = map;
 				break;
@@ -672,7 +672,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.EmotePackage> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.EmotePackage>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._EmotePackages = map;
 				break;
@@ -685,7 +685,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.WorldEvent> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.WorldEvent>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._WorldEvents = map;
 				break;
@@ -698,7 +698,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.DailyQuest> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.DailyQuest>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._DailyQuests = map;
 				break;
@@ -711,7 +711,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._AllianceAchievements = map;
 				break;
@@ -724,7 +724,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceBoost> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceBoost>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._AllianceBoosts = map;
 				break;
@@ -737,7 +737,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceRaid> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceRaid>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._AllianceRaids = map;
 				break;
@@ -750,7 +750,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._AllianceRaidEncounters = map;
 				break;
@@ -763,7 +763,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._AllianceFlagIcons = map;
 				break;
@@ -794,7 +794,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Language> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.Language>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._Languages = map;
 				break;
@@ -807,7 +807,7 @@ public sealed partial class MnMSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ShopBundle> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ShopBundle>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value._ShopBundles = map;
 				break;

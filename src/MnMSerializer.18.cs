@@ -573,7 +573,7 @@ private static void Write(Mission mission, ProtoWriter writer) {
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<TorlaNex.MightAndMayhem.Client.Models.CharacterTypes, int> entry = Read(default(KeyValuePair<TorlaNex.MightAndMayhem.Client.Models.CharacterTypes, int>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value.Suggestions = map;
 				break;

@@ -53,7 +53,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                             KeyValuePair<int, int> token = tmp;
                             KeyValuePair<int, int> newItem = MnMSerializer.Read(token, source);
                             ProtoBuf.ProtoReader.EndSubItem(token_, source);
-                            ((ICollection<KeyValuePair<int, int>>)oldVal).Add(newItem);
+                            oldVal[newItem.Key] = newItem.Value;
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         newVal = (object)newVal == (object)oldVal ? null : oldVal;

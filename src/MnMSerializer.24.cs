@@ -609,7 +609,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel>), reader);
 					ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value.Players = map;
 				break;

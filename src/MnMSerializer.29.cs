@@ -277,12 +277,12 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
 					fieldNumber = reader.FieldNumber;
 					do
 					{
-						// Adding through ICollection throws on a key that is already present,
-						// including a key from a dictionary that was already filled.
+						// A key that is already present is overwritten, including a key from a
+						// dictionary that was already filled.
 						token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						KeyValuePair<string, string> entry = Read(default(KeyValuePair<string, string>), reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						((ICollection<KeyValuePair<string, string>>)profile).Add(entry);
+						profile[entry.Key] = entry.Value;
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 					// An existing dictionary was changed in place, so it only needs to be assigned
@@ -307,7 +307,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
 						token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						KeyValuePair<TorlaNex.MightAndMayhem.Client.Data.AccountStatistics, int> entry = Read(default(KeyValuePair<TorlaNex.MightAndMayhem.Client.Data.AccountStatistics, int>), reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						((ICollection<KeyValuePair<TorlaNex.MightAndMayhem.Client.Data.AccountStatistics, int>>)stats).Add(entry);
+						stats[entry.Key] = entry.Value;
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 					if (!ReferenceEquals(originalStats, stats))

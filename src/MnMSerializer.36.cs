@@ -921,7 +921,7 @@ public sealed partial class MnMSerializer : TypeModel
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					KeyValuePair<int, string> entry = Read(default(KeyValuePair<int, string>), reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					map.Add(entry.Key, entry.Value);
+					map[entry.Key] = entry.Value;
 				} while (reader.TryReadFieldHeader(repeated));
 				if (original != map) value.a59 = map;
 				break;

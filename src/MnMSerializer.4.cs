@@ -193,12 +193,11 @@ public sealed partial class MnMSerializer : TypeModel
                         // The local pair is only the starting value handed to the pair overload.
                         // What gets added is the pair that the overload returns.
                         KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData> keyValuePair1 = Read(characterDataPair, source);
-                        // The pair is then added through ICollection of KeyValuePair, which on
-                        // Dictionary behaves like Add(key, value). A key already present, whether
+                        // The pair is then stored by its key. A key already present, whether
                         // from earlier in the stream or from a dictionary the account held before,
-                        // throws ArgumentException instead of overwriting the old entry.
+                        // has its old entry overwritten.
                         ProtoReader.EndSubItem(subItemToken, source);
-                        ((ICollection<KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData>>) characterDataDict).Add(keyValuePair1);
+                        characterDataDict[keyValuePair1.Key] = keyValuePair1.Value;
                     }
                     while (source.TryReadFieldHeader(fieldNumber5));
                     TorlaNex.MightAndMayhem.Client.Data.AccountData accountData11 = value;
@@ -236,10 +235,10 @@ public sealed partial class MnMSerializer : TypeModel
                         KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> keyValuePair2 = keyValuePair;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                         KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> keyValuePair1 = Read(keyValuePair2, source);
-                        // As with field 11, two entries with the same mission key make the Add
-                        // below throw, and that exception stops the whole account read.
+                        // As with field 11, of two entries with the same mission key the later
+                        // one is kept.
                         ProtoReader.EndSubItem(subItemToken, source);
-                        ((ICollection<KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission>>) dictionary4).Add(keyValuePair1);
+                        dictionary4[keyValuePair1.Key] = keyValuePair1.Value;
                     }
                     while (source.TryReadFieldHeader(fieldNumber4));
                     TorlaNex.MightAndMayhem.Client.Data.AccountData accountData13 = value;
@@ -373,7 +372,7 @@ public sealed partial class MnMSerializer : TypeModel
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                         KeyValuePair<int, int> keyValuePair1 = Read(keyValuePair2, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        ((ICollection<KeyValuePair<int, int>>) dictionary4).Add(keyValuePair1);
+                        dictionary4[keyValuePair1.Key] = keyValuePair1.Value;
                     }
                     while (source.TryReadFieldHeader(fieldNumber2));
                     TorlaNex.MightAndMayhem.Client.Data.AccountData accountData21 = value;
@@ -433,7 +432,7 @@ public sealed partial class MnMSerializer : TypeModel
                         // noticing at EndSubItem.
                         KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData> keyValuePair1 = Read(itemDataPair, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        ((ICollection<KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData>>) dictionary4).Add(keyValuePair1);
+                        dictionary4[keyValuePair1.Key] = keyValuePair1.Value;
                     }
                     while (source.TryReadFieldHeader(fieldNumber1));
                     TorlaNex.MightAndMayhem.Client.Data.AccountData accountData25 = value;
@@ -462,7 +461,7 @@ public sealed partial class MnMSerializer : TypeModel
                         value = accountData27;
                     }
                     // The Achievements map follows the same rules as the other maps: existing
-                    // dictionary reused, duplicate keys throw, and a new dictionary is assigned
+                    // dictionary reused, duplicate keys overwritten, and a new dictionary is assigned
                     // only if one was created.
                     Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> achievements1 = value.Achievements;
                     Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> dictionary10 = achievements1;
@@ -477,7 +476,7 @@ public sealed partial class MnMSerializer : TypeModel
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                         KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> keyValuePair1 = Read(achievementDataPair, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        ((ICollection<KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData>>) achievementDataDict).Add(keyValuePair1);
+                        achievementDataDict[keyValuePair1.Key] = keyValuePair1.Value;
                     }
                     while (source.TryReadFieldHeader(fieldNumber6));
                     TorlaNex.MightAndMayhem.Client.Data.AccountData accountData28 = value;

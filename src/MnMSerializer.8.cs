@@ -660,11 +660,10 @@ public sealed partial class MnMSerializer : TypeModel
                         // overload of Read, bounded by the StartSubItem and EndSubItem calls
                         // around it.
                         KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceRaidDifficulty> entry = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceRaidDifficulty>), reader);
-                        // The Add that follows goes through ICollection, which on a Dictionary
-                        // throws when the key is already present. A duplicate key in the data, or
-                        // a key already in a merged dictionary, therefore fails the whole read.
+                        // A duplicate key in the data, or a key already in a merged dictionary,
+                        // has its entry overwritten.
                         ProtoBuf.ProtoReader.EndSubItem(entryToken, reader);
-                        ((ICollection<KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceRaidDifficulty>>) difficulties).Add(entry);
+                        difficulties[entry.Key] = entry.Value;
                     }
                     while (reader.TryReadFieldHeader(value));
                     // Same reference test as for the lists: the setter is called only when a new

@@ -86,14 +86,16 @@ public class RuleTests
 	}
 
 	[Fact]
-	public void ReadingIntoAnExistingObjectKeepsItsMembersAndAppendsToItsLists()
+	public void ReadingIntoAnExistingObjectKeepsItsMembersAppendsToItsListsAndUpdatesItsMaps()
 	{
-		byte[] bytes = Write(new AccountData { Gold = 5, BattleFlags = new List<int> { 3 } });
-		var existing = new AccountData { Gems = 7, Gold = 1, BattleFlags = new List<int> { 1, 2 } };
+		byte[] bytes = Write(new AccountData { Gold = 5, BattleFlags = new List<int> { 3 }, BattleBoosts = new Dictionary<int, int> { [1] = 5 } });
+		var existing = new AccountData { Gems = 7, Gold = 1, BattleFlags = new List<int> { 1, 2 }, BattleBoosts = new Dictionary<int, int> { [1] = 1, [2] = 2 } };
 		var back = Read(bytes, existing);
 		Assert.Same(existing, back);
 		Assert.Equal(7, back.Gems);
 		Assert.Equal(5, back.Gold);
 		Assert.Equal(new[] { 1, 2, 3 }, back.BattleFlags);
+		// A key that the map already holds takes the value read.
+		Assert.Equal(new Dictionary<int, int> { [1] = 5, [2] = 2 }, back.BattleBoosts);
 	}
 }

@@ -291,12 +291,11 @@
                             global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Evolution> emptyEvolution = default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Evolution>);
                             global::ProtoBuf.SubItemToken evolutionToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Evolution> evolution = Read(emptyEvolution, reader);
-                            // The pair is added through ICollection<KeyValuePair>.Add, which on a
-                            // Dictionary throws ArgumentException for a key already present. Two
-                            // entries with the same key in the stream, or a key the existing
-                            // dictionary already holds, therefore abort the read.
+                            // The pair is stored by its key. Of two entries with the same key in
+                            // the stream, or a key the existing dictionary already holds, the later
+                            // one is kept.
                             global::ProtoBuf.ProtoReader.EndSubItem(evolutionToken, reader);
-                            ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Evolution>>)evolutions).Add(evolution);
+                            evolutions[evolution.Key] = evolution.Value;
                         } while (reader.TryReadFieldHeader(intValue));
                         // The property is reassigned only when a new dictionary was created.
                         // Example: Evolutions is null and fields 5, 5, 6, 5 arrive. The first pass
@@ -423,7 +422,7 @@
                         if ((object)character == null)
                             global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
                         // Skins follow the same keep-or-create, append and reassign-if-new steps
-                        // as Evolutions, including the ArgumentException on a duplicate key.
+                        // as Evolutions, including the overwrite on a duplicate key.
                         global::System.Collections.Generic.Dictionary<int, global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin> skins = character.Skins, originalSkins = skins;
                         if (skins == null)
                             skins = new global::System.Collections.Generic.Dictionary<int, global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin>();
@@ -434,7 +433,7 @@
                             global::ProtoBuf.SubItemToken skinToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin> skin = Read(emptySkin, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(skinToken, reader);
-                            ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin>>)skins).Add(skin);
+                            skins[skin.Key] = skin.Value;
                         } while (reader.TryReadFieldHeader(intValue));
                         originalSkins = (object)originalSkins == (object)skins ? null : skins;
                         if (originalSkins != null)
