@@ -5,9 +5,9 @@ using TorlaNex.MightAndMayhem.Client.Models.BattleSystem;
 
 public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
 {
-    private static KeyValuePair<int, BattleAccountModel> Read(KeyValuePair<int, BattleAccountModel> z, ProtoReader src)
+    private static KeyValuePair<int, BattleAccountModel> Read(KeyValuePair<int, BattleAccountModel> pair, ProtoReader src)
     {
-        int key = z.Key; BattleAccountModel value = z.Value;
+        int key = pair.Key; BattleAccountModel value = pair.Value;
         int field;
         while ((field = src.ReadFieldHeader()) > 0) switch (field)
             {
@@ -20,8 +20,8 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                     ProtoReader.EndSubItem(token, src); break;
                 default: src.SkipField(); break;
             }
-        z = new KeyValuePair<int, BattleAccountModel>(key, value);
-        return z;
+        pair = new KeyValuePair<int, BattleAccountModel>(key, value);
+        return pair;
     }
     private static void Write(BattleEventTypes obj, ProtoWriter dest)
     {

@@ -131,13 +131,13 @@ public sealed partial class MnMSerializer : TypeModel
         }
     }
     /// <summary>
-    /// Reads a purchase record from source into optionValue, or into a new instance when
-    /// optionValue is null, which allows merging into an existing object. Fields overwrite the
+    /// Reads a purchase record from source into obj, or into a new instance when
+    /// obj is null, which allows merging into an existing object. Fields overwrite the
     /// target in the order they arrive, so when a field number repeats, the last value wins. A
     /// field missing from the input leaves the target's current value in place. This is what lets
     /// Write's skipping of defaults round-trip on a freshly created object.
     /// </summary>
-    private static global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase Read(global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase optionValue, global::ProtoBuf.ProtoReader source)
+    private static global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase Read(global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase obj, global::ProtoBuf.ProtoReader source)
     {
         // Holds the decoded purchase state. It is declared once outside the loop and is set only
         // inside case 7, just before being stored on the object.
@@ -153,86 +153,86 @@ public sealed partial class MnMSerializer : TypeModel
                     // Every case repeats this lazy creation, so the object exists before its first
                     // field is stored. NoteObject registers the new instance with the reader so
                     // the reader's reference bookkeeping knows about it before any field is read.
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase tmp = new global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     {
                         string tmp = source.ReadString();
                         // The null check keeps an existing packageName if the reader yields null,
                         // so merging into a populated object cannot clear it this way.
-                        if(tmp != null) optionValue.packageName = tmp;
+                        if(tmp != null) obj.packageName = tmp;
                     }
                     break;
                 case 2:
                     // Cases 2 to 5 use the same lazy creation and null-guarded string assignment,
                     // each for its own member.
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase tmp = new global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     {
                         string tmp = source.ReadString();
-                        if(tmp != null) optionValue.orderId = tmp;
+                        if(tmp != null) obj.orderId = tmp;
                     }
                     break;
                 case 3:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase tmp = new global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     {
                         string tmp = source.ReadString();
-                        if(tmp != null) optionValue.productId = tmp;
+                        if(tmp != null) obj.productId = tmp;
                     }
                     break;
                 case 4:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase tmp = new global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     {
                         string tmp = source.ReadString();
-                        if(tmp != null) optionValue.developerPayload = tmp;
+                        if(tmp != null) obj.developerPayload = tmp;
                     }
                     break;
                 case 5:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase tmp = new global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     {
                         string tmp = source.ReadString();
-                        if(tmp != null) optionValue.type = tmp;
+                        if(tmp != null) obj.type = tmp;
                     }
                     break;
                 case 6:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase tmp = new global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     // The value is assigned without a check. An explicit 0 on the wire overwrites
                     // an earlier value, while an absent field leaves it alone.
-                    optionValue.purchaseTime = source.ReadInt64();
+                    obj.purchaseTime = source.ReadInt64();
                     break;
                 case 7:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase tmp = new global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     {
                         // Raw numbers 0, 1 and 2 map back to Purchased, Cancelled and Refunded,
@@ -250,55 +250,55 @@ public sealed partial class MnMSerializer : TypeModel
                     }
                     // This is reached only after a matching case, because the default branch
                     // throws.
-                    optionValue.purchaseState = value;
+                    obj.purchaseState = value;
                     break;
                 case 8:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase tmp = new global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     {
                         string tmp = source.ReadString();
-                        if(tmp != null) optionValue.purchaseToken = tmp;
+                        if(tmp != null) obj.purchaseToken = tmp;
                     }
                     break;
                 case 9:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase tmp = new global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     {
                         string tmp = source.ReadString();
-                        if(tmp != null) optionValue.signature = tmp;
+                        if(tmp != null) obj.signature = tmp;
                     }
                     break;
                 // Field 10 is the last number this reader knows. Anything higher falls through to
                 // the default branch.
                 case 10:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase tmp = new global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     {
                         string tmp = source.ReadString();
-                        if(tmp != null) optionValue.originalJson = tmp;
+                        if(tmp != null) obj.originalJson = tmp;
                     }
                     break;
                 // Unknown field numbers still create the object. SkipField then consumes the value
                 // according to its wire type, so extra fields in the input are passed over and do
                 // not fail the read.
                 default:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase tmp = new global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     source.SkipField();
                     break;
@@ -306,13 +306,13 @@ public sealed partial class MnMSerializer : TypeModel
         }
         // Reached when the input held no fields at all, such as a zero-length message. A fresh
         // object is created and noted, so callers always receive an instance.
-        if(optionValue == null)
+        if(obj == null)
         {   // new object
             global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase tmp = new global::TorlaNex.MightAndMayhem.Client.Data.GooglePurchase();
             global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-            optionValue = tmp;
+            obj = tmp;
         }
-        return optionValue;
+        return obj;
     }
     /// <summary>
     /// Writes a battle result as fields 1 to 6. Each value is omitted when it equals its default
@@ -384,12 +384,12 @@ public sealed partial class MnMSerializer : TypeModel
         }
     }
     /// <summary>
-    /// Reads a battle result into optionValue, or into an instance created lazily on the first
+    /// Reads a battle result into obj, or into an instance created lazily on the first
     /// field, following the same pattern as the purchase reader. Every known field is assigned
     /// directly, so a repeated field keeps its last value and a missing field keeps what the target
     /// held.
     /// </summary>
-    private static global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel Read(global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel optionValue, global::ProtoBuf.ProtoReader source)
+    private static global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel Read(global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -397,85 +397,85 @@ public sealed partial class MnMSerializer : TypeModel
             switch (num)
             {
                 case 1:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel tmp = new global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     // ReadGuid consumes the length-delimited layout that BclHelpers.WriteGuid
                     // produces, which matches the String wire type used in Write.
-                    optionValue.BattleGuid = global::ProtoBuf.BclHelpers.ReadGuid(source);
+                    obj.BattleGuid = global::ProtoBuf.BclHelpers.ReadGuid(source);
                     break;
                 case 2:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel tmp = new global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     // RaidId, EncounterId, SourceId and EnemiesDefeated are each read as a varint
                     // int32 and stored without a check, so an explicit 0 overwrites an earlier
                     // value.
-                    optionValue.RaidId = source.ReadInt32();
+                    obj.RaidId = source.ReadInt32();
                     break;
                 case 3:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel tmp = new global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.EncounterId = source.ReadInt32();
+                    obj.EncounterId = source.ReadInt32();
                     break;
                 case 4:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel tmp = new global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.SourceId = source.ReadInt32();
+                    obj.SourceId = source.ReadInt32();
                     break;
                 case 5:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel tmp = new global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.EnemiesDefeated = source.ReadInt32();
+                    obj.EnemiesDefeated = source.ReadInt32();
                     break;
                 case 6:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel tmp = new global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.Victory = source.ReadBoolean();
+                    obj.Victory = source.ReadBoolean();
                     break;
                 // Any number other than 1 to 6 is skipped after the object has been ensured, so
                 // unfamiliar fields never abort the read.
                 default:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel tmp = new global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     source.SkipField();
                     break;
             }
         }
         // Guarantees a non-null result even for an empty message.
-        if(optionValue == null)
+        if(obj == null)
         {   // new object
             global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel tmp = new global::TorlaNex.MightAndMayhem.Client.Data.HordeEncounterResultsModel();
             global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-            optionValue = tmp;
+            obj = tmp;
         }
-        return optionValue;
+        return obj;
     }
     /// <summary>
     /// Writes an item definition. The field numbers are not contiguous (1, 3 to 7, 10, 12 and 16 to
@@ -674,11 +674,11 @@ public sealed partial class MnMSerializer : TypeModel
         }
     }
     /// <summary>
-    /// Reads an item definition into optionValue, or into an instance created on the first field.
+    /// Reads an item definition into obj, or into an instance created on the first field.
     /// Each case handles one of the field numbers that Write uses, and values are applied in
     /// arrival order, so the last occurrence of a number wins.
     /// </summary>
-    private static global::TorlaNex.MightAndMayhem.Client.Data.Item Read(global::TorlaNex.MightAndMayhem.Client.Data.Item optionValue, global::ProtoBuf.ProtoReader source)
+    private static global::TorlaNex.MightAndMayhem.Client.Data.Item Read(global::TorlaNex.MightAndMayhem.Client.Data.Item obj, global::ProtoBuf.ProtoReader source)
     {
         // Holds the decoded currency. It is declared once outside the loop and set only by the
         // switch in case 6.
@@ -689,49 +689,49 @@ public sealed partial class MnMSerializer : TypeModel
             switch (num)
             {
                 case 1:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     // ID is assigned without a check, so an explicit 0 on the wire replaces any
                     // earlier ID.
-                    optionValue.ID = source.ReadInt32();
+                    obj.ID = source.ReadInt32();
                     break;
                 case 3:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.Quality = source.ReadInt32();
+                    obj.Quality = source.ReadInt32();
                     break;
                 case 4:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.IconID = source.ReadInt32();
+                    obj.IconID = source.ReadInt32();
                     break;
                 case 5:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.IconAtlasID = source.ReadInt32();
+                    obj.IconAtlasID = source.ReadInt32();
                     break;
                 case 6:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     {
                         // Wire numbers 1 to 5 become GEM, GOLD, HONOR, AZURE and DEMONIC, so a raw
@@ -750,162 +750,162 @@ public sealed partial class MnMSerializer : TypeModel
                     }
                     // This is reached only after a successful match. At this point value always
                     // holds the currency decoded in this same pass through case 6.
-                    optionValue.PurchaseCurrencyTypeID = value;
+                    obj.PurchaseCurrencyTypeID = value;
                     break;
                 case 7:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.upgradeItem = source.ReadInt32();
+                    obj.upgradeItem = source.ReadInt32();
                     break;
                 case 10:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.AssetBundleId = source.ReadInt32();
+                    obj.AssetBundleId = source.ReadInt32();
                     break;
                 case 12:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.AbilityId = source.ReadInt32();
+                    obj.AbilityId = source.ReadInt32();
                     break;
                 case 16:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     // The two availability flags are read as booleans from fields 16 and 17. Since
                     // Write never emits false, a false value normally arrives by omission, which
                     // leaves the target's current value.
-                    optionValue.IsAvailableInChests = source.ReadBoolean();
+                    obj.IsAvailableInChests = source.ReadBoolean();
                     break;
                 case 17:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.IsAvailableInDraft = source.ReadBoolean();
+                    obj.IsAvailableInDraft = source.ReadBoolean();
                     break;
                 case 18:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.NameId = source.ReadInt32();
+                    obj.NameId = source.ReadInt32();
                     break;
                 case 19:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.FlavorId = source.ReadInt32();
+                    obj.FlavorId = source.ReadInt32();
                     break;
                 case 20:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.DescriptionId = source.ReadInt32();
+                    obj.DescriptionId = source.ReadInt32();
                     break;
                 case 21:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.SummaryId = source.ReadInt32();
+                    obj.SummaryId = source.ReadInt32();
                     break;
                 case 22:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.KeywordId = source.ReadInt32();
+                    obj.KeywordId = source.ReadInt32();
                     break;
                 case 23:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     // ReadSingle reads the four fixed bytes that Write emits under a Fixed32
                     // header. BaseValueModifier, MultiplierModifier and ChanceModifier use fields
                     // 23, 24 and 25.
-                    optionValue.BaseValueModifier = source.ReadSingle();
+                    obj.BaseValueModifier = source.ReadSingle();
                     break;
                 case 24:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.MultiplierModifier = source.ReadSingle();
+                    obj.MultiplierModifier = source.ReadSingle();
                     break;
                 case 25:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.ChanceModifier = source.ReadSingle();
+                    obj.ChanceModifier = source.ReadSingle();
                     break;
                 case 26:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
-                    optionValue.EventId = source.ReadInt32();
+                    obj.EventId = source.ReadInt32();
                     break;
                 case 27:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     {
                         // The null guard keeps an existing Name if the reader yields null, as in
                         // the purchase reader.
                         string tmp = source.ReadString();
-                        if(tmp != null) optionValue.Name = tmp;
+                        if(tmp != null) obj.Name = tmp;
                     }
                     break;
                 // Field numbers 2, 8, 9, 11 and 13 to 15 land here along with any other unlisted
                 // number. Their values are skipped by wire type, and the object is still created.
                 default:
-                    if(optionValue == null)
+                    if(obj == null)
                     {   // new object
                         global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        optionValue = tmp;
+                        obj = tmp;
                     }
                     source.SkipField();
                     break;
@@ -913,12 +913,12 @@ public sealed partial class MnMSerializer : TypeModel
         }
         // An input with no fields at all still yields a new Item, so the method never returns
         // null.
-        if(optionValue == null)
+        if(obj == null)
         {   // new object
             global::TorlaNex.MightAndMayhem.Client.Data.Item tmp = new global::TorlaNex.MightAndMayhem.Client.Data.Item();
             global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-            optionValue = tmp;
+            obj = tmp;
         }
-        return optionValue;
+        return obj;
     }
 }
