@@ -29,12 +29,11 @@
         /// </summary>
         private static void Write(TorlaNex.MightAndMayhem.Client.Data.AbilityEffect effect, ProtoWriter writer)
         {
-            // Casting both sides to object makes this a reference comparison of Type instances,
-            // which is enough because the runtime hands out one Type object per type. Any class
-            // derived from AbilityEffect fails the check, even though it would pass an "is" test.
+            // The runtime hands out one Type object per type, so this compares the exact type. Any
+            // class derived from AbilityEffect fails the check, even though it would pass an "is" test.
             // A null effect throws NullReferenceException at the GetType call, before anything is
             // written.
-            if ((((object)(effect.GetType())) != typeof(TorlaNex.MightAndMayhem.Client.Data.AbilityEffect)))
+            if (effect.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.AbilityEffect))
             {
                 // The throw happens before any field is written, so the writer is left exactly as
                 // the caller handed it over. The rule is strict: an instance of a derived class is

@@ -116,7 +116,7 @@ ProtoWriter.EndSubItem(token, writer);
 }
 WriteNonZeroInt32(45, obj.DailyQuestLimit, writer);
 TorlaNex.MightAndMayhem.Client.Data.EliteTournamentData eliteTournament = obj.EliteTournamentData;
-if ((object)eliteTournament != null)
+if (eliteTournament != null)
 {
 ProtoWriter.WriteFieldHeader(46, WireType.String, writer);
 token = ProtoWriter.StartSubItem(eliteTournament, writer);
@@ -130,7 +130,7 @@ WriteTrueBoolean(50, obj.HasWiki, writer);
 WriteTrueBoolean(51, obj.ChatCensored, writer);
 WriteNonZeroInt32(53, obj.AutobotCounter, writer);
 TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleState lastBattleState = obj.LastBattleState;
-if ((object)lastBattleState != null)
+if (lastBattleState != null)
 {
 ProtoWriter.WriteFieldHeader(54, WireType.String, writer);
 token = ProtoWriter.StartSubItem(lastBattleState, writer);
@@ -138,7 +138,7 @@ Write(lastBattleState, writer);
 ProtoWriter.EndSubItem(token, writer);
 }
 TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleDataModel sandboxData = obj.SandboxData;
-if ((object)sandboxData != null)
+if (sandboxData != null)
 {
 ProtoWriter.WriteFieldHeader(58, WireType.String, writer);
 token = ProtoWriter.StartSubItem(sandboxData, writer);

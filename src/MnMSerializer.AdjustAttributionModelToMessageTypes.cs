@@ -225,7 +225,7 @@ public sealed partial class MnMSerializer : TypeModel {
         return (TorlaNex.Network.Models.NetworkMessageOptions)reader.ReadInt32();
     }
     private static void Write(TorlaNex.Network.Models.NetworkAddress obj, ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(TorlaNex.Network.Models.NetworkAddress)) ThrowUnexpectedSubtype(typeof(TorlaNex.Network.Models.NetworkAddress), obj.GetType());
+        if(obj.GetType() != typeof(TorlaNex.Network.Models.NetworkAddress)) ThrowUnexpectedSubtype(typeof(TorlaNex.Network.Models.NetworkAddress), obj.GetType());
         
         System.Guid tmp;
         tmp = ((TorlaNex.Network.Models.NetworkAddress)obj).Application;

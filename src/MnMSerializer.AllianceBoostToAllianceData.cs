@@ -114,51 +114,51 @@ using TorlaNex.Social.Models;
                         // The object is created at the first field rather than before the loop, so
                         // a caller-supplied instance is filled in place. NoteObject registers the
                         // new instance with the reader before any field is assigned.
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         int num = source.ReadInt32();
                         obj.Id = num; continue;
                     case 4:
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         int num0 = source.ReadInt32();
                         obj.Cost = num0; continue;
                     case 5:
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         int num1 = source.ReadInt32();
                         obj.Duration = num1; continue;
                     case 6:
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         int num2 = source.ReadInt32();
                         obj.LevelRequirement = num2; continue;
                     case 7:
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         int num3 = source.ReadInt32();
                         obj.IconId = num3; continue;
                     case 8:
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         int num4 = source.ReadInt32();
                         obj.IconAtlasId = num4; continue;
                     case 9:
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         int num5 = source.ReadInt32();
                         obj.SortingId = num5; continue;
                     case 10:
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         int num6 = source.ReadInt32();
                         obj.NameId = num6; continue;
                     case 11:
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         int num7 = source.ReadInt32();
                         obj.DescriptionId = num7; continue;
                     // Unknown field numbers, including 2 and 3, are consumed by SkipField so the
                     // reader stays aligned on the next header. Without this, newer data with extra
                     // fields would fail to parse.
                     default:
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         source.SkipField(); continue;
                 }
             // An empty message has no headers and never enters the loop, so this line still yields
             // a default AllianceBoost and keeps the non-null return guaranteed.
-            if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+            if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoost(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
             return obj;
         }
         #endregion
@@ -202,23 +202,23 @@ using TorlaNex.Social.Models;
                 switch (fieldNumber)
                 {
                     case 1:
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         int num = source.ReadInt32();
                         obj.Id = num; continue;
                     case 2:
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         // ReadDateTime consumes the whole nested time message that
                         // BclHelpers.WriteDateTime produced, so the two calls must stay paired on
                         // field 2.
                         var val = ProtoBuf.BclHelpers.ReadDateTime(source);
                         obj.StartTime = val; continue;
                     default:
-                        if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+                        if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
                         source.SkipField(); continue;
                 }
             // Same fallback as in the other reader, so an empty AllianceBoostData message still
             // returns a new instance.
-            if(((object)obj == null)) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
+            if(obj == null) { var newObj = new TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
             return obj;
         }
         #endregion
@@ -255,7 +255,7 @@ using TorlaNex.Social.Models;
             string num1 = obj.Name;
             // A null Name is omitted, while an empty string is still written with length 0. After
             // a round trip, the two cases can differ depending on the property's initial value.
-            if ((((object)(num1)) != null))
+            if (num1 != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 ProtoWriter.WriteString(num1, dest);
@@ -265,7 +265,7 @@ using TorlaNex.Social.Models;
             // because each StartSubItem is closed by its EndSubItem before the next one opens, so
             // nesting never overlaps inside this method.
             SubItemToken token;
-            if ((((object)(num2)) != null))
+            if (num2 != null)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                 // StartSubItem reserves the length prefix and is handed the instance being
@@ -280,7 +280,7 @@ using TorlaNex.Social.Models;
                 ProtoWriter.EndSubItem(token, dest);
             }
             string num3 = obj.AnnouncementMessage;
-            if ((((object)(num3)) != null))
+            if (num3 != null)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
                 ProtoWriter.WriteString(num3, dest);
@@ -290,7 +290,7 @@ using TorlaNex.Social.Models;
             // dictionary and an empty one both produce no bytes, and entries appear in the
             // dictionary's enumeration order, which is not a sorted order.
             System.Collections.Generic.Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData> num4 = obj.Members;
-            if ((((object)(num4)) != null))
+            if (num4 != null)
             {
                 System.Collections.Generic.Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>.Enumerator enumerator;
                 for(enumerator = num4.GetEnumerator(); enumerator.MoveNext(); )
@@ -327,7 +327,7 @@ using TorlaNex.Social.Models;
             // The active raid is a single optional nested message, the same as the flag data. When
             // it is null, field 11 is absent.
             TorlaNex.MightAndMayhem.Client.Data.AllianceRaidData num8 = obj.ActiveRaid;
-            if ((((object)(num8)) != null))
+            if (num8 != null)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
                 token = ProtoWriter.StartSubItem(num8, dest);
@@ -339,7 +339,7 @@ using TorlaNex.Social.Models;
             // List elements are written one sub-message per element under field 12, keeping list
             // order. Each element is passed to StartSubItem as the instance to follow.
             System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceLog> num9 = obj.ActivityLog;
-            if ((((object)(num9)) != null))
+            if (num9 != null)
             {
                 System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceLog>.Enumerator enumerator0;
                 for(enumerator0 = num9.GetEnumerator(); enumerator0.MoveNext(); )
@@ -356,7 +356,7 @@ using TorlaNex.Social.Models;
             // Chat messages use the same repeated layout under field 13, each written by the
             // ChatMessage overload of Write.
             System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.ChatMessage> num10 = obj.ChatLog;
-            if ((((object)(num10)) != null))
+            if (num10 != null)
             {
                 System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.ChatMessage>.Enumerator enumerator1;
                 for(enumerator1 = num10.GetEnumerator(); enumerator1.MoveNext(); )
@@ -373,7 +373,7 @@ using TorlaNex.Social.Models;
             // RaidLog shares the AllianceLog element type with ActivityLog and differs only by
             // field number 14. A reader tells the two lists apart by that number alone.
             System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceLog> num11 = obj.RaidLog;
-            if ((((object)(num11)) != null))
+            if (num11 != null)
             {
                 System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceLog>.Enumerator enumerator2;
                 for(enumerator2 = num11.GetEnumerator(); enumerator2.MoveNext(); )
@@ -389,7 +389,7 @@ using TorlaNex.Social.Models;
             }
             // Achievements use the same per-entry pair framing as Members, under field 15.
             System.Collections.Generic.Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData> num12 = obj.Achievements;
-            if ((((object)(num12)) != null))
+            if (num12 != null)
             {
                 System.Collections.Generic.Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>.Enumerator enumerator3;
                 for(enumerator3 = num12.GetEnumerator(); enumerator3.MoveNext(); )
@@ -407,7 +407,7 @@ using TorlaNex.Social.Models;
             // spills into a second byte. Each boost pair is written through the KeyValuePair
             // overload, which in turn relies on the AllianceBoostData writer for the value.
             System.Collections.Generic.Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData> num13 = obj.Boosts;
-            if ((((object)(num13)) != null))
+            if (num13 != null)
             {
                 System.Collections.Generic.Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>.Enumerator enumerator4;
                 for(enumerator4 = num13.GetEnumerator(); enumerator4.MoveNext(); )
@@ -437,7 +437,7 @@ using TorlaNex.Social.Models;
             // Cooldowns map an int key to a DateTime. Each pair becomes a field-19 sub-message,
             // and its DateTime is nested inside it as a further sub-message.
             System.Collections.Generic.Dictionary<int, System.DateTime> num15 = obj.RaidCooldowns;
-            if ((((object)(num15)) != null))
+            if (num15 != null)
             {
                 System.Collections.Generic.Dictionary<int, System.DateTime>.Enumerator enumerator5;
                 for(enumerator5 = num15.GetEnumerator(); enumerator5.MoveNext(); )
@@ -454,7 +454,7 @@ using TorlaNex.Social.Models;
             // Pending members are framed per entry under field 20, the same as Members under field
             // 7.
             System.Collections.Generic.Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData> num16 = obj.PendingMembers;
-            if ((((object)(num16)) != null))
+            if (num16 != null)
             {
                 System.Collections.Generic.Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>.Enumerator enumerator6;
                 for(enumerator6 = num16.GetEnumerator(); enumerator6.MoveNext(); )
@@ -477,7 +477,7 @@ using TorlaNex.Social.Models;
             // receives the list intact, one field-22 sub-message per key, not one per reward. A
             // key whose list is empty still gets its own entry.
             System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>> num17 = obj.UnclaimedRewards;
-            if ((((object)(num17)) != null))
+            if (num17 != null)
             {
                 System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>.Enumerator enumerator7;
                 for(enumerator7 = num17.GetEnumerator(); enumerator7.MoveNext(); )
@@ -494,7 +494,7 @@ using TorlaNex.Social.Models;
             // TimeSpan values are kept per key under field 23, each pair in its own sub-message,
             // just as the DateTime cooldowns are.
             System.Collections.Generic.Dictionary<int, System.TimeSpan> num18 = obj.EncounterCompletionTimes;
-            if ((((object)(num18)) != null))
+            if (num18 != null)
             {
                 System.Collections.Generic.Dictionary<int, System.TimeSpan>.Enumerator enumerator8;
                 for(enumerator8 = num18.GetEnumerator(); enumerator8.MoveNext(); )
@@ -511,7 +511,7 @@ using TorlaNex.Social.Models;
             // Transaction entries are repeated under field 24 in list order, each one followed as
             // an instance by StartSubItem.
             System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceMemberTransactionModel> num19 = obj.TransactionLog;
-            if ((((object)(num19)) != null))
+            if (num19 != null)
             {
                 System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceMemberTransactionModel>.Enumerator enumerator9;
                 for(enumerator9 = num19.GetEnumerator(); enumerator9.MoveNext(); )
@@ -546,7 +546,7 @@ using TorlaNex.Social.Models;
             // Plain int-to-int pairs still go through sub-message framing, one field-30 entry per
             // pair, not as packed values.
             System.Collections.Generic.Dictionary<int, int> num20 = obj.CompletedRaids;
-            if ((((object)(num20)) != null))
+            if (num20 != null)
             {
                 System.Collections.Generic.Dictionary<int, int>.Enumerator enumerator10;
                 for(enumerator10 = num20.GetEnumerator(); enumerator10.MoveNext(); )
@@ -579,7 +579,7 @@ using TorlaNex.Social.Models;
             // The last field written. Each completed encounter is its own field-34 sub-message, in
             // list order.
             System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounterLogData> num23 = obj.CompletedEncounters;
-            if ((((object)(num23)) != null))
+            if (num23 != null)
             {
                 System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounterLogData>.Enumerator enumerator11;
                 for(enumerator11 = num23.GetEnumerator(); enumerator11.MoveNext(); )

@@ -9,7 +9,7 @@ public sealed partial class MnMSerializer : TypeModel
 {
   private static void Write(AllianceFlagData obj, ProtoWriter writer)
   {
-    if ((object) obj.GetType() != typeof (AllianceFlagData))
+    if (obj.GetType() != typeof (AllianceFlagData))
       TypeModel.ThrowUnexpectedSubtype(typeof (AllianceFlagData), obj.GetType());    
     int intValue = obj.TertiaryId;
     if (intValue != 0)
@@ -209,7 +209,7 @@ public sealed partial class MnMSerializer : TypeModel
   
   private static void Write(AllianceFlagIcon obj, ProtoWriter writer)
   {
-    if ((object) obj.GetType() != typeof (AllianceFlagIcon))
+    if (obj.GetType() != typeof (AllianceFlagIcon))
       TypeModel.ThrowUnexpectedSubtype(typeof (AllianceFlagIcon), obj.GetType());
     int intValue = obj.Id;
     if (intValue != 0)
@@ -245,7 +245,7 @@ public sealed partial class MnMSerializer : TypeModel
         ProtoWriter.WriteInt32(2, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, (object) type);
+        ProtoWriter.ThrowEnumException(writer, type);
         break;
     }
   }
@@ -335,7 +335,7 @@ public sealed partial class MnMSerializer : TypeModel
   
   private static void Write(AllianceListData obj, ProtoWriter writer)
   {
-    if ((object) obj.GetType() != typeof (AllianceListData))
+    if (obj.GetType() != typeof (AllianceListData))
       TypeModel.ThrowUnexpectedSubtype(typeof (AllianceListData), obj.GetType());
     int intValue = obj.AllianceId;
     if (intValue != 0)
@@ -533,7 +533,7 @@ public sealed partial class MnMSerializer : TypeModel
   
   private static void Write(AllianceLog obj, ProtoWriter writer)
   {
-    if ((object) obj.GetType() != typeof (AllianceLog))
+    if (obj.GetType() != typeof (AllianceLog))
       TypeModel.ThrowUnexpectedSubtype(typeof (AllianceLog), obj.GetType());
     DateTime timestamp = obj.Timestamp;
     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -717,7 +717,7 @@ public sealed partial class MnMSerializer : TypeModel
   
   private static void Write(AllianceLootTableData obj, ProtoWriter writer)
   {
-    if ((object) obj.GetType() != typeof (AllianceLootTableData))
+    if (obj.GetType() != typeof (AllianceLootTableData))
       TypeModel.ThrowUnexpectedSubtype(typeof (AllianceLootTableData), obj.GetType());
     int intValue = obj.Id;
     if (intValue != 0)

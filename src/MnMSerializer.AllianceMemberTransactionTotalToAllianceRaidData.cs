@@ -138,9 +138,9 @@ public sealed partial class MnMSerializer : TypeModel
     {
         // Only the exact type is accepted. A derived type could carry members this method never
         // writes, so ThrowUnexpectedSubtype raises an error instead of silently dropping them.
-        if (((object) value).GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData))
+        if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData), ((object) value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData), value.GetType());
         }
         int accountId = value.AccountId;
         // Zero is omitted here, as with every int field in this class. A reader then leaves the
@@ -334,9 +334,9 @@ public sealed partial class MnMSerializer : TypeModel
     /// </summary>
     static void Write(TorlaNex.MightAndMayhem.Client.Data.AllianceRaid value, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) value).GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.AllianceRaid))
+        if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.AllianceRaid))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.AllianceRaid), ((object) value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.AllianceRaid), value.GetType());
         }
         int id = value.Id;
         if (id != default(int))
@@ -534,7 +534,7 @@ public sealed partial class MnMSerializer : TypeModel
                     // When the values went into the list already on the instance, nothing needs
                     // assigning and the reference is cleared. Only a newly created list reaches
                     // the setter, so an existing Encounters list is never replaced.
-                    if ((object) originalEncounters == (object) encounters)
+                    if (originalEncounters == encounters)
                     {
                         encounters = null;
                     }
@@ -668,7 +668,7 @@ public sealed partial class MnMSerializer : TypeModel
                     while (reader.TryReadFieldHeader(value));
                     // Same reference test as for the lists: the setter is called only when a new
                     // dictionary had to be created.
-                    originalDifficulties = (object)originalDifficulties == (object)difficulties ? null : difficulties;
+                    originalDifficulties = originalDifficulties == difficulties ? null : difficulties;
                     if (originalDifficulties != null)
                     {
                         instance.Difficulties = originalDifficulties;
@@ -700,9 +700,9 @@ public sealed partial class MnMSerializer : TypeModel
     /// </summary>
     static void Write(TorlaNex.MightAndMayhem.Client.Data.AllianceRaidData value, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) value).GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.AllianceRaidData))
+        if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.AllianceRaidData))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.AllianceRaidData), ((object) value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.AllianceRaidData), value.GetType());
         }
         int id = value.Id;
         if (id != default(int))
@@ -874,7 +874,7 @@ public sealed partial class MnMSerializer : TypeModel
                     }
                     // Same reference test as for Encounters: only a newly created list is assigned
                     // back to the property.
-                    if ((object) originalEncounters == (object) completedEncounters)
+                    if (originalEncounters == completedEncounters)
                     {
                         completedEncounters = null;
                     }

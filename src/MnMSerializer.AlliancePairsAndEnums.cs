@@ -253,7 +253,7 @@ public sealed partial class MnMSerializer : TypeModel
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token;
-				token = ProtoWriter.StartSubItem((object)item, writer);
+				token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}

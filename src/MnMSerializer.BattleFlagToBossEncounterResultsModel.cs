@@ -25,9 +25,9 @@ public sealed partial class MnMSerializer : TypeModel {
         // Exact-type check: an instance of a class derived from BattleFlag is refused rather than
         // written with only the base fields. Because the check calls GetType on value, a null
         // argument fails here with NullReferenceException, so callers must pass a non-null object.
-        if((object)((object)value).GetType() != (object)typeof(TorlaNex.MightAndMayhem.Client.Data.BattleFlag))
+        if(value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.BattleFlag))
         {
-            ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.BattleFlag), ((object)value).GetType());
+            ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.BattleFlag), value.GetType());
         }
         // Zero is the wire default: a flag whose BattleFlagID is 0 carries no field 1, and a
         // reader that never sees field 1 leaves the property at whatever the new or supplied
@@ -201,14 +201,14 @@ public sealed partial class MnMSerializer : TypeModel {
                         // Lazy creation: the object is built only when the first field arrives, so
                         // an instance supplied by the caller is filled in place and never
                         // replaced.
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
                             // Registers the new instance with the reader right after construction
                             // and before any property is set, so protobuf-net's reference tracking
                             // can tie this message to that object.
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult;
@@ -219,11 +219,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.BattleFlagID = readResult;
                         continue;
                     case 2:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult0;
@@ -267,11 +267,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.FlagAbilityID = finalResult1;
                         continue;
                     case 3:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult1;
@@ -279,11 +279,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.Potency = readResult1;
                         continue;
                     case 4:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult2;
@@ -291,11 +291,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.LevelRequirement = readResult2;
                         continue;
                     case 5:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult3;
@@ -303,11 +303,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.TrophyRequirement = readResult3;
                         continue;
                     case 6:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult4;
@@ -315,11 +315,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.PurchaseCost = readResult4;
                         continue;
                     case 7:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult5;
@@ -355,11 +355,11 @@ public sealed partial class MnMSerializer : TypeModel {
                     // Field numbers 8 and 9 have no case of their own and fall through to the
                     // default branch, which skips them.
                     case 10:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult7;
@@ -367,11 +367,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.Version = readResult7;
                         continue;
                     case 11:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult8;
@@ -379,11 +379,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.IconID = readResult8;
                         continue;
                     case 12:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult9;
@@ -391,11 +391,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.IconAtlasID = readResult9;
                         continue;
                     case 13:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         bool readResult10;
@@ -405,11 +405,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.AvailableInShop = readResult10;
                         continue;
                     case 14:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult11;
@@ -417,11 +417,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.EventId = readResult11;
                         continue;
                     case 15:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult12;
@@ -429,11 +429,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.NameId = readResult12;
                         continue;
                     case 16:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult13;
@@ -445,11 +445,11 @@ public sealed partial class MnMSerializer : TypeModel {
                     // reads. The object is created first, so even a message made only of unknown
                     // fields returns an instance.
                     default:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         reader.SkipField();
@@ -458,11 +458,11 @@ public sealed partial class MnMSerializer : TypeModel {
             }
             // Covers an empty message: with no fields at all the loop body never runs, and this
             // step still yields a new, registered BattleFlag instead of null.
-            if((object)value == null)
+            if(value == null)
             {
                 TorlaNex.MightAndMayhem.Client.Data.BattleFlag createResult;
                 createResult = new TorlaNex.MightAndMayhem.Client.Data.BattleFlag();
-                ProtoReader.NoteObject((object)createResult, reader);
+                ProtoReader.NoteObject(createResult, reader);
                 value = createResult;
             }
             return (TorlaNex.MightAndMayhem.Client.Data.BattleFlag)value;
@@ -476,9 +476,9 @@ public sealed partial class MnMSerializer : TypeModel {
     {
         // Same exact-type rule as the BattleFlag writer: derived types throw, and a null argument
         // fails on GetType.
-        if((object)((object)value).GetType() != (object)typeof(TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel))
+        if(value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel))
         {
-            ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel), ((object)value).GetType());
+            ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel), value.GetType());
         }
         global::System.Guid ccgv = value.CharacterGuid;
         // Guid.Empty is the default and is left out, so an unset character Guid costs no bytes.
@@ -511,11 +511,11 @@ public sealed partial class MnMSerializer : TypeModel {
                 switch(num)
                 {
                     case 1:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         global::System.Guid readResult;
@@ -525,11 +525,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.CharacterGuid = readResult;
                         continue;
                     case 2:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult0;
@@ -539,11 +539,11 @@ public sealed partial class MnMSerializer : TypeModel {
                     // Any field other than 1 or 2 is skipped by wire type, after the object has
                     // been created, so the result stays non-null.
                     default:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         reader.SkipField();
@@ -552,11 +552,11 @@ public sealed partial class MnMSerializer : TypeModel {
             }
             // An empty message still returns a new, registered BoostCharacterRequestModel rather
             // than null.
-            if((object)value == null)
+            if(value == null)
             {
                 TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel createResult;
                 createResult = new TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel();
-                ProtoReader.NoteObject((object)createResult, reader);
+                ProtoReader.NoteObject(createResult, reader);
                 value = createResult;
             }
             return (TorlaNex.MightAndMayhem.Client.Data.BoostCharacterRequestModel)value;
@@ -569,9 +569,9 @@ public sealed partial class MnMSerializer : TypeModel {
     /// </summary>
     private static void Write(TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel value, ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)value).GetType() != (object)typeof(TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel))
+        if(value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel))
         {
-            ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel), ((object)value).GetType());
+            ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel), value.GetType());
         }
         global::System.Guid bcggv = value.BattleCharacterGuid;
         if(bcggv != global::System.Guid.Empty)
@@ -608,11 +608,11 @@ public sealed partial class MnMSerializer : TypeModel {
                 switch(num)
                 {
                     case 1:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         global::System.Guid readResult;
@@ -622,11 +622,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.BattleCharacterGuid = readResult;
                         continue;
                     case 2:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         int readResult0;
@@ -634,11 +634,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.DamageTaken = readResult0;
                         continue;
                     case 3:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         bool readResult1;
@@ -648,11 +648,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         value.Defeated = readResult1;
                         continue;
                     default:
-                        if((object)value == null)
+                        if(value == null)
                         {
                             TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel createResult;
                             createResult = new TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel();
-                            ProtoReader.NoteObject((object)createResult, reader);
+                            ProtoReader.NoteObject(createResult, reader);
                             value = createResult;
                         }
                         reader.SkipField();
@@ -661,11 +661,11 @@ public sealed partial class MnMSerializer : TypeModel {
             }
             // With no fields at all, a new, registered BossEncounterCharacterModel is still
             // returned instead of null.
-            if((object)value == null)
+            if(value == null)
             {
                 TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel createResult;
                 createResult = new TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel();
-                ProtoReader.NoteObject((object)createResult, reader);
+                ProtoReader.NoteObject(createResult, reader);
                 value = createResult;
             }
             return (TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel)value;
@@ -680,9 +680,9 @@ public sealed partial class MnMSerializer : TypeModel {
     {
         // Exact-type check as in the other writers; a subclass instance throws and a null argument
         // fails on GetType.
-        if((object)((object)value).GetType() != (object)typeof(TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel))
+        if(value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel))
         {
-            ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel), ((object)value).GetType());
+            ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel), value.GetType());
         }
         global::System.Guid bgv = value.BattleGuid;
         if(bgv != global::System.Guid.Empty)

@@ -24,9 +24,9 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         // Only an exact BattleTeamModel is accepted: a derived instance throws instead of being
         // written with the base layout. The model must be non-null, because GetType is called on
         // it before any field is emitted.
-        if ((object)((object)model).GetType() != (object)typeof(BattleTeamModel))
+        if (model.GetType() != typeof(BattleTeamModel))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BattleTeamModel), ((object)model).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BattleTeamModel), model.GetType());
         }
         // Zero values are left out, so a team whose Owner is 0 produces no field 1, and Read
         // leaves Owner at whatever the instance already holds.
@@ -254,9 +254,9 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelRequestModel model, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)model).GetType() != (object)typeof(DuelRequestModel))
+        if (model.GetType() != typeof(DuelRequestModel))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DuelRequestModel), ((object)model).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DuelRequestModel), model.GetType());
         }
         // The Guid goes out length-delimited through BclHelpers. Guid.Empty is not written, so an
         // empty DuelId reads back as whatever the instance already holds.
@@ -410,9 +410,9 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.HordeCharacterDefeatedModel model, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)model).GetType() != (object)typeof(HordeCharacterDefeatedModel))
+        if (model.GetType() != typeof(HordeCharacterDefeatedModel))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HordeCharacterDefeatedModel), ((object)model).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HordeCharacterDefeatedModel), model.GetType());
         }
         string sourceName = model.SourceName;
         if (sourceName != null)
@@ -482,9 +482,9 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.PersistedCharacterHealthModification model, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)model).GetType() != (object)typeof(PersistedCharacterHealthModification))
+        if (model.GetType() != typeof(PersistedCharacterHealthModification))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistedCharacterHealthModification), ((object)model).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistedCharacterHealthModification), model.GetType());
         }
         string sourceName = model.SourceName;
         if (sourceName != null)

@@ -316,7 +316,7 @@ public sealed partial class MnMSerializer : TypeModel {
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
-                newVal26 = (object)oldVal26 == (object)newVal26 ? null : oldVal26;
+                newVal26 = oldVal26 == newVal26 ? null : oldVal26;
                 if (newVal26 != null) obj._equippedItems_Deprecated = newVal26;
                 continue;
             }
@@ -342,7 +342,7 @@ public sealed partial class MnMSerializer : TypeModel {
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
-                newVal28 = (object)oldVal28 == (object)newVal28 ? null : oldVal28;
+                newVal28 = oldVal28 == newVal28 ? null : oldVal28;
                 if (newVal28 != null) obj.OwnedSkinPackages = newVal28;
                 continue;
             }
@@ -395,7 +395,7 @@ public sealed partial class MnMSerializer : TypeModel {
                     oldVal40.Add(tmp42);
                 }
                 while(source.TryReadFieldHeader(tmp41));
-                newVal40 = (object)oldVal40 == (object)newVal40 ? null : oldVal40;
+                newVal40 = oldVal40 == newVal40 ? null : oldVal40;
                 if (newVal40 != null) obj.EQuippedItems = newVal40;
                 continue;
             }

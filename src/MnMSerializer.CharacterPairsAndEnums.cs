@@ -614,7 +614,7 @@ using ProtoBuf.Meta;
                                 tmp.Add(source.ReadInt32());
                             } while (source.TryReadFieldHeader(lastKey));
                         }
-                        var tmp2 = ((object)val == (object)tmp) ? default(System.Collections.Generic.List<int>) : tmp;
+                        var tmp2 = (val == tmp) ? default(System.Collections.Generic.List<int>) : tmp;
                         if ((tmp2 != default(System.Collections.Generic.List<int>))) val = tmp2;
                         break;
                 }

@@ -149,8 +149,8 @@ return obj;
 }
 private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.CharacterUpgradeResponseModel obj, global::ProtoBuf.ProtoWriter writer)
 {
-if (!(((object)obj).GetType() == typeof(global::TorlaNex.MightAndMayhem.Client.Data.CharacterUpgradeResponseModel))) {
-	ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.CharacterUpgradeResponseModel), ((object)obj).GetType());
+if (!(obj.GetType() == typeof(global::TorlaNex.MightAndMayhem.Client.Data.CharacterUpgradeResponseModel))) {
+	ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.CharacterUpgradeResponseModel), obj.GetType());
 }
 List<Guid> removedItems = obj.RemovedItems;
 if (removedItems != null)
@@ -221,8 +221,8 @@ return obj;
 }
 private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.ChatMessage obj, global::ProtoBuf.ProtoWriter writer)
 {
-if (!(((object)obj).GetType() == typeof(global::TorlaNex.MightAndMayhem.Client.Data.ChatMessage))) {
-	ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.ChatMessage), ((object)obj).GetType());
+if (!(obj.GetType() == typeof(global::TorlaNex.MightAndMayhem.Client.Data.ChatMessage))) {
+	ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.ChatMessage), obj.GetType());
 }
 long messageId = obj.MessageId;
 if (messageId != 0L)
@@ -445,8 +445,8 @@ return obj;
 }
 private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.CrateRewardModel obj, global::ProtoBuf.ProtoWriter writer)
 {
-if (!(((object)obj).GetType() == typeof(global::TorlaNex.MightAndMayhem.Client.Data.CrateRewardModel))) {
-	ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.CrateRewardModel), ((object)obj).GetType());
+if (!(obj.GetType() == typeof(global::TorlaNex.MightAndMayhem.Client.Data.CrateRewardModel))) {
+	ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.CrateRewardModel), obj.GetType());
 }
 int standardItemCrates = obj.StandardItemCrates;
 if (standardItemCrates != 0)
@@ -541,8 +541,8 @@ return obj;
 }
 private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest obj, global::ProtoBuf.ProtoWriter writer)
 {
-if (!(((object)obj).GetType() == typeof(global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest))) {
-	ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest), ((object)obj).GetType());
+if (!(obj.GetType() == typeof(global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest))) {
+	ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest), obj.GetType());
 }
 int iD = obj.ID;
 if (iD != 0)

@@ -25,7 +25,7 @@
             // Only an exact Character is accepted, because the fields below cover only Character's
             // own properties. An instance of any subclass throws here before a single byte is
             // written.
-            if ((object)character.GetType() != (object)typeof(global::TorlaNex.MightAndMayhem.Client.Data.Character))
+            if (character.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.Character))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Character), character.GetType());
             int characterId = character.CharacterID;
             // Varint field 1. For example, CharacterID 42 becomes the tag byte 0x08, which is (1
@@ -63,7 +63,7 @@
                         // Null is passed as the instance because a KeyValuePair is a value type
                         // with no identity. The token marks where the frame began so EndSubItem
                         // can complete the length prefix once the pair's size is known.
-                        global::ProtoBuf.SubItemToken evolutionToken = global::ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+                        global::ProtoBuf.SubItemToken evolutionToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                         // Overload resolution picks the Write for KeyValuePair<int, Evolution>.
                         // Everything it emits lands inside the frame opened above, and
                         // StartSubItem and EndSubItem must stay paired or the enclosing message's
@@ -101,7 +101,7 @@
                         // writer. The field header is already in the output by then, so the
                         // exception leaves a partial message behind.
                         default:
-                            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)characterType);
+                            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, characterType);
                             break;
                     }
                 }
@@ -184,7 +184,7 @@
                         // An unnamed race value throws after its header has been written, just
                         // like the CharacterType branch above.
                         default:
-                            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)characterRace);
+                            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, characterRace);
                             break;
                     }
                 }
@@ -207,7 +207,7 @@
                     foreach (global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin> skin in skins)
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, writer);
-                        global::ProtoBuf.SubItemToken skinToken = global::ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+                        global::ProtoBuf.SubItemToken skinToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                         // Overload resolution picks the KeyValuePair<int, CharacterSkin> Write,
                         // which runs inside the frame opened just above.
                         Write(skin, writer);
@@ -257,24 +257,24 @@
                         // Every case repeats this check because any field may be the first one
                         // seen. The new instance is registered with the reader through NoteObject
                         // at the moment it is created.
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         intValue = reader.ReadInt32();
                         character.CharacterID = intValue;
                         break;
                     case 3:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         character.IsElite = reader.ReadBoolean();
                         break;
                     case 4:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         character.IsNPC = reader.ReadBoolean();
                         break;
                     case 5:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         // The dictionary the object already holds is kept and appended to. Only
                         // when it is null is a new one made, and that one is assigned back after
                         // the loop.
@@ -302,7 +302,7 @@
                         // builds a two-entry dictionary and assigns it, and the later field 5
                         // finds it through the property and adds a third entry without
                         // reassigning.
-                        originalEvolutions = (object)originalEvolutions == (object)evolutions ? null : evolutions;
+                        originalEvolutions = originalEvolutions == evolutions ? null : evolutions;
                         if (originalEvolutions != null)
                             character.Evolutions = originalEvolutions;
                         break;
@@ -310,8 +310,8 @@
                     // NONE is never produced by this case; it is left in place only when the field
                     // is absent.
                     case 6:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         intValue = reader.ReadInt32();
                         global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes characterType = default(global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes);
                         switch (intValue)
@@ -338,40 +338,40 @@
                         character.CharacterType = characterType;
                         break;
                     case 7:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         intValue = reader.ReadInt32();
                         character.AssetId = intValue;
                         break;
                     case 11:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         intValue = reader.ReadInt32();
                         character.LinkedEliteID = intValue;
                         break;
                     case 12:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         intValue = reader.ReadInt32();
                         character.LinkedFighterId = intValue;
                         break;
                     case 14:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         intValue = reader.ReadInt32();
                         character.StartingLevel = intValue;
                         break;
                     case 15:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         intValue = reader.ReadInt32();
                         character.EventId = intValue;
                         break;
                     // Wire numbers 1 to 10 are accepted, with 6 becoming NONE; anything else
                     // throws. NO_RACE is never produced here.
                     case 16:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         intValue = reader.ReadInt32();
                         global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces characterRace = default(global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces);
                         switch (intValue)
@@ -413,14 +413,14 @@
                         character.CharacterRace = characterRace;
                         break;
                     case 17:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         intValue = reader.ReadInt32();
                         character.Size = intValue;
                         break;
                     case 18:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         // Skins follow the same keep-or-create, append and reassign-if-new steps
                         // as Evolutions, including the overwrite on a duplicate key.
                         global::System.Collections.Generic.Dictionary<int, global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin> skins = character.Skins, originalSkins = skins;
@@ -435,23 +435,23 @@
                             global::ProtoBuf.ProtoReader.EndSubItem(skinToken, reader);
                             skins[skin.Key] = skin.Value;
                         } while (reader.TryReadFieldHeader(intValue));
-                        originalSkins = (object)originalSkins == (object)skins ? null : skins;
+                        originalSkins = originalSkins == skins ? null : skins;
                         if (originalSkins != null)
                             character.Skins = originalSkins;
                         break;
                     case 19:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         character.IsAvailableInDraft = reader.ReadBoolean();
                         break;
                     case 20:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         character.IsAvailableInCrates = reader.ReadBoolean();
                         break;
                     case 21:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         intValue = reader.ReadInt32();
                         character.Rarity = intValue;
                         break;
@@ -460,16 +460,16 @@
                     // created first, so a message holding only unknown fields still yields an
                     // instance.
                     default:
-                        if ((object)character == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+                        if (character == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
                         reader.SkipField();
                         break;
                 }
             }
             // Reached when the message had no fields at all, for example an empty sub-message. An
             // empty Character is still created, registered and returned.
-            if ((object)character == null)
-                global::ProtoBuf.ProtoReader.NoteObject((object)(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character()), reader);
+            if (character == null)
+                global::ProtoBuf.ProtoReader.NoteObject(character = new global::TorlaNex.MightAndMayhem.Client.Data.Character(), reader);
             return character;
         }
 
@@ -481,7 +481,7 @@
         {
             // Only the exact CastleUpgradeDataModel type is written; a subclass throws before any
             // output.
-            if ((object)model.GetType() != (object)typeof(global::TorlaNex.MightAndMayhem.Client.Data.CastleUpgradeDataModel))
+            if (model.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.CastleUpgradeDataModel))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.CastleUpgradeDataModel), model.GetType());
             {
                 global::TorlaNex.MightAndMayhem.Client.Data.CharacterData unlockedCharacter = model.UnlockedCharacter;
@@ -490,7 +490,7 @@
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                     // Unlike the dictionary entries, the object itself is passed to StartSubItem
                     // here, which lets the writer check for recursion on this reference type.
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)unlockedCharacter, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(unlockedCharacter, writer);
                     // Overload resolution on the static type CharacterData picks that type's own
                     // Write, not the Character overload in this class.
                     Write(unlockedCharacter, writer);
@@ -511,8 +511,8 @@
                 switch (fieldNumber)
                 {
                     case 1:
-                        if ((object)model == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(model = new global::TorlaNex.MightAndMayhem.Client.Data.CastleUpgradeDataModel()), reader);
+                        if (model == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(model = new global::TorlaNex.MightAndMayhem.Client.Data.CastleUpgradeDataModel(), reader);
                         // The current UnlockedCharacter, possibly null, is handed to the
                         // CharacterData Read, so nested fields merge into an existing instance
                         // when there is one.
@@ -522,20 +522,20 @@
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // A null result leaves the previous value untouched; any other result
                         // replaces the property.
-                        if ((object)readCharacter != null)
+                        if (readCharacter != null)
                             model.UnlockedCharacter = readCharacter;
                         break;
                     // Any field other than 1 is skipped according to its wire type, after the
                     // model has been created.
                     default:
-                        if ((object)model == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(model = new global::TorlaNex.MightAndMayhem.Client.Data.CastleUpgradeDataModel()), reader);
+                        if (model == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(model = new global::TorlaNex.MightAndMayhem.Client.Data.CastleUpgradeDataModel(), reader);
                         reader.SkipField();
                         break;
                 }
             }
-            if ((object)model == null)
-                global::ProtoBuf.ProtoReader.NoteObject((object)(model = new global::TorlaNex.MightAndMayhem.Client.Data.CastleUpgradeDataModel()), reader);
+            if (model == null)
+                global::ProtoBuf.ProtoReader.NoteObject(model = new global::TorlaNex.MightAndMayhem.Client.Data.CastleUpgradeDataModel(), reader);
             return model;
         }
 
@@ -553,34 +553,34 @@
                 switch (fieldNumber)
                 {
                     case 1:
-                        if ((object)results == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel()), reader);
+                        if (results == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel(), reader);
                         // The Guid is decoded by protobuf-net's BclHelpers rather than as a plain
                         // scalar, so the writing side must use the matching BclHelpers format.
                         global::System.Guid battleGuid = global::ProtoBuf.BclHelpers.ReadGuid(reader);
                         results.BattleGuid = battleGuid;
                         break;
                     case 2:
-                        if ((object)results == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel()), reader);
+                        if (results == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel(), reader);
                         intValue = reader.ReadInt32();
                         results.RaidId = intValue;
                         break;
                     case 3:
-                        if ((object)results == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel()), reader);
+                        if (results == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel(), reader);
                         intValue = reader.ReadInt32();
                         results.EncounterId = intValue;
                         break;
                     case 4:
-                        if ((object)results == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel()), reader);
+                        if (results == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel(), reader);
                         intValue = reader.ReadInt32();
                         results.SourceId = intValue;
                         break;
                     case 5:
-                        if ((object)results == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel()), reader);
+                        if (results == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel(), reader);
                         // Unlike the dictionaries above, this list keeps its existing items and
                         // new enemies are always appended, never matched or replaced. Reading the
                         // same bytes twice into one object therefore doubles the list instead of
@@ -600,18 +600,18 @@
                         } while (reader.TryReadFieldHeader(intValue));
                         // The property is reassigned only when a new list was created here; an
                         // existing list was already filled in place.
-                        originalEnemies = (object)originalEnemies == (object)enemies ? null : enemies;
+                        originalEnemies = originalEnemies == enemies ? null : enemies;
                         if (originalEnemies != null)
                             results.EnemyData = originalEnemies;
                         break;
                     case 6:
-                        if ((object)results == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel()), reader);
+                        if (results == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel(), reader);
                         results.Victory = reader.ReadBoolean();
                         break;
                     case 7:
-                        if ((object)results == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel()), reader);
+                        if (results == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel(), reader);
                         intValue = reader.ReadInt32();
                         global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles role = default(global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles);
                         // Here 0 is a valid wire value and maps to TEAM_1, unlike CharacterTypes
@@ -640,16 +640,16 @@
                     // Unknown fields are skipped, so a result message can carry extra fields and
                     // still read.
                     default:
-                        if ((object)results == null)
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel()), reader);
+                        if (results == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel(), reader);
                         reader.SkipField();
                         break;
                 }
             }
             // An input with no fields still yields an empty BossEncounterResultsModel rather than
             // null.
-            if ((object)results == null)
-                global::ProtoBuf.ProtoReader.NoteObject((object)(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel()), reader);
+            if (results == null)
+                global::ProtoBuf.ProtoReader.NoteObject(results = new global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterResultsModel(), reader);
             return results;
         }
     }

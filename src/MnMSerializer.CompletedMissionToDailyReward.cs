@@ -26,7 +26,7 @@ public sealed partial class MnMSerializer : TypeModel
 		// Only the exact type is accepted, because nothing in the output records which subclass
 		// was written. A derived instance makes ThrowUnexpectedSubtype throw before any byte is
 		// written.
-		if (((object)obj).GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.CompletedMission)) TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.CompletedMission), ((object)obj).GetType());
+		if (obj.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.CompletedMission)) TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.CompletedMission), obj.GetType());
 		int missionID = obj.MissionID;
 		// Zero is the default and is not written. A negative Int32 is still written, as a ten-byte
 		// varint under standard protobuf sign extension.
@@ -119,7 +119,7 @@ public sealed partial class MnMSerializer : TypeModel
 				}
 				// The property is assigned only when a fresh list had to be created because
 				// StarsEarned was null; an existing list was filled in place.
-				bool listReplaced = (object)list != (object)starsEarned;
+				bool listReplaced = list != starsEarned;
 				if (listReplaced) obj.StarsEarned = starsEarned;
 				break;
 			}
@@ -156,7 +156,7 @@ public sealed partial class MnMSerializer : TypeModel
 	/// </summary>
 	private static void Write(TorlaNex.MightAndMayhem.Client.Models.CurrencyPurchase obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.CurrencyPurchase)) TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.CurrencyPurchase), ((object)obj).GetType());
+		if (obj.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.CurrencyPurchase)) TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.CurrencyPurchase), obj.GetType());
 		int amount = obj.Amount;
 		if (amount != 0)
 		{
@@ -270,7 +270,7 @@ public sealed partial class MnMSerializer : TypeModel
 	/// </summary>
 	private static void Write(TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel)) TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel), ((object)obj).GetType());
+		if (obj.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel)) TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel), obj.GetType());
 		global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes currencyType = obj.CurrencyType;
 		if (currencyType != global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.INVALID)
 		{
@@ -374,7 +374,7 @@ public sealed partial class MnMSerializer : TypeModel
 	/// </summary>
 	private static void Write(TorlaNex.MightAndMayhem.Client.Models.DailyGiftItem obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.DailyGiftItem)) TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.DailyGiftItem), ((object)obj).GetType());
+		if (obj.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.DailyGiftItem)) TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.DailyGiftItem), obj.GetType());
 		// DailyGiftID is a 64-bit value written as a varint, so large IDs can take up to ten
 		// bytes. It is read back with ReadInt64 to keep the full range.
 		long dailyGiftID = obj.DailyGiftID;
@@ -524,7 +524,7 @@ public sealed partial class MnMSerializer : TypeModel
 	/// </summary>
 	private static void Write(TorlaNex.MightAndMayhem.Client.Models.DailyReward obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.DailyReward)) TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.DailyReward), ((object)obj).GetType());
+		if (obj.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.DailyReward)) TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.DailyReward), obj.GetType());
 		int dailyRewardID = obj.DailyRewardID;
 		if (dailyRewardID != 0)
 		{

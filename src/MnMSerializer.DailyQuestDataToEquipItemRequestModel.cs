@@ -26,7 +26,7 @@ public sealed partial class MnMSerializer : TypeModel
 	{
 		// The check is for the exact runtime type, so any subclass instance throws here and none
 		// of its fields are written.
-		if ((object)obj.GetType() != typeof(DailyQuestData))
+		if (obj.GetType() != typeof(DailyQuestData))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(DailyQuestData), obj.GetType());
 		}
@@ -136,7 +136,7 @@ public sealed partial class MnMSerializer : TypeModel
 	/// </summary>
 	private static void Write(EditAllianceAnnouncementModel obj, ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != typeof(EditAllianceAnnouncementModel))
+		if (obj.GetType() != typeof(EditAllianceAnnouncementModel))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(EditAllianceAnnouncementModel), obj.GetType());
 		}
@@ -220,7 +220,7 @@ public sealed partial class MnMSerializer : TypeModel
 	/// </summary>
 	private static void Write(EliteTournamentData obj, ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != typeof(EliteTournamentData))
+		if (obj.GetType() != typeof(EliteTournamentData))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(EliteTournamentData), obj.GetType());
 		}
@@ -542,7 +542,7 @@ public sealed partial class MnMSerializer : TypeModel
 	/// </summary>
 	private static void Write(EmotePackage obj, ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != typeof(EmotePackage))
+		if (obj.GetType() != typeof(EmotePackage))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(EmotePackage), obj.GetType());
 		}
@@ -850,7 +850,7 @@ public sealed partial class MnMSerializer : TypeModel
 	/// </summary>
 	private static void Write(EquipItemRequestModel obj, ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != typeof(EquipItemRequestModel))
+		if (obj.GetType() != typeof(EquipItemRequestModel))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(EquipItemRequestModel), obj.GetType());
 		}

@@ -2,7 +2,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
 {
     private static void Write(global::TorlaNex.Authentication.Client.Models.DeviceLoginRequestModel obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::TorlaNex.Authentication.Client.Models.DeviceLoginRequestModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Authentication.Client.Models.DeviceLoginRequestModel), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::TorlaNex.Authentication.Client.Models.DeviceLoginRequestModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Authentication.Client.Models.DeviceLoginRequestModel), obj.GetType());
         global::System.Guid val;
         val = obj.DeviceGuid;
         if(val != global::System.Guid.Empty)
@@ -57,7 +57,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::TorlaNex.Authentication.Client.Models.DeviceRegistrationRequestModel obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::TorlaNex.Authentication.Client.Models.DeviceRegistrationRequestModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Authentication.Client.Models.DeviceRegistrationRequestModel), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::TorlaNex.Authentication.Client.Models.DeviceRegistrationRequestModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Authentication.Client.Models.DeviceRegistrationRequestModel), obj.GetType());
         global::System.Guid val;
         val = obj.ApplicationGuid;
         if(val != global::System.Guid.Empty)
@@ -187,7 +187,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::TorlaNex.Authentication.Client.Models.RegisterUserRequestModel obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::TorlaNex.Authentication.Client.Models.RegisterUserRequestModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Authentication.Client.Models.RegisterUserRequestModel), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::TorlaNex.Authentication.Client.Models.RegisterUserRequestModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Authentication.Client.Models.RegisterUserRequestModel), obj.GetType());
         string strVal;
         strVal = obj.DisplayName;
         if(strVal != null)
@@ -382,7 +382,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::TorlaNex.Authentication.Client.Models.ValidateSessionRequestModel obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::TorlaNex.Authentication.Client.Models.ValidateSessionRequestModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Authentication.Client.Models.ValidateSessionRequestModel), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::TorlaNex.Authentication.Client.Models.ValidateSessionRequestModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Authentication.Client.Models.ValidateSessionRequestModel), obj.GetType());
         global::System.Guid val;
         val = obj.ApplicationGuid;
         if(val != global::System.Guid.Empty)

@@ -8,7 +8,7 @@
     {
         private static void Write(Evolution that, ProtoWriter dest)
         {
-            if((object)that.GetType() != (object)typeof(global::TorlaNex.MightAndMayhem.Client.Data.Evolution)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Evolution), that.GetType());
+            if(that.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.Evolution)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Evolution), that.GetType());
             {
                 int val = that.EvolutionId;
                 if(val != default(int))
@@ -171,7 +171,7 @@
         }
         private static void Write(FacebookPurchase that, ProtoWriter dest)
         {
-            if((object)that.GetType() != (object)typeof(global::TorlaNex.MightAndMayhem.Client.Data.FacebookPurchase)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.FacebookPurchase), that.GetType());
+            if(that.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.FacebookPurchase)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.FacebookPurchase), that.GetType());
             {
                 int val = that.OrderId;
                 if(val != default(int))
@@ -248,7 +248,7 @@
         }
         private static void Write(FinishTrainingCharacterRequestModel that, ProtoWriter dest)
         {
-            if((object)that.GetType() != (object)typeof(global::TorlaNex.MightAndMayhem.Client.Data.FinishTrainingCharacterRequestModel)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.FinishTrainingCharacterRequestModel), that.GetType());
+            if(that.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.FinishTrainingCharacterRequestModel)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.FinishTrainingCharacterRequestModel), that.GetType());
             {
                 global::System.Guid val = that.CharacterGuid;
                 if(val != default(global::System.Guid))
@@ -289,7 +289,7 @@
         }
         private static void Write(Friendship that, ProtoWriter dest)
         {
-            if((object)that.GetType() != (object)typeof(global::TorlaNex.MightAndMayhem.Client.Data.Friendship)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Friendship), that.GetType());
+            if(that.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.Friendship)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Friendship), that.GetType());
             {
                 string val = that.DisplayName;
                 if(val != default(string))
@@ -402,7 +402,7 @@
         }
         private static void Write(GameAssetInfo that, ProtoWriter dest)
         {
-            if((object)that.GetType() != (object)typeof(global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo), that.GetType());
+            if(that.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo), that.GetType());
             {
                 int val = that.AssetID;
                 if(val != default(int))

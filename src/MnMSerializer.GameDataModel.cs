@@ -10,7 +10,7 @@ public sealed partial class MnMSerializer : TypeModel
 {
     private static void Write(TorlaNex.MightAndMayhem.Client.Models.GameDataModel obj, ProtoWriter dest)
 			{
-				if ((object)obj.GetType() != (object)typeof(TorlaNex.MightAndMayhem.Client.Models.GameDataModel))
+				if (obj.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.GameDataModel))
 				{
 					TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.GameDataModel), obj.GetType());
 				}

@@ -81,7 +81,7 @@ public sealed partial class MnMSerializer : TypeModel
                     // When Ops already held a list, the items were appended to it in place and no
                     // assignment is needed. Merging three incoming operations into a request that
                     // already had two leaves five.
-                    if ((object)originalOps != (object)ops) obj.Ops = ops;
+                    if (originalOps != ops) obj.Ops = ops;
                     continue;
             }
             // An unknown field number still forces the object into existence. SkipField then
@@ -357,7 +357,7 @@ public sealed partial class MnMSerializer : TypeModel
                         ProtoBuf.ProtoReader.EndSubItem(accountToken, reader);
                         accountTarget.Add(account);
                     } while (reader.TryReadFieldHeader(accountFieldNumber));
-                    if ((object)originalAccounts != (object)accounts) obj.LeaderboardAccounts = accounts;
+                    if (originalAccounts != accounts) obj.LeaderboardAccounts = accounts;
                     continue;
                 case 2:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Models.LeaderboardDataModel(), reader);
@@ -412,7 +412,7 @@ public sealed partial class MnMSerializer : TypeModel
                     } while (reader.TryReadFieldHeader(allianceFieldNumber));
                     // As with accounts, an existing alliance list is extended in place and only a
                     // newly created list is assigned back.
-                    if ((object)originalAlliances != (object)alliances) obj.LeaderboardAlliances = alliances;
+                    if (originalAlliances != alliances) obj.LeaderboardAlliances = alliances;
                     continue;
             }
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Models.LeaderboardDataModel(), reader);

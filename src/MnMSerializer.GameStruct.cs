@@ -12,7 +12,7 @@ public sealed partial class MnMSerializer : TypeModel
 {
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.GameStruct value, ProtoWriter writer)
     {
-        if ((object)value.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.GameStruct)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.GameStruct), value.GetType());
+        if (value.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.GameStruct)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.GameStruct), value.GetType());
         {
             int version = value.Version;
             if (version != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(version, writer); }

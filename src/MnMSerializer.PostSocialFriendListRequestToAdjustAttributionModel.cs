@@ -62,7 +62,7 @@ public sealed partial class MnMSerializer : TypeModel
           do {
             __fieldtemp_value.Add(source.ReadString());
           } while (source.TryReadFieldHeader(__fieldtemp_field_value));
-          if (((object)__fieldtemp_value_2) != ((object)__fieldtemp_value)) {
+          if (__fieldtemp_value_2 != __fieldtemp_value) {
             value.@SocialAccountIDs = __fieldtemp_value;
             
           }
@@ -87,8 +87,8 @@ public sealed partial class MnMSerializer : TypeModel
   }
   private static void Write(global::TorlaNex.Social.Models.FriendshipManagementRequest data, ProtoWriter dest)
   {
-    if (((object)data).GetType() != typeof(global::TorlaNex.Social.Models.FriendshipManagementRequest)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.FriendshipManagementRequest), ((object)data).GetType());
+    if (data.GetType() != typeof(global::TorlaNex.Social.Models.FriendshipManagementRequest)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.FriendshipManagementRequest), data.GetType());
     }
     global::TorlaNex.Social.Models.FriendshipManagementRequest value = data;
     int fieldNumber = 1;
@@ -220,8 +220,8 @@ public sealed partial class MnMSerializer : TypeModel
   }
   private static void Write(global::TorlaNex.Social.Models.FriendshipManagementResponse data, ProtoWriter dest)
   {
-    if (((object)data).GetType() != typeof(global::TorlaNex.Social.Models.FriendshipManagementResponse)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.FriendshipManagementResponse), ((object)data).GetType());
+    if (data.GetType() != typeof(global::TorlaNex.Social.Models.FriendshipManagementResponse)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.FriendshipManagementResponse), data.GetType());
     }
     global::TorlaNex.Social.Models.FriendshipManagementResponse value = data;
     int fieldNumber = 1;
@@ -291,8 +291,8 @@ public sealed partial class MnMSerializer : TypeModel
   }
   private static void Write(global::TorlaNex.Social.Models.AccountFriendshipList data, ProtoWriter dest)
   {
-    if (((object)data).GetType() != typeof(global::TorlaNex.Social.Models.AccountFriendshipList)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.AccountFriendshipList), ((object)data).GetType());
+    if (data.GetType() != typeof(global::TorlaNex.Social.Models.AccountFriendshipList)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.AccountFriendshipList), data.GetType());
     }
     global::TorlaNex.Social.Models.AccountFriendshipList value = data;
     int fieldNumber = 1;
@@ -352,7 +352,7 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoReader.EndSubItem(token, source);
             list.Add(obj);
           } while (source.TryReadFieldHeader(__fieldtemp_field_value));
-          if (((object)__fieldtemp_value_2) != ((object)__fieldtemp_value)) {
+          if (__fieldtemp_value_2 != __fieldtemp_value) {
             value.@Friends = __fieldtemp_value;
             
           }
@@ -377,8 +377,8 @@ public sealed partial class MnMSerializer : TypeModel
   }
   private static void Write(global::TorlaNex.Social.Models.AccountFriendship data, ProtoWriter dest)
   {
-    if (((object)data).GetType() != typeof(global::TorlaNex.Social.Models.AccountFriendship)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.AccountFriendship), ((object)data).GetType());
+    if (data.GetType() != typeof(global::TorlaNex.Social.Models.AccountFriendship)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.AccountFriendship), data.GetType());
     }
     global::TorlaNex.Social.Models.AccountFriendship value = data;
     int fieldNumber = 1;
@@ -554,8 +554,8 @@ public sealed partial class MnMSerializer : TypeModel
   }
   private static void Write(global::TorlaNex.Social.Models.SystemMessage data, ProtoWriter dest)
   {
-    if (((object)data).GetType() != typeof(global::TorlaNex.Social.Models.SystemMessage)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.SystemMessage), ((object)data).GetType());
+    if (data.GetType() != typeof(global::TorlaNex.Social.Models.SystemMessage)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.SystemMessage), data.GetType());
     }
     global::TorlaNex.Social.Models.SystemMessage value = data;
     int fieldNumber = 2;
@@ -632,8 +632,8 @@ public sealed partial class MnMSerializer : TypeModel
   }
   private static void Write(global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel data, ProtoWriter dest)
   {
-    if (((object)data).GetType() != typeof(global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel), ((object)data).GetType());
+    if (data.GetType() != typeof(global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel), data.GetType());
     }
     global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel value = data;
     int fieldNumber = 1;

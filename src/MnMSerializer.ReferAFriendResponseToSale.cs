@@ -27,13 +27,13 @@ public sealed partial class MnMSerializer : TypeModel {
                 case 1:
                     // The object is created only when the first field arrives, and NoteObject
                     // records the new instance with the reader before any property is set on it.
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.ReferAFriendResponse(), reader);
                     bool _CodeWasValid = reader.ReadBoolean();
                     obj.CodeWasValid = _CodeWasValid;
                     continue;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.ReferAFriendResponse(), reader);
                     string _SubmittedCode = reader.ReadString();
                     // A null read leaves the existing SubmittedCode in place rather than
@@ -41,13 +41,13 @@ public sealed partial class MnMSerializer : TypeModel {
                     if (_SubmittedCode != null) obj.SubmittedCode = _SubmittedCode;
                     continue;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.ReferAFriendResponse(), reader);
                     string _AccountName = reader.ReadString();
                     if (_AccountName != null) obj.AccountName = _AccountName;
                     continue;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.ReferAFriendResponse(), reader);
                     int _AccountNameLanguageId = reader.ReadInt32();
                     obj.AccountNameLanguageId = _AccountNameLanguageId;
@@ -55,14 +55,14 @@ public sealed partial class MnMSerializer : TypeModel {
             }
             // Unknown field numbers still force the object to exist, then SkipField consumes the
             // field's payload so the next header is read from the right position.
-            if ((object)obj == null) {
+            if (obj == null) {
                 global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.ReferAFriendResponse(), reader);
             }
             reader.SkipField();
         }
         // An empty message (no fields at all) still yields a fresh instance, so this method never
         // returns null.
-        if ((object)obj == null) {
+        if (obj == null) {
             global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.ReferAFriendResponse(), reader);
         }
         return obj;
@@ -74,8 +74,8 @@ public sealed partial class MnMSerializer : TypeModel {
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.Region obj, ProtoWriter writer) {
         // Only the exact Region type is accepted; a derived instance throws here instead of being
         // written as if it were a plain Region.
-        if (((object)obj).GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.Region))
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Region), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.Region))
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Region), obj.GetType());
         int _RegionID = obj.RegionID;
         if (_RegionID != default(int)) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -142,25 +142,25 @@ public sealed partial class MnMSerializer : TypeModel {
             int _RegionId;
             switch (fieldNumber) {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.Region(), reader);
                     _RegionId = reader.ReadInt32();
                     obj.RegionID = _RegionId;
                     continue;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.Region(), reader);
                     string _Description = reader.ReadString();
                     if (_Description != null) obj.Description = _Description;
                     continue;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.Region(), reader);
                     string _Name = reader.ReadString();
                     if (_Name != null) obj.Name = _Name;
                     continue;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.Region(), reader);
                     // New ids are appended to the list already on the object when there is one, so
                     // repeated field-4 entries, or a pre-filled instance, accumulate rather than
@@ -197,13 +197,13 @@ public sealed partial class MnMSerializer : TypeModel {
                     // and the wire carrying 5 then 7, oldVal96 is null and a new list [5, 7] is
                     // assigned; with an existing [3], the list becomes [3, 5, 7] in place and the
                     // reference check skips the setter.
-                    bool equal96 = ((object)oldVal96 == (object)newVal96 || (oldVal96 != null && System.Linq.Enumerable.SequenceEqual(oldVal96, newVal96)));
+                    bool equal96 = (oldVal96 == newVal96 || (oldVal96 != null && System.Linq.Enumerable.SequenceEqual(oldVal96, newVal96)));
                     if (!equal96) {
                         obj.ZoneIDs = newVal96;
                     }
                     continue;
                 case 5:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.Region(), reader);
                     // CharacterIDs follows the same merge, packed or unpacked read, and
                     // conditional assignment as ZoneIDs, reusing the same locals.
@@ -227,42 +227,42 @@ public sealed partial class MnMSerializer : TypeModel {
                     }
                     oldVal96 = _LZoneIDs;
                     newVal96 = _ZoneIDs;
-                    equal96 = ((object)oldVal96 == (object)newVal96 || (oldVal96 != null && System.Linq.Enumerable.SequenceEqual(oldVal96, newVal96)));
+                    equal96 = (oldVal96 == newVal96 || (oldVal96 != null && System.Linq.Enumerable.SequenceEqual(oldVal96, newVal96)));
                     if (!equal96) {
                         obj.CharacterIDs = newVal96;
                     }
                     continue;
                 case 6:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.Region(), reader);
                     _RegionId = reader.ReadInt32();
                     obj.BannerAtlasID = _RegionId;
                     continue;
                 case 7:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.Region(), reader);
                     _RegionId = reader.ReadInt32();
                     obj.BannerID = _RegionId;
                     continue;
                 case 8:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.Region(), reader);
                     _RegionId = reader.ReadInt32();
                     obj.AssetBundleID = _RegionId;
                     continue;
                 case 9:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.Region(), reader);
                     _RegionId = reader.ReadInt32();
                     obj.Version = _RegionId;
                     continue;
             }
-            if ((object)obj == null) {
+            if (obj == null) {
                 global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.Region(), reader);
             }
             reader.SkipField();
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.Region(), reader);
         }
         return obj;
@@ -272,8 +272,8 @@ public sealed partial class MnMSerializer : TypeModel {
     /// omitted.
     /// </summary>
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.RewardDataModel obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.RewardDataModel))
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.RewardDataModel), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.RewardDataModel))
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.RewardDataModel), obj.GetType());
         global::TorlaNex.MightAndMayhem.Client.Data.TreasureChest _Chest = obj.Chest;
         if (_Chest != null) {
             // StartSubItem and EndSubItem wrap the child's fields in a length prefix, so the
@@ -304,7 +304,7 @@ public sealed partial class MnMSerializer : TypeModel {
             SubItemToken token;
             switch (fieldNumber) {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.RewardDataModel(), reader);
                     // The current Chest is passed to the nested Read so incoming fields merge into
                     // it; with no existing chest, that Read creates one.
@@ -319,7 +319,7 @@ public sealed partial class MnMSerializer : TypeModel {
                     }
                     continue;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.RewardDataModel(), reader);
                     _Crates = obj.Crates;
                     token = ProtoReader.StartSubItem(reader);
@@ -330,12 +330,12 @@ public sealed partial class MnMSerializer : TypeModel {
                     }
                     continue;
             }
-            if ((object)obj == null) {
+            if (obj == null) {
                 global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.RewardDataModel(), reader);
             }
             reader.SkipField();
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TorlaNex.MightAndMayhem.Client.Data.RewardDataModel(), reader);
         }
         return obj;
@@ -345,8 +345,8 @@ public sealed partial class MnMSerializer : TypeModel {
     /// every time.
     /// </summary>
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.Sale obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.Sale))
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Sale), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.Sale))
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Sale), obj.GetType());
         int _Id = obj.Id;
         if (_Id != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -374,7 +374,7 @@ using System.Collections.Generic;
                         // it was, it is already in place and no assignment happens. Example: Team
                         // null and two Guids read gives a new two-element list, which is then
                         // assigned.
-                        v4 = (object)v4 == (object)d2 ? null : d2;
+                        v4 = v4 == d2 ? null : d2;
                         if (v4 != null)
                         {
                             value.Team = v4;
@@ -549,7 +549,7 @@ using System.Collections.Generic;
                         }
                         // As in the Guid list, the list is assigned only when it was newly created
                         // here. An existing list was already changed in place by Add.
-                        v2 = (object)v2 == (object)d1 ? null : d1;
+                        v2 = v2 == d1 ? null : d1;
                         if (v2 != null)
                         {
                             value.Team = v2;

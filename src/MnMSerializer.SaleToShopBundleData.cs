@@ -226,7 +226,7 @@ public sealed partial class MnMSerializer : TypeModel
     }
     static void Write(SetActiveSkinRequestModel obj, ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(SetActiveSkinRequestModel))
+        if (obj.GetType() != typeof(SetActiveSkinRequestModel))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(SetActiveSkinRequestModel), obj.GetType());
 		}
@@ -278,7 +278,7 @@ if (obj == null)
 	}
 	static void Write(SetDisplayNameRequestModel obj, ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(SetDisplayNameRequestModel))
+        if (obj.GetType() != typeof(SetDisplayNameRequestModel))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(SetDisplayNameRequestModel), obj.GetType());
 		}
@@ -343,7 +343,7 @@ if(accountGuid != global::System.Guid.Empty)		{
 	}
 	static void Write(ShopBundle obj, ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(ShopBundle))
+        if (obj.GetType() != typeof(ShopBundle))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ShopBundle), obj.GetType());
 		}
@@ -460,7 +460,7 @@ if (obj == null)
 	}
 	static void Write(ShopBundleData obj, ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(ShopBundleData))
+        if (obj.GetType() != typeof(ShopBundleData))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ShopBundleData), obj.GetType());
 		}

@@ -596,9 +596,9 @@ public sealed partial class MnMSerializer : TypeModel
     {
         // Only the exact ServerOpResponseModel type is accepted. An instance of a derived class
         // makes ThrowUnexpectedSubtype throw before any bytes are written.
-        if (((object)value).GetType() != typeof(ServerOpResponseModel))
+        if (value.GetType() != typeof(ServerOpResponseModel))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ServerOpResponseModel), ((object)value).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ServerOpResponseModel), value.GetType());
         }
         List<ServerOperationItemModel> ops = value.Ops;
         // A null Ops list writes nothing, giving the same empty output as an empty list. Reading
@@ -674,7 +674,7 @@ public sealed partial class MnMSerializer : TypeModel
                 while (source.TryReadFieldHeader(fieldNumber));
                 // If the list was the existing one, list becomes null and no assignment happens.
                 // If it was newly created, it is stored on the instance.
-                list = ((object)list == (object)ops) ? null : ops;
+                list = (list == ops) ? null : ops;
                 if (list != null)
                 {
                     value.Ops = list;
@@ -706,9 +706,9 @@ public sealed partial class MnMSerializer : TypeModel
     {
         // Same exact-type check as for batches: a derived instance throws before anything is
         // written.
-        if (((object)value).GetType() != typeof(SystemAnnouncement))
+        if (value.GetType() != typeof(SystemAnnouncement))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(SystemAnnouncement), ((object)value).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(SystemAnnouncement), value.GetType());
         }
         string title = value.Title;
         // A null title is left out entirely, and body and link follow the same rule. A title and

@@ -26,7 +26,7 @@ public sealed partial class MnMSerializer : TypeModel {
         // Compares exact runtime types rather than assignability, so an instance of any class
         // derived from ServerOperationItemModel fails here even though it would pass an "is" test.
         // Had it passed, only the three base fields below would be written.
-        if(((object)item).GetType() != typeof(ServerOperationItemModel)) ThrowUnexpectedSubtype(typeof(ServerOperationItemModel), ((object)item).GetType());
+        if(item.GetType() != typeof(ServerOperationItemModel)) ThrowUnexpectedSubtype(typeof(ServerOperationItemModel), item.GetType());
         // Read into a local once, so the zero check and the switch both see the same value.
         GameServerOps _op = item.op;
         // The enum's zero value counts as unset and emits nothing, which is why the switch has no

@@ -15,28 +15,28 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         int tmp = source.ReadInt32();
                         value.Orbs = tmp;
                     }
                     break;
                 case 2:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         int tmp = source.ReadInt32();
                         value.Gold = tmp;
                     }
                     break;
                 case 3:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         int tmp = source.ReadInt32();
                         value.Gems = tmp;
                     }
                     break;
                 case 4:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         var oldVal = value.BattleBoosts;
                         var newVal = oldVal;
                         if (oldVal == null)
@@ -56,7 +56,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                             oldVal[newItem.Key] = newItem.Value;
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
-                        newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                        newVal = newVal == oldVal ? null : oldVal;
                         if (newVal != null)
                         {
                             value.BattleBoosts = newVal;
@@ -65,7 +65,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 5:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         var oldVal = value.Items;
                         var newVal = oldVal;
                         if (oldVal == null)
@@ -81,7 +81,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                             oldVal.Add(newItem);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
-                        newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                        newVal = newVal == oldVal ? null : oldVal;
                         if (newVal != null)
                         {
                             value.Items = newVal;
@@ -90,7 +90,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 6:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         var oldVal = value.BattleFlags;
                         var newVal = oldVal;
                         if (oldVal == null)
@@ -117,7 +117,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
-                        newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                        newVal = newVal == oldVal ? null : oldVal;
                         if (newVal != null)
                         {
                             value.BattleFlags = newVal;
@@ -126,7 +126,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 7:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         var oldVal = value.Characters;
                         var newVal = oldVal;
                         if (oldVal == null)
@@ -153,7 +153,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
-                        newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                        newVal = newVal == oldVal ? null : oldVal;
                         if (newVal != null)
                         {
                             value.Characters = newVal;
@@ -162,61 +162,61 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 8:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         int tmp = source.ReadInt32();
                         value.BundleType = tmp;
                     }
                     break;
                 case 9:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         int tmp = source.ReadInt32();
                         value.ItemCrates = tmp;
                     }
                     break;
                 case 10:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         int tmp = source.ReadInt32();
                         value.PremiumItemCrates = tmp;
                     }
                     break;
                 case 11:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         int tmp = source.ReadInt32();
                         value.CharacterCrates = tmp;
                     }
                     break;
                 case 12:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         int tmp = source.ReadInt32();
                         value.PremiumCharacterCrates = tmp;
                     }
                     break;
                 case 13:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         int tmp = source.ReadInt32();
                         value.EliteCharacterCrates = tmp;
                     }
                     break;
                 default:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
                         source.SkipField();
                     }
                     break;
             }
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopBundleData(), source);
         return value;
     }
 
     private static void Write(TorlaNex.MightAndMayhem.Client.Data.ShopProduct value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(TorlaNex.MightAndMayhem.Client.Data.ShopProduct))
+        if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.ShopProduct))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.ShopProduct), value.GetType());
         {
             int tmp = value.ProductID;
@@ -228,7 +228,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             string tmp = value.SKU;
-            if ((object)tmp != (object)null)
+            if (tmp != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
@@ -244,7 +244,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             string tmp = value.IconID;
-            if ((object)tmp != (object)null)
+            if (tmp != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
@@ -286,7 +286,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             string tmp = value.LocalizedCurrencySymbol;
-            if ((object)tmp != (object)null)
+            if (tmp != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
@@ -294,7 +294,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             string tmp = value.LocalizedPrice;
-            if ((object)tmp != (object)null)
+            if (tmp != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
@@ -302,7 +302,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             string tmp = value.SKU_Sale;
-            if ((object)tmp != (object)null)
+            if (tmp != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
@@ -342,7 +342,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             string tmp = value.LocalizedPrice_Sale;
-            if ((object)tmp != (object)null)
+            if (tmp != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
@@ -367,145 +367,145 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         int tmp = source.ReadInt32();
                         value.ProductID = tmp;
                     }
                     break;
                 case 2:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         string tmp = source.ReadString();
-                        if ((object)tmp != null) value.SKU = tmp;
+                        if (tmp != null) value.SKU = tmp;
                     }
                     break;
                 case 3:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         float tmp = source.ReadSingle();
                         value.Price = tmp;
                     }
                     break;
                 case 6:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         string tmp = source.ReadString();
-                        if ((object)tmp != null) value.IconID = tmp;
+                        if (tmp != null) value.IconID = tmp;
                     }
                     break;
                 case 10:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         System.DateTime tmp = ProtoBuf.BclHelpers.ReadDateTime(source);
                         value.StartDate = tmp;
                     }
                     break;
                 case 11:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         System.DateTime tmp = ProtoBuf.BclHelpers.ReadDateTime(source);
                         value.EndDate = tmp;
                     }
                     break;
                 case 12:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         int tmp = source.ReadInt32();
                         value.Value = tmp;
                     }
                     break;
                 case 13:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         bool tmp = source.ReadBoolean();
                         value.DisplayInShop = tmp;
                     }
                     break;
                 case 14:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         int tmp = source.ReadInt32();
                         value.TitleId = tmp;
                     }
                     break;
                 case 15:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         string tmp = source.ReadString();
-                        if ((object)tmp != null) value.LocalizedCurrencySymbol = tmp;
+                        if (tmp != null) value.LocalizedCurrencySymbol = tmp;
                     }
                     break;
                 case 16:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         string tmp = source.ReadString();
-                        if ((object)tmp != null) value.LocalizedPrice = tmp;
+                        if (tmp != null) value.LocalizedPrice = tmp;
                     }
                     break;
                 case 17:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         string tmp = source.ReadString();
-                        if ((object)tmp != null) value.SKU_Sale = tmp;
+                        if (tmp != null) value.SKU_Sale = tmp;
                     }
                     break;
                 case 18:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         float tmp = source.ReadSingle();
                         value.Price_Sale = tmp;
                     }
                     break;
                 case 19:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         bool tmp = source.ReadBoolean();
                         value.IsOnSale = tmp;
                     }
                     break;
                 case 20:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         int tmp = source.ReadInt32();
                         value.PurchaseType = tmp;
                     }
                     break;
                 case 21:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         int tmp = source.ReadInt32();
                         value.DescriptionId = tmp;
                     }
                     break;
                 case 22:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         string tmp = source.ReadString();
-                        if ((object)tmp != null) value.LocalizedPrice_Sale = tmp;
+                        if (tmp != null) value.LocalizedPrice_Sale = tmp;
                     }
                     break;
                 case 23:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         int tmp = source.ReadInt32();
                         value.Duration = tmp;
                     }
                     break;
                 default:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
                         source.SkipField();
                     }
                     break;
             }
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new TorlaNex.MightAndMayhem.Client.Data.ShopProduct(), source);
         return value;
     }
 
     private static void Write(TorlaNex.MightAndMayhem.Client.Data.SkinPackage value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(TorlaNex.MightAndMayhem.Client.Data.SkinPackage))
+        if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.SkinPackage))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.SkinPackage), value.GetType());
         {
             int tmp = value.SkinPackageID;
@@ -569,7 +569,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             string tmp = value.Name;
-            if ((object)tmp != (object)null)
+            if (tmp != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
@@ -577,7 +577,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             string tmp = value.Description;
-            if ((object)tmp != (object)null)
+            if (tmp != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);

@@ -20,7 +20,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	private static void Write(TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel model, ProtoWriter writer) {
 		// Only the exact class is accepted: an instance of any derived class makes
 		// ThrowUnexpectedSubtype throw, so no fields are written for it.
-		if(((object)model.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel))) {
+		if(model.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel), model.GetType());
 		}
 		// Guid.Empty is treated as unset and produces no bytes. Any other Guid is written by
@@ -150,7 +150,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				// Every case repeats this lazy creation so that the object exists before its first
 				// property is set. NoteObject registers the new instance with the reader, which
 				// protobuf-net uses for object reference tracking.
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -159,7 +159,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				model.DeviceGuid = guidValue;
 				continue;
 			case 2:
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -168,7 +168,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				model.AccountGuid = guidValue;
 				continue;
 			case 3:
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -178,7 +178,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 4:
 				string displayName;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -192,7 +192,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 5:
 				bool isRegistered;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -202,7 +202,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 6:
 				int providerValue;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -234,7 +234,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 7:
 				string socialLoginToken;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -246,7 +246,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 8:
 				string socialAccountId;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -258,7 +258,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 9:
 				string accountEmail;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -270,7 +270,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 10:
 				int accountId;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -280,7 +280,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 11:
 				bool isTempPassword;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -290,7 +290,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 12:
 				string role;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -302,7 +302,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 13:
 				int displayNameLanguageId;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -314,7 +314,7 @@ public sealed partial class MnMSerializer : TypeModel {
 			// wire type, so extra data does not stop the read. The object is still created, so the
 			// result is never null.
 			default:
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -325,7 +325,7 @@ public sealed partial class MnMSerializer : TypeModel {
 		}
 		// Reached when the message had no fields at all, for example zero bytes of input, so the
 		// caller still gets a new instance with default values instead of null.
-		if(((object)model == null)) {
+		if(model == null) {
 			TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthClientConfigModel();
 			ProtoReader.NoteObject(created, reader);
 			model = created;
@@ -338,7 +338,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// one type's data as the other would put the values in the wrong properties.
 	/// </summary>
 	private static void Write(TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel model, ProtoWriter writer) {
-		if(((object)model.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel))) {
+		if(model.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel), model.GetType());
 		}
 		System.Guid sessionGuid = model.SessionGuid;
@@ -426,7 +426,7 @@ public sealed partial class MnMSerializer : TypeModel {
 			System.Guid guidValue;
 			switch(fieldNumber) {
 			case 1:
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -435,7 +435,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				model.SessionGuid = guidValue;
 				continue;
 			case 2:
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -444,7 +444,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				model.AccountGuid = guidValue;
 				continue;
 			case 3:
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -454,7 +454,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 4:
 				bool isRegistered;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -464,7 +464,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 5:
 				string displayName;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -476,7 +476,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 6:
 				int accountId;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -486,7 +486,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 7:
 				string accountEmail;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -498,7 +498,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 8:
 				bool isTempPassword;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -508,7 +508,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 9:
 				int gameStructureVersion;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -518,7 +518,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 10:
 				int gameBuildVersion;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -528,7 +528,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 11:
 				int gameServerVersion;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -538,7 +538,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				continue;
 			case 12:
 				string role;
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -549,7 +549,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				}
 				continue;
 			default:
-				if(((object)model == null)) {
+				if(model == null) {
 					TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 					ProtoReader.NoteObject(created, reader);
 					model = created;
@@ -559,7 +559,7 @@ public sealed partial class MnMSerializer : TypeModel {
 			}
 		}
 		// Gives a fresh default instance when the message carried no fields.
-		if(((object)model == null)) {
+		if(model == null) {
 			TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel created = new TorlaNex.MightAndMayhem.Client.Auth.AuthSessionResponseModel();
 			ProtoReader.NoteObject(created, reader);
 			model = created;
@@ -571,7 +571,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// skips them. Each property must keep its number so that existing data still decodes.
 	/// </summary>
 	private static void Write(TorlaNex.MightAndMayhem.Client.Data.Ability ability, ProtoWriter writer) {
-		if(((object)ability.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.Ability))) {
+		if(ability.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Data.Ability)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Data.Ability), ability.GetType());
 		}
 		int id = ability.ID;
@@ -658,7 +658,7 @@ public sealed partial class MnMSerializer : TypeModel {
 			int value;
 			switch(fieldNumber) {
 			case 1:
-				if(((object)ability == null)) {
+				if(ability == null) {
 					TorlaNex.MightAndMayhem.Client.Data.Ability created = new TorlaNex.MightAndMayhem.Client.Data.Ability();
 					ProtoReader.NoteObject(created, reader);
 					ability = created;
@@ -667,7 +667,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				ability.ID = value;
 				continue;
 			case 2:
-				if(((object)ability == null)) {
+				if(ability == null) {
 					TorlaNex.MightAndMayhem.Client.Data.Ability created = new TorlaNex.MightAndMayhem.Client.Data.Ability();
 					ProtoReader.NoteObject(created, reader);
 					ability = created;
@@ -690,7 +690,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				ability.AbilityType = abilityType;
 				continue;
 			case 3:
-				if(((object)ability == null)) {
+				if(ability == null) {
 					TorlaNex.MightAndMayhem.Client.Data.Ability created = new TorlaNex.MightAndMayhem.Client.Data.Ability();
 					ProtoReader.NoteObject(created, reader);
 					ability = created;
@@ -700,7 +700,7 @@ public sealed partial class MnMSerializer : TypeModel {
 					// null is a new one made, and the new list must then be assigned back.
 					System.Collections.Generic.List<int> effects = ability.Effects;
 					System.Collections.Generic.List<int> original = effects;
-					if(((object)effects == null)) {
+					if(effects == null) {
 						effects = new System.Collections.Generic.List<int>();
 					}
 					// Accepts both encodings of a repeated int: separate varint fields, as Write
@@ -732,14 +732,14 @@ public sealed partial class MnMSerializer : TypeModel {
 					// becomes null, so the setter is skipped; only a newly created list is
 					// assigned. For example, when Effects was null and two values were read, the
 					// new two-element list is assigned to ability.Effects.
-					original = ((object)original == (object)effects) ? null : effects;
-					if(((object)original != null)) {
+					original = (original == effects) ? null : effects;
+					if(original != null) {
 						ability.Effects = original;
 					}
 				}
 				continue;
 			case 4:
-				if(((object)ability == null)) {
+				if(ability == null) {
 					TorlaNex.MightAndMayhem.Client.Data.Ability created = new TorlaNex.MightAndMayhem.Client.Data.Ability();
 					ProtoReader.NoteObject(created, reader);
 					ability = created;
@@ -748,7 +748,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				ability.APCost = value;
 				continue;
 			case 7:
-				if(((object)ability == null)) {
+				if(ability == null) {
 					TorlaNex.MightAndMayhem.Client.Data.Ability created = new TorlaNex.MightAndMayhem.Client.Data.Ability();
 					ProtoReader.NoteObject(created, reader);
 					ability = created;
@@ -757,7 +757,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				ability.IconID = value;
 				continue;
 			case 8:
-				if(((object)ability == null)) {
+				if(ability == null) {
 					TorlaNex.MightAndMayhem.Client.Data.Ability created = new TorlaNex.MightAndMayhem.Client.Data.Ability();
 					ProtoReader.NoteObject(created, reader);
 					ability = created;
@@ -766,7 +766,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				ability.IconAtlasID = value;
 				continue;
 			case 10:
-				if(((object)ability == null)) {
+				if(ability == null) {
 					TorlaNex.MightAndMayhem.Client.Data.Ability created = new TorlaNex.MightAndMayhem.Client.Data.Ability();
 					ProtoReader.NoteObject(created, reader);
 					ability = created;
@@ -775,7 +775,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				ability.NameId = value;
 				continue;
 			case 11:
-				if(((object)ability == null)) {
+				if(ability == null) {
 					TorlaNex.MightAndMayhem.Client.Data.Ability created = new TorlaNex.MightAndMayhem.Client.Data.Ability();
 					ProtoReader.NoteObject(created, reader);
 					ability = created;
@@ -784,7 +784,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				ability.DescriptionId = value;
 				continue;
 			default:
-				if(((object)ability == null)) {
+				if(ability == null) {
 					TorlaNex.MightAndMayhem.Client.Data.Ability created = new TorlaNex.MightAndMayhem.Client.Data.Ability();
 					ProtoReader.NoteObject(created, reader);
 					ability = created;
@@ -794,7 +794,7 @@ public sealed partial class MnMSerializer : TypeModel {
 			}
 		}
 		// Covers an empty message, so the caller receives a default Ability rather than null.
-		if(((object)ability == null)) {
+		if(ability == null) {
 			TorlaNex.MightAndMayhem.Client.Data.Ability created = new TorlaNex.MightAndMayhem.Client.Data.Ability();
 			ProtoReader.NoteObject(created, reader);
 			ability = created;
