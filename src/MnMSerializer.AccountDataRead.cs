@@ -182,32 +182,26 @@ public sealed partial class MnMSerializer : TypeModel
                     int fieldNumber5 = source.FieldNumber;
                     do
                     {
-                        Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData> characterDataDict = charactersDeprecated1;
-                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData> keyValuePair = new KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData>();
-                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData> characterDataPair = keyValuePair;
                         // Each map entry is a length-delimited sub-message. StartSubItem narrows
                         // the reader to that entry, so the pair overload's own header loop stops
                         // at the entry's boundary. EndSubItem then uses the token to restore the
                         // outer limit.
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-                        // The local pair is only the starting value handed to the pair overload.
+                        // The default pair is only the starting value handed to the pair overload.
                         // What gets added is the pair that the overload returns.
-                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData> keyValuePair1 = Read(characterDataPair, source);
+                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData> keyValuePair1 = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData>), source);
                         // The pair is then stored by its key. A key already present, whether
                         // from earlier in the stream or from a dictionary the account held before,
                         // has its old entry overwritten.
                         ProtoReader.EndSubItem(subItemToken, source);
-                        characterDataDict[keyValuePair1.Key] = keyValuePair1.Value;
+                        charactersDeprecated1[keyValuePair1.Key] = keyValuePair1.Value;
                     }
                     while (source.TryReadFieldHeader(fieldNumber5));
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData11 = value;
-                    Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData> dictionary2 = dictionary1;
-                    Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData> collection = charactersDeprecated1;
                     // The dictionary is assigned back only when a new one was built here. If the
                     // property already had one, the entries went into it in place and the setter
                     // is not called.
-                    if (dictionary2 != collection)
-                        accountData11._characters_Deprecated = collection;
+                    if (dictionary1 != charactersDeprecated1)
+                        value._characters_Deprecated = charactersDeprecated1;
                     continue;
                 case 12:
                     if (value == null)
@@ -230,24 +224,18 @@ public sealed partial class MnMSerializer : TypeModel
                     int fieldNumber4 = source.FieldNumber;
                     do
                     {
-                        Dictionary<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> dictionary4 = completedMissions1;
-                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> keyValuePair = new KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission>();
-                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> keyValuePair2 = keyValuePair;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> keyValuePair1 = Read(keyValuePair2, source);
+                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> keyValuePair1 = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission>), source);
                         // As with field 11, of two entries with the same mission key the later
                         // one is kept.
                         ProtoReader.EndSubItem(subItemToken, source);
-                        dictionary4[keyValuePair1.Key] = keyValuePair1.Value;
+                        completedMissions1[keyValuePair1.Key] = keyValuePair1.Value;
                     }
                     while (source.TryReadFieldHeader(fieldNumber4));
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData13 = value;
-                    Dictionary<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> dictionary5 = dictionary3;
-                    Dictionary<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> collection1 = completedMissions1;
                     // The same assign-back rule applies: only a dictionary created in this case is
                     // handed to the setter.
-                    if (dictionary5 != collection1)
-                        accountData13._deprecated_CompletedMissions = collection1;
+                    if (dictionary3 != completedMissions1)
+                        value._deprecated_CompletedMissions = completedMissions1;
                     continue;
                 case 13:
                     if (value == null)
@@ -339,13 +327,10 @@ public sealed partial class MnMSerializer : TypeModel
                             battleFlags1.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(subItemToken, source);
                     }
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData19 = value;
-                    List<int> intList1 = flagList1;
-                    List<int> collection2 = battleFlags1;
                     // The same assign-back rule as the maps applies: the setter runs only if the
                     // list was created in this case.
-                    if (intList1 != collection2)
-                        accountData19.BattleFlags = collection2;
+                    if (flagList1 != battleFlags1)
+                        value.BattleFlags = battleFlags1;
                     continue;
                 case 20:
                     if (value == null)
@@ -366,20 +351,14 @@ public sealed partial class MnMSerializer : TypeModel
                     int fieldNumber2 = source.FieldNumber;
                     do
                     {
-                        Dictionary<int, int> dictionary4 = battleBoosts1;
-                        KeyValuePair<int, int> keyValuePair = new KeyValuePair<int, int>();
-                        KeyValuePair<int, int> keyValuePair2 = keyValuePair;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-                        KeyValuePair<int, int> keyValuePair1 = Read(keyValuePair2, source);
+                        KeyValuePair<int, int> keyValuePair1 = Read(default(KeyValuePair<int, int>), source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        dictionary4[keyValuePair1.Key] = keyValuePair1.Value;
+                        battleBoosts1[keyValuePair1.Key] = keyValuePair1.Value;
                     }
                     while (source.TryReadFieldHeader(fieldNumber2));
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData21 = value;
-                    Dictionary<int, int> dictionary7 = dictionary6;
-                    Dictionary<int, int> collection3 = battleBoosts1;
-                    if (dictionary7 != collection3)
-                        accountData21.BattleBoosts = collection3;
+                    if (dictionary6 != battleBoosts1)
+                        value.BattleBoosts = battleBoosts1;
                     continue;
                 case 21:
                     if (value == null)
@@ -423,23 +402,17 @@ public sealed partial class MnMSerializer : TypeModel
                     int fieldNumber1 = source.FieldNumber;
                     do
                     {
-                        Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.ItemData> dictionary4 = itemsDeprecated1;
-                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData> keyValuePair = new KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData>();
-                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData> itemDataPair = keyValuePair;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                         // Each item entry is read within its own sub-message bounds, so a
                         // malformed item cannot run into the next entry's bytes without the reader
                         // noticing at EndSubItem.
-                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData> keyValuePair1 = Read(itemDataPair, source);
+                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData> keyValuePair1 = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData>), source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        dictionary4[keyValuePair1.Key] = keyValuePair1.Value;
+                        itemsDeprecated1[keyValuePair1.Key] = keyValuePair1.Value;
                     }
                     while (source.TryReadFieldHeader(fieldNumber1));
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData25 = value;
-                    Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.ItemData> dictionary9 = dictionary8;
-                    Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.ItemData> collection4 = itemsDeprecated1;
-                    if (dictionary9 != collection4)
-                        accountData25._items_Deprecated = collection4;
+                    if (dictionary8 != itemsDeprecated1)
+                        value._items_Deprecated = itemsDeprecated1;
                     continue;
                 case 24:
                     if (value == null)
@@ -470,20 +443,14 @@ public sealed partial class MnMSerializer : TypeModel
                     int fieldNumber6 = source.FieldNumber;
                     do
                     {
-                        Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> achievementDataDict = achievements1;
-                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> keyValuePair = new KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData>();
-                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> achievementDataPair = keyValuePair;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> keyValuePair1 = Read(achievementDataPair, source);
+                        KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> keyValuePair1 = Read(default(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData>), source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        achievementDataDict[keyValuePair1.Key] = keyValuePair1.Value;
+                        achievements1[keyValuePair1.Key] = keyValuePair1.Value;
                     }
                     while (source.TryReadFieldHeader(fieldNumber6));
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData28 = value;
-                    Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> dictionary11 = dictionary10;
-                    Dictionary<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> collection5 = achievements1;
-                    if (dictionary11 != collection5)
-                        accountData28.Achievements = collection5;
+                    if (dictionary10 != achievements1)
+                        value.Achievements = achievements1;
                     continue;
                 case 28:
                     if (value == null)
@@ -572,11 +539,8 @@ public sealed partial class MnMSerializer : TypeModel
                             completedDialogues1.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(subItemToken, source);
                     }
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData35 = value;
-                    List<int> intList3 = intList2;
-                    List<int> collection6 = completedDialogues1;
-                    if (intList3 != collection6)
-                        accountData35.CompletedDialogues = collection6;
+                    if (intList2 != completedDialogues1)
+                        value.CompletedDialogues = completedDialogues1;
                     continue;
                 case 34:
                     if (value == null)
@@ -642,11 +606,8 @@ public sealed partial class MnMSerializer : TypeModel
                             ownedEmotePackages1.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(subItemToken, source);
                     }
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData40 = value;
-                    List<int> intList5 = intList4;
-                    List<int> collection7 = ownedEmotePackages1;
-                    if (intList5 != collection7)
-                        accountData40.OwnedEmotePackages = collection7;
+                    if (intList4 != ownedEmotePackages1)
+                        value.OwnedEmotePackages = ownedEmotePackages1;
                     continue;
                 case 38:
                     if (value == null)
@@ -724,23 +685,19 @@ public sealed partial class MnMSerializer : TypeModel
                     int fieldNumber7 = source.FieldNumber;
                     do
                     {
-                        List<TorlaNex.MightAndMayhem.Client.Data.DailyQuestData> questDataList = dailyQuests1;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                         // Passing null makes the DailyQuestData overload build a new object for
                         // every element instead of reusing one. The returned reference is appended
                         // as it is.
                         TorlaNex.MightAndMayhem.Client.Data.DailyQuestData questData1 = Read((TorlaNex.MightAndMayhem.Client.Data.DailyQuestData) null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        questDataList.Add(questData1);
+                        dailyQuests1.Add(questData1);
                     }
                     while (source.TryReadFieldHeader(fieldNumber7));
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData47 = value;
-                    List<TorlaNex.MightAndMayhem.Client.Data.DailyQuestData> dataList1 = dailyQuestDataList;
-                    List<TorlaNex.MightAndMayhem.Client.Data.DailyQuestData> collection8 = dailyQuests1;
                     // The list is assigned back only when it was created here; otherwise the
                     // quests were appended to the account's existing list.
-                    if (dataList1 != collection8)
-                        accountData47.DailyQuests = collection8;
+                    if (dailyQuestDataList != dailyQuests1)
+                        value.DailyQuests = dailyQuests1;
                     continue;
                 case 45:
                     if (value == null)
@@ -770,12 +727,11 @@ public sealed partial class MnMSerializer : TypeModel
                     // EndSubItem uses the token from StartSubItem to move the reader back to the
                     // outer message's limit after the tournament data.
                     ProtoReader.EndSubItem(subItemToken1, source);
-                    TorlaNex.MightAndMayhem.Client.Data.EliteTournamentData tournamentData1 = eliteTournamentData2;
                     // Only a non-null result replaces the property. Both branches continue the
                     // loop, so a null result simply leaves EliteTournamentData as it was.
-                    if (tournamentData1 != null)
+                    if (eliteTournamentData2 != null)
                     {
-                        value.EliteTournamentData = tournamentData1;
+                        value.EliteTournamentData = eliteTournamentData2;
                         continue;
                     }
                     continue;
@@ -831,11 +787,8 @@ public sealed partial class MnMSerializer : TypeModel
                             purchasedBundles1.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(subItemToken, source);
                     }
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData53 = value;
-                    List<int> intList7 = intList6;
-                    List<int> collection9 = purchasedBundles1;
-                    if (intList7 != collection9)
-                        accountData53.PurchasedBundles = collection9;
+                    if (intList6 != purchasedBundles1)
+                        value.PurchasedBundles = purchasedBundles1;
                     continue;
                 case 50:
                     if (value == null)
@@ -883,12 +836,11 @@ public sealed partial class MnMSerializer : TypeModel
                     SubItemToken subItemToken2 = ProtoReader.StartSubItem(source);
                     TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleState battleState1 = Read(lastBattleState1, source);
                     ProtoReader.EndSubItem(subItemToken2, source);
-                    TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleState battleState2 = battleState1;
                     // A null result keeps the previous LastBattleState, so an account passed in
                     // with battle state keeps it unless the data supplies a replacement.
-                    if (battleState2 != null)
+                    if (battleState1 != null)
                     {
-                        value.LastBattleState = battleState2;
+                        value.LastBattleState = battleState1;
                         continue;
                     }
                     continue;
@@ -905,10 +857,9 @@ public sealed partial class MnMSerializer : TypeModel
                     SubItemToken subItemToken3 = ProtoReader.StartSubItem(source);
                     TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleDataModel battleDataModel1 = Read(sandboxData1, source);
                     ProtoReader.EndSubItem(subItemToken3, source);
-                    TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleDataModel battleDataModel2 = battleDataModel1;
-                    if (battleDataModel2 != null)
+                    if (battleDataModel1 != null)
                     {
-                        value.SandboxData = battleDataModel2;
+                        value.SandboxData = battleDataModel1;
                         continue;
                     }
                     continue;
@@ -966,7 +917,6 @@ public sealed partial class MnMSerializer : TypeModel
                         int fieldNumber3 = source.FieldNumber;
                         do
                         {
-                            List<TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials> tutorials = contextualTutorials1;
                             // The wire integer is matched against the listed values one by one
                             // instead of being cast. For example, 258 becomes InfernalBros_Secret
                             // and 1794 becomes HQ.
@@ -1084,7 +1034,7 @@ public sealed partial class MnMSerializer : TypeModel
                             }
                             // The mapped value is appended. Duplicates are kept, so the same
                             // tutorial may appear more than once.
-                            tutorials.Add(tutorial);
+                            contextualTutorials1.Add(tutorial);
                         }
                         while (source.TryReadFieldHeader(fieldNumber3));
                     }
@@ -1095,7 +1045,6 @@ public sealed partial class MnMSerializer : TypeModel
                         SubItemToken subItemToken4 = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
-                            List<TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials> tutorials = contextualTutorials1;
                             // This switch repeats the unpacked branch's mapping. A new enum value
                             // has to be added to both switches, or it is accepted in one encoding
                             // and throws in the other.
@@ -1211,17 +1160,14 @@ public sealed partial class MnMSerializer : TypeModel
                                     source.ThrowEnumException(typeof (TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials), num25);
                                     break;
                             }
-                            tutorials.Add(tutorial);
+                            contextualTutorials1.Add(tutorial);
                         }
                         ProtoReader.EndSubItem(subItemToken4, source);
                     }
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData63 = value;
-                    List<TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials> tutorialsList1 = tutorialsList;
-                    List<TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials> tutorialsList2 = contextualTutorials1;
                     // The setter runs only if the list was created in this case; otherwise values
                     // were appended to the account's existing list.
-                    if (tutorialsList1 != tutorialsList2)
-                        accountData63.ContextualTutorials = tutorialsList2;
+                    if (tutorialsList != contextualTutorials1)
+                        value.ContextualTutorials = contextualTutorials1;
                     continue;
                 case 63:
                     if (value == null)
@@ -1321,11 +1267,8 @@ public sealed partial class MnMSerializer : TypeModel
                             claimedRewards1.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(subItemToken, source);
                     }
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData71 = value;
-                    List<int> intList9 = intList8;
-                    List<int> collection10 = claimedRewards1;
-                    if (intList9 != collection10)
-                        accountData71.ArenaTournamentRewardsClaimed = collection10;
+                    if (intList8 != claimedRewards1)
+                        value.ArenaTournamentRewardsClaimed = claimedRewards1;
                     continue;
                 case 70:
                     if (value == null)
@@ -1427,11 +1370,8 @@ public sealed partial class MnMSerializer : TypeModel
                             dailyRewardOptions1.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(subItemToken, source);
                     }
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData79 = value;
-                    List<int> intList11 = intList10;
-                    List<int> collection11 = dailyRewardOptions1;
-                    if (intList11 != collection11)
-                        accountData79.DailyRewardOptions = collection11;
+                    if (intList10 != dailyRewardOptions1)
+                        value.DailyRewardOptions = dailyRewardOptions1;
                     continue;
                 case 77:
                     if (value == null)
@@ -1449,20 +1389,16 @@ public sealed partial class MnMSerializer : TypeModel
                     int fieldNumber8 = source.FieldNumber;
                     do
                     {
-                        List<TorlaNex.MightAndMayhem.Client.Data.ItemData> itemDataList2 = items1;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                         // Every item is confined to its own sub-message by the StartSubItem token
                         // and read by the ItemData overload.
                         TorlaNex.MightAndMayhem.Client.Data.ItemData itemData1 = Read((TorlaNex.MightAndMayhem.Client.Data.ItemData) null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        itemDataList2.Add(itemData1);
+                        items1.Add(itemData1);
                     }
                     while (source.TryReadFieldHeader(fieldNumber8));
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData81 = value;
-                    List<TorlaNex.MightAndMayhem.Client.Data.ItemData> itemDataList3 = itemDataList1;
-                    List<TorlaNex.MightAndMayhem.Client.Data.ItemData> collection12 = items1;
-                    if (itemDataList3 != collection12)
-                        accountData81.ITems = collection12;
+                    if (itemDataList1 != items1)
+                        value.ITems = items1;
                     continue;
                 case 78:
                     if (value == null)
@@ -1480,20 +1416,16 @@ public sealed partial class MnMSerializer : TypeModel
                     int fieldNumber9 = source.FieldNumber;
                     do
                     {
-                        List<TorlaNex.MightAndMayhem.Client.Data.CharacterData> dataList = characters1;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                         // Passing null gives each character its own instance, built by the
                         // CharacterData overload.
                         TorlaNex.MightAndMayhem.Client.Data.CharacterData characterData1 = Read((TorlaNex.MightAndMayhem.Client.Data.CharacterData) null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        dataList.Add(characterData1);
+                        characters1.Add(characterData1);
                     }
                     while (source.TryReadFieldHeader(fieldNumber9));
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData83 = value;
-                    List<TorlaNex.MightAndMayhem.Client.Data.CharacterData> characterDataList2 = characterDataList1;
-                    List<TorlaNex.MightAndMayhem.Client.Data.CharacterData> collection13 = characters1;
-                    if (characterDataList2 != collection13)
-                        accountData83.CHaracters = collection13;
+                    if (characterDataList1 != characters1)
+                        value.CHaracters = characters1;
                     continue;
                 case 81:
                     if (value == null)
@@ -1624,20 +1556,16 @@ public sealed partial class MnMSerializer : TypeModel
                     int fieldNumber10 = source.FieldNumber;
                     do
                     {
-                        List<TorlaNex.MightAndMayhem.Client.Data.VerifiedPurchaseOrder> purchaseOrderList2 = verifiedPurchaseOrders1;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                         // Each order is read into a new VerifiedPurchaseOrder within its own
                         // sub-message bounds.
                         TorlaNex.MightAndMayhem.Client.Data.VerifiedPurchaseOrder purchaseOrder1 = Read((TorlaNex.MightAndMayhem.Client.Data.VerifiedPurchaseOrder) null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        purchaseOrderList2.Add(purchaseOrder1);
+                        verifiedPurchaseOrders1.Add(purchaseOrder1);
                     }
                     while (source.TryReadFieldHeader(fieldNumber10));
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData95 = value;
-                    List<TorlaNex.MightAndMayhem.Client.Data.VerifiedPurchaseOrder> purchaseOrderList3 = purchaseOrderList1;
-                    List<TorlaNex.MightAndMayhem.Client.Data.VerifiedPurchaseOrder> collection14 = verifiedPurchaseOrders1;
-                    if (purchaseOrderList3 != collection14)
-                        accountData95.VerifiedPurchaseOrders = collection14;
+                    if (purchaseOrderList1 != verifiedPurchaseOrders1)
+                        value.VerifiedPurchaseOrders = verifiedPurchaseOrders1;
                     continue;
                 case 95:
                     if (value == null)
@@ -1723,11 +1651,8 @@ public sealed partial class MnMSerializer : TypeModel
                             campaignChests1.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(subItemToken, source);
                     }
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData102 = value;
-                    List<int> intList13 = intList12;
-                    List<int> collection15 = campaignChests1;
-                    if (intList13 != collection15)
-                        accountData102.CampaignChests = collection15;
+                    if (intList12 != campaignChests1)
+                        value.CampaignChests = campaignChests1;
                     continue;
                 case 101:
                     if (value == null)
@@ -1756,11 +1681,8 @@ public sealed partial class MnMSerializer : TypeModel
                             campaignMissions1.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(subItemToken, source);
                     }
-                    TorlaNex.MightAndMayhem.Client.Data.AccountData accountData104 = value;
-                    List<int> intList15 = intList14;
-                    List<int> collection16 = campaignMissions1;
-                    if (intList15 != collection16)
-                        accountData104.CampaignMissions = collection16;
+                    if (intList14 != campaignMissions1)
+                        value.CampaignMissions = campaignMissions1;
                     continue;
                 case 102:
                     if (value == null)

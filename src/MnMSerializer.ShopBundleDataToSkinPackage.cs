@@ -46,12 +46,8 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            // inside the loop to allow re-use during repeated items
-                            KeyValuePair<int, int> tmp = default(KeyValuePair<int, int>);
-
                             ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoReader.StartSubItem(source);
-                            KeyValuePair<int, int> token = tmp;
-                            KeyValuePair<int, int> newItem = MnMSerializer.Read(token, source);
+                            KeyValuePair<int, int> newItem = MnMSerializer.Read(default(KeyValuePair<int, int>), source);
                             ProtoBuf.ProtoReader.EndSubItem(token_, source);
                             oldVal[newItem.Key] = newItem.Value;
                         }
