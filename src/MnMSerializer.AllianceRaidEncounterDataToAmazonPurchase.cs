@@ -63,11 +63,10 @@ public sealed partial class MnMSerializer : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    List<BattleCharacterModel> list = activeCharacters;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     BattleCharacterModel item = Read((BattleCharacterModel)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    list.Add(item);
+                    activeCharacters.Add(item);
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalActiveCharacters == activeCharacters ? null : activeCharacters;
@@ -104,13 +103,10 @@ public sealed partial class MnMSerializer : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    Dictionary<int, float> dictionary = memberContributions;
-                    KeyValuePair<int, float> emptyPair = default(KeyValuePair<int, float>);
-                    KeyValuePair<int, float> key = emptyPair;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    KeyValuePair<int, float> keyValuePair = Read(key, reader);
+                    KeyValuePair<int, float> keyValuePair = Read(default(KeyValuePair<int, float>), reader);
                     ProtoReader.EndSubItem(token, reader);
-                    dictionary[keyValuePair.Key] = keyValuePair.Value;
+                    memberContributions[keyValuePair.Key] = keyValuePair.Value;
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalMemberContributions == memberContributions ? null : memberContributions;
@@ -147,13 +143,10 @@ public sealed partial class MnMSerializer : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    Dictionary<string, DateTime> dictionary2 = customTimers;
-                    KeyValuePair<string, DateTime> emptyPair2 = default(KeyValuePair<string, DateTime>);
-                    KeyValuePair<string, DateTime> key2 = emptyPair2;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    KeyValuePair<string, DateTime> keyValuePair2 = Read(key2, reader);
+                    KeyValuePair<string, DateTime> keyValuePair2 = Read(default(KeyValuePair<string, DateTime>), reader);
                     ProtoReader.EndSubItem(token, reader);
-                    dictionary2[keyValuePair2.Key] = keyValuePair2.Value;
+                    customTimers[keyValuePair2.Key] = keyValuePair2.Value;
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalCustomTimers == customTimers ? null : customTimers;
@@ -201,11 +194,10 @@ public sealed partial class MnMSerializer : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    List<BattleCharacterModel> list2 = hordeCharacterData;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     BattleCharacterModel item2 = Read((BattleCharacterModel)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    list2.Add(item2);
+                    hordeCharacterData.Add(item2);
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalHordeCharacterData == hordeCharacterData ? null : hordeCharacterData;
@@ -253,13 +245,10 @@ public sealed partial class MnMSerializer : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    Dictionary<int, int> dictionary3 = reconnects;
-                    KeyValuePair<int, int> emptyPair3 = default(KeyValuePair<int, int>);
-                    KeyValuePair<int, int> key3 = emptyPair3;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    KeyValuePair<int, int> keyValuePair3 = Read(key3, reader);
+                    KeyValuePair<int, int> keyValuePair3 = Read(default(KeyValuePair<int, int>), reader);
                     ProtoReader.EndSubItem(token, reader);
-                    dictionary3[keyValuePair3.Key] = keyValuePair3.Value;
+                    reconnects[keyValuePair3.Key] = keyValuePair3.Value;
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalReconnects == reconnects ? null : reconnects;
@@ -285,13 +274,10 @@ public sealed partial class MnMSerializer : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    Dictionary<int, int> dictionary4 = memberRevives;
-                    KeyValuePair<int, int> emptyPair4 = default(KeyValuePair<int, int>);
-                    KeyValuePair<int, int> key4 = emptyPair4;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    KeyValuePair<int, int> keyValuePair4 = Read(key4, reader);
+                    KeyValuePair<int, int> keyValuePair4 = Read(default(KeyValuePair<int, int>), reader);
                     ProtoReader.EndSubItem(token, reader);
-                    dictionary4[keyValuePair4.Key] = keyValuePair4.Value;
+                    memberRevives[keyValuePair4.Key] = keyValuePair4.Value;
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalMemberRevives == memberRevives ? null : memberRevives;
@@ -476,13 +462,10 @@ public sealed partial class MnMSerializer : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    Dictionary<int, float> dictionary = memberContributions;
-                    KeyValuePair<int, float> emptyPair = default(KeyValuePair<int, float>);
-                    KeyValuePair<int, float> key = emptyPair;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    KeyValuePair<int, float> keyValuePair = Read(key, reader);
+                    KeyValuePair<int, float> keyValuePair = Read(default(KeyValuePair<int, float>), reader);
                     ProtoReader.EndSubItem(token, reader);
-                    dictionary[keyValuePair.Key] = keyValuePair.Value;
+                    memberContributions[keyValuePair.Key] = keyValuePair.Value;
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalMemberContributions == memberContributions ? null : memberContributions;
@@ -508,13 +491,10 @@ public sealed partial class MnMSerializer : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    Dictionary<int, int> dictionary2 = memberRevives;
-                    KeyValuePair<int, int> emptyPair2 = default(KeyValuePair<int, int>);
-                    KeyValuePair<int, int> key2 = emptyPair2;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    KeyValuePair<int, int> keyValuePair2 = Read(key2, reader);
+                    KeyValuePair<int, int> keyValuePair2 = Read(default(KeyValuePair<int, int>), reader);
                     ProtoReader.EndSubItem(token, reader);
-                    dictionary2[keyValuePair2.Key] = keyValuePair2.Value;
+                    memberRevives[keyValuePair2.Key] = keyValuePair2.Value;
                 }
                 while (reader.TryReadFieldHeader(number));
                 var replacement = originalMemberRevives == memberRevives ? null : memberRevives;
@@ -590,10 +570,9 @@ public sealed partial class MnMSerializer : TypeModel
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 TreasureChest treasureChest = Read(chest, reader);
                 ProtoReader.EndSubItem(token, reader);
-                TreasureChest treasureChest2 = treasureChest;
                 if (treasureChest != null)
                 {
-                    instance.Chest = treasureChest2;
+                    instance.Chest = treasureChest;
                 }
             }
             else if (fieldNumber == 3)
@@ -619,10 +598,9 @@ public sealed partial class MnMSerializer : TypeModel
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 CrateRewardModel crateRewardModel = Read(crates, reader);
                 ProtoReader.EndSubItem(token, reader);
-                CrateRewardModel crateRewardModel2 = crateRewardModel;
                 if (crateRewardModel != null)
                 {
-                    instance.Crates = crateRewardModel2;
+                    instance.Crates = crateRewardModel;
                 }
             }
             else

@@ -22,9 +22,8 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Data.Achievement existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Data.Achievement read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Data.Achievement read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;
@@ -67,9 +66,8 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Models.AnalyticData existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Models.AnalyticData read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Models.AnalyticData read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;
@@ -112,9 +110,8 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Models.DailyReward existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Models.DailyReward read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Models.DailyReward read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;
@@ -250,9 +247,8 @@ using ProtoBuf.Meta;
                     }
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Data.TargetingMethod existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Data.TargetingMethod read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Data.TargetingMethod read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;
@@ -295,9 +291,8 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Data.Character existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Data.Character read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Data.Character read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;
@@ -340,9 +335,8 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Data.BattleBoost existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Data.BattleBoost read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Data.BattleBoost read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;
@@ -385,9 +379,8 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Data.BattleFlag existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Data.BattleFlag read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Data.BattleFlag read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;
@@ -430,9 +423,8 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Data.Item existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Data.Item read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Data.Item read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;
@@ -475,9 +467,8 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Data.Region existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Data.Region read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Data.Region read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;
@@ -520,9 +511,8 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Data.Mission existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Data.Mission read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Data.Mission read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;
@@ -565,9 +555,8 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Data.Zone existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Data.Zone read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Data.Zone read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;
@@ -610,9 +599,8 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Data.Ability existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Data.Ability read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Data.Ability read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;
@@ -655,9 +643,8 @@ using ProtoBuf.Meta;
                         break;
                     case 2:
                     {
-                        TorlaNex.MightAndMayhem.Client.Data.AbilityEffect existing = value;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        TorlaNex.MightAndMayhem.Client.Data.AbilityEffect read = Read(existing, reader);
+                        TorlaNex.MightAndMayhem.Client.Data.AbilityEffect read = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (read != null)
                             value = read;

@@ -18,9 +18,8 @@ using System;
 					break;
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo gameAssetInfo = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo gameAssetInfo = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (gameAssetInfo != null)
 					{
@@ -109,9 +108,8 @@ using System;
 				}
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel currencyTypeModel = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel currencyTypeModel = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (currencyTypeModel != null)
 					{
@@ -157,9 +155,8 @@ using System;
 					break;
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Data.ShopProduct obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Data.ShopProduct shopProduct = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Data.ShopProduct shopProduct = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (shopProduct != null)
 					{
@@ -205,9 +202,8 @@ using System;
 					break;
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Data.EmotePackage obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Data.EmotePackage emotePackage = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Data.EmotePackage emotePackage = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (emotePackage != null)
 					{
@@ -253,9 +249,8 @@ using System;
 					break;
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Data.WorldEvent obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Data.WorldEvent worldEvent = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Data.WorldEvent worldEvent = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (worldEvent != null)
 					{
@@ -301,9 +296,8 @@ using System;
 					break;
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest dailyQuest = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest dailyQuest = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (dailyQuest != null)
 					{
@@ -349,9 +343,8 @@ using System;
 					break;
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement allianceAchievement = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement allianceAchievement = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (allianceAchievement != null)
 					{
@@ -397,9 +390,8 @@ using System;
 					break;
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoost obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoost allianceBoost = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoost allianceBoost = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (allianceBoost != null)
 					{
@@ -445,9 +437,8 @@ using System;
 					break;
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaid obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaid allianceRaid = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaid allianceRaid = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (allianceRaid != null)
 					{
@@ -493,9 +484,8 @@ using System;
 					break;
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter allianceRaidEncounter = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter allianceRaidEncounter = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (allianceRaidEncounter != null)
 					{
@@ -541,9 +531,8 @@ using System;
 					break;
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon allianceFlagIcon = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon allianceFlagIcon = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (allianceFlagIcon != null)
 					{
@@ -589,9 +578,8 @@ using System;
 					break;
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Data.Language obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Data.Language language = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Data.Language language = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (language != null)
 					{
@@ -637,9 +625,8 @@ using System;
 					break;
 				case 2:
 				{
-					global::TorlaNex.MightAndMayhem.Client.Data.ShopBundle obj2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::TorlaNex.MightAndMayhem.Client.Data.ShopBundle shopBundle = Read(obj2, reader);
+					global::TorlaNex.MightAndMayhem.Client.Data.ShopBundle shopBundle = Read(value, reader);
 					ProtoReader.EndSubItem(token, reader);
 					if (shopBundle != null)
 					{

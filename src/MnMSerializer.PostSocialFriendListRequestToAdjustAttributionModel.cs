@@ -90,9 +90,8 @@ public sealed partial class MnMSerializer : TypeModel
     if (data.GetType() != typeof(global::TorlaNex.Social.Models.FriendshipManagementRequest)) {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.FriendshipManagementRequest), data.GetType());
     }
-    global::TorlaNex.Social.Models.FriendshipManagementRequest value = data;
     int fieldNumber = 1;
-    int field_value = value.@AccountID;
+    int field_value = data.@AccountID;
     if (field_value != 0) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
@@ -100,21 +99,21 @@ public sealed partial class MnMSerializer : TypeModel
     } else {
     }
     fieldNumber = 3;
-    field_value = value.@TargetAccountID;
+    field_value = data.@TargetAccountID;
     if (field_value != 0) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
     } else {
     }
     fieldNumber = 4;
-    global::System.String field_str_value = value.@Message;
+    global::System.String field_str_value = data.@Message;
     if (field_str_value != null)
     {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
       ProtoWriter.WriteString(field_str_value, dest);
     }
     fieldNumber = 5;
-    global::TorlaNex.Social.Models.SocialNetworkProviders field_value_2 = value.@SocialProvider;
+    global::TorlaNex.Social.Models.SocialNetworkProviders field_value_2 = data.@SocialProvider;
     if (field_value_2 != default(global::TorlaNex.Social.Models.SocialNetworkProviders)) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       switch (field_value_2) {
@@ -127,7 +126,7 @@ public sealed partial class MnMSerializer : TypeModel
     } else {
     }
     fieldNumber = 6;
-    field_value = value.@MessageLanguageId;
+    field_value = data.@MessageLanguageId;
     if (field_value != 0) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
@@ -223,16 +222,15 @@ public sealed partial class MnMSerializer : TypeModel
     if (data.GetType() != typeof(global::TorlaNex.Social.Models.FriendshipManagementResponse)) {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.FriendshipManagementResponse), data.GetType());
     }
-    global::TorlaNex.Social.Models.FriendshipManagementResponse value = data;
     int fieldNumber = 1;
-    global::System.Guid field_value = value.@AccountGuid;
+    global::System.Guid field_value = data.@AccountGuid;
     if (field_value != default(global::System.Guid)) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
       BclHelpers.WriteGuid(field_value, dest);
     } else {
     }
     fieldNumber = 3;
-    global::TorlaNex.Social.Models.AccountFriendship field_ref_value = value.@FriendshipRecord;
+    global::TorlaNex.Social.Models.AccountFriendship field_ref_value = data.@FriendshipRecord;
     if (field_ref_value != null)
     {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
@@ -266,9 +264,8 @@ public sealed partial class MnMSerializer : TypeModel
           SubItemToken __fieldtemp_token = ProtoReader.StartSubItem(source);
           global::TorlaNex.Social.Models.AccountFriendship __fieldtemp_value_2 = Read(__fieldtemp_value, source);
           ProtoReader.EndSubItem(__fieldtemp_token, source);
-          global::TorlaNex.Social.Models.AccountFriendship __fieldtemp_value_3 = __fieldtemp_value_2;
-          if (__fieldtemp_value_3 != null) {
-            value.@FriendshipRecord = __fieldtemp_value_3;
+          if (__fieldtemp_value_2 != null) {
+            value.@FriendshipRecord = __fieldtemp_value_2;
           }
           break;
         }
@@ -294,9 +291,8 @@ public sealed partial class MnMSerializer : TypeModel
     if (data.GetType() != typeof(global::TorlaNex.Social.Models.AccountFriendshipList)) {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.AccountFriendshipList), data.GetType());
     }
-    global::TorlaNex.Social.Models.AccountFriendshipList value = data;
     int fieldNumber = 1;
-    int field_value = value.@AccountID;
+    int field_value = data.@AccountID;
     if (field_value != 0) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
@@ -304,7 +300,7 @@ public sealed partial class MnMSerializer : TypeModel
     } else {
     }
     fieldNumber = 2;
-    global::System.Collections.Generic.List<global::TorlaNex.Social.Models.AccountFriendship> field_values = value.@Friends;
+    global::System.Collections.Generic.List<global::TorlaNex.Social.Models.AccountFriendship> field_values = data.@Friends;
     if (field_values != null)
     {
       foreach (global::TorlaNex.Social.Models.AccountFriendship field_value_2 in field_values)
@@ -346,11 +342,10 @@ public sealed partial class MnMSerializer : TypeModel
           }
           int __fieldtemp_field_value = source.FieldNumber;
           do {
-            global::System.Collections.Generic.List<global::TorlaNex.Social.Models.AccountFriendship> list = __fieldtemp_value;
             SubItemToken token = ProtoReader.StartSubItem(source);
             global::TorlaNex.Social.Models.AccountFriendship obj = Read((global::TorlaNex.Social.Models.AccountFriendship)null, source);
             ProtoReader.EndSubItem(token, source);
-            list.Add(obj);
+            __fieldtemp_value.Add(obj);
           } while (source.TryReadFieldHeader(__fieldtemp_field_value));
           if (__fieldtemp_value_2 != __fieldtemp_value) {
             value.@Friends = __fieldtemp_value;
@@ -380,16 +375,15 @@ public sealed partial class MnMSerializer : TypeModel
     if (data.GetType() != typeof(global::TorlaNex.Social.Models.AccountFriendship)) {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.AccountFriendship), data.GetType());
     }
-    global::TorlaNex.Social.Models.AccountFriendship value = data;
     int fieldNumber = 1;
-    global::System.String field_str_value = value.@DisplayName;
+    global::System.String field_str_value = data.@DisplayName;
     if (field_str_value != null)
     {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
       ProtoWriter.WriteString(field_str_value, dest);
     }
     fieldNumber = 2;
-    int field_value = value.@AccountID;
+    int field_value = data.@AccountID;
     if (field_value != 0) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
@@ -397,7 +391,7 @@ public sealed partial class MnMSerializer : TypeModel
     } else {
     }
     fieldNumber = 3;
-    global::TorlaNex.Social.Models.FriendshipTypes field_value_2 = value.@FriendshipType;
+    global::TorlaNex.Social.Models.FriendshipTypes field_value_2 = data.@FriendshipType;
     if (field_value_2 != default(global::TorlaNex.Social.Models.FriendshipTypes)) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       switch (field_value_2) {
@@ -411,14 +405,14 @@ public sealed partial class MnMSerializer : TypeModel
     } else {
     }
     fieldNumber = 4;
-    bool field_value_3 = value.@IsOnline;
+    bool field_value_3 = data.@IsOnline;
     if (field_value_3 != default(bool)) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(field_value_3, dest);
     } else {
     }
     fieldNumber = 5;
-    field_value = value.@DisplayNameLanguageId;
+    field_value = data.@DisplayNameLanguageId;
     if (field_value != 0) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
@@ -557,20 +551,19 @@ public sealed partial class MnMSerializer : TypeModel
     if (data.GetType() != typeof(global::TorlaNex.Social.Models.SystemMessage)) {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Social.Models.SystemMessage), data.GetType());
     }
-    global::TorlaNex.Social.Models.SystemMessage value = data;
     int fieldNumber = 2;
-    global::System.DateTime field_value = value.@Timestamp;
+    global::System.DateTime field_value = data.@Timestamp;
     ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
     BclHelpers.WriteDateTime(field_value, dest);
     fieldNumber = 3;
-    int field_value_2 = value.@LanguageId;
+    int field_value_2 = data.@LanguageId;
     if (field_value_2 != 0) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value_2, dest);
     } else {
     }
     fieldNumber = 4;
-    global::System.String field_str_value = value.@LocalizedMessage;
+    global::System.String field_str_value = data.@LocalizedMessage;
     if (field_str_value != null)
     {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
@@ -635,9 +628,8 @@ public sealed partial class MnMSerializer : TypeModel
     if (data.GetType() != typeof(global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel)) {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel), data.GetType());
     }
-    global::TorlaNex.Authentication.Client.Models.AdjustAttributionModel value = data;
     int fieldNumber = 1;
-    int field_value = value.@UserId;
+    int field_value = data.@UserId;
     if (field_value != 0) {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.Variant, dest);
       ProtoWriter.WriteInt32(field_value, dest);
@@ -645,56 +637,56 @@ public sealed partial class MnMSerializer : TypeModel
     } else {
     }
     fieldNumber = 2;
-    global::System.String field_str_value = value.@AdId;
+    global::System.String field_str_value = data.@AdId;
     if (field_str_value != null)
     {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
       ProtoWriter.WriteString(field_str_value, dest);
     }
     fieldNumber = 3;
-    global::System.String field_str_value_2 = value.@Network;
+    global::System.String field_str_value_2 = data.@Network;
     if (field_str_value_2 != null)
     {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
       ProtoWriter.WriteString(field_str_value_2, dest);
     }
     fieldNumber = 4;
-    global::System.String field_str_value_3 = value.@AdGroup;
+    global::System.String field_str_value_3 = data.@AdGroup;
     if (field_str_value_3 != null)
     {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
       ProtoWriter.WriteString(field_str_value_3, dest);
     }
     fieldNumber = 5;
-    global::System.String field_str_value_4 = value.@Campaign;
+    global::System.String field_str_value_4 = data.@Campaign;
     if (field_str_value_4 != null)
     {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
       ProtoWriter.WriteString(field_str_value_4, dest);
     }
     fieldNumber = 6;
-    global::System.String field_str_value_5 = value.@Creative;
+    global::System.String field_str_value_5 = data.@Creative;
     if (field_str_value_5 != null)
     {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
       ProtoWriter.WriteString(field_str_value_5, dest);
     }
     fieldNumber = 7;
-    global::System.String field_str_value_6 = value.@ClickLabel;
+    global::System.String field_str_value_6 = data.@ClickLabel;
     if (field_str_value_6 != null)
     {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
       ProtoWriter.WriteString(field_str_value_6, dest);
     }
     fieldNumber = 8;
-    global::System.String field_str_value_7 = value.@TrackerName;
+    global::System.String field_str_value_7 = data.@TrackerName;
     if (field_str_value_7 != null)
     {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
       ProtoWriter.WriteString(field_str_value_7, dest);
     }
     fieldNumber = 9;
-    global::System.String field_str_value_8 = value.@TrackerToken;
+    global::System.String field_str_value_8 = data.@TrackerToken;
     if (field_str_value_8 != null)
     {
       ProtoWriter.WriteFieldHeader(fieldNumber, WireType.String, dest);
