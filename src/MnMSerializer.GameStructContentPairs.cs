@@ -1,4 +1,3 @@
-// TorlaNex.MightAndMayhem.Client.Serialization.MnMSerializer
 using System;
 using System.Collections.Generic;
 using ProtoBuf;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-using pb = global::ProtoBuf;
 
 
 #region MessageSerializer

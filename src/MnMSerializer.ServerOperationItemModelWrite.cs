@@ -11,9 +11,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-using System.Xml.Serialization;
 using TorlaNex.MightAndMayhem.Client.Models;
-using AuthClientModels = TorlaNex.Authentication.Client.Models;
 using TorlaNex.Social.Models;
 
 public sealed partial class MnMSerializer : TypeModel {
