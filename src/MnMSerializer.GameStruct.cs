@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 using ProtoBuf;
@@ -23,8 +22,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Achievement> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Achievement> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -38,8 +36,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.AnalyticData> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.AnalyticData> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -53,8 +50,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.DailyReward> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.DailyReward> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -68,8 +64,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods, global::TorlaNex.MightAndMayhem.Client.Data.TargetingMethod> pair in collection)
+                foreach (KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods, global::TorlaNex.MightAndMayhem.Client.Data.TargetingMethod> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -83,8 +78,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Character> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Character> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -98,8 +92,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleBoost> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleBoost> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -113,8 +106,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleFlag> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleFlag> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -128,8 +120,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Item> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Item> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -143,8 +134,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Region> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Region> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -158,8 +148,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Mission> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Mission> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -173,8 +162,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Zone> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Zone> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -188,8 +176,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Ability> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Ability> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -203,8 +190,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AbilityEffect> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AbilityEffect> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -218,8 +204,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -233,8 +218,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes, global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel> pair in collection)
+                foreach (KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes, global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -248,8 +232,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.ShopProduct> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.ShopProduct> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -263,8 +246,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.EmotePackage> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.EmotePackage> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -278,8 +260,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.WorldEvent> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.WorldEvent> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -293,8 +274,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -308,8 +288,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(22, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -323,8 +302,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoost> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoost> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(23, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -338,8 +316,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaid> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaid> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(24, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -353,8 +330,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(25, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -368,8 +344,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(26, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -383,8 +358,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (list == null) { }
             else
             {
-                ICollection collection = list;
-                foreach (global::TorlaNex.MightAndMayhem.Client.Data.Sale sale in collection)
+                foreach (global::TorlaNex.MightAndMayhem.Client.Data.Sale sale in list)
                 {
                     ProtoWriter.WriteFieldHeader(27, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(sale, writer);
@@ -408,8 +382,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Language> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Language> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(30, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -423,8 +396,7 @@ public sealed partial class MnMSerializer : TypeModel
             if (dictionary == null) { }
             else
             {
-                ICollection collection = dictionary;
-                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.ShopBundle> pair in collection)
+                foreach (KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.ShopBundle> pair in dictionary)
                 {
                     ProtoWriter.WriteFieldHeader(31, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(null, writer);
